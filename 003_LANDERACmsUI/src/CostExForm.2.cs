@@ -22,6 +22,7 @@ namespace LANDERA.Cms.UI
         /// 印刷アイテムリスト
         /// </summary>
         private List<PrintItem> printList = new List<PrintItem>();
+        List<purchase_mst> purchase_mstOrg;
 
         /// <summary>
         /// 種別一覧
@@ -342,7 +343,7 @@ namespace LANDERA.Cms.UI
                 string addMsg = "";
                 // The notice is attempted only after a successful commit and only when the list is
                 // non-empty. The extra text is shown only if the report call returns true.
-                if (noticeReportList.Count > 0 && systemManage.SetReportMessage(Control.SystemManage.REPORT_MODE.NOTICE, Control.SystemManage.REPORT_ID.MONTHACCEPT, noticeReportList))
+                if (noticeReportList.Count > 0 && systemManage.SetReportMessage(Control.SystemManage.REPORT_MODE.STATUS, Control.SystemManage.REPORT_ID.COST_DELIVER_COMP, noticeReportList))
                 {
                     addMsg = addMsg + Environment.NewLine + "納入済みを通知しました";
                 }

@@ -218,10 +218,10 @@ namespace LANDERA.Cms.UI {
                     //見積番号により表示のためのsetter処理実施
                     if (checkBrnState.Checked) {
                         //見積枝番作成
-                        systemManage.CreateEstimateBrnNo(tbl);
+                        systemManage.CreateEstimateBrnNo(tbl, null);
                     } else {
                         //見積番号作成
-                        systemManage.CreateEstimateNo(systemManage.LoginUserGroup.識別キー, this.dateTimeStd.Value, tbl);
+                        systemManage.CreateEstimateNo(systemManage.LoginUserGroup.識別キー, this.dateTimeStd.Value, tbl, null);
                     }
                 }
                 ret = systemManage.CostData.SaveChanges(out errorMsg);

@@ -9,7 +9,6 @@ namespace LANDERA.Cms.UI
     using System.Windows.Forms;
     using LANDERA.Cms.Control;
     using LANDERA.Cms.Data;
-    using LANDERA.Utility;
 
     /// <summary>
     /// 原価区分マスタ編集画面クラス
@@ -29,7 +28,7 @@ namespace LANDERA.Cms.UI
         {
             InitializeComponent();
 
-            SetDataGridViewWithSort(this.CompareCosttype_mst, this.並び順DataGridViewTextBoxColumn.Index, this.dataGridView1, this.costtypemstBindingSource);
+            SetDataGridViewWithSort(CompareCosttype_mst, this.並び順DataGridViewTextBoxColumn.Index, this.dataGridView1, this.costtypemstBindingSource);
 
             this.購買分類DataGridViewComboBoxColumn.DataSource = null;
             this.購買分類DataGridViewComboBoxColumn.ValueMember = "ItemKey";

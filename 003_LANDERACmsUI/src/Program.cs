@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using LANDERA.Base.Control;
-using LANDERA.Base.Form;
 using LANDERA.Base.Utility;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
@@ -57,7 +56,7 @@ namespace LANDERA.Cms.UI
         private static void Main()
         {
             //通常モードに設定
-            SystemManage.ApplicationMode = SystemManage.APPLICATION_MODE.MODE_NONE;
+            SystemManage.ApplicationMode = SystemManage.APPLICATION_MODE.FULL;
 
             // ビジュアルスタイルを使用に設定
             Application.EnableVisualStyles();

@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using LANDERA.Base;
 using LANDERA.Base.Control;
-using LANDERA.Base.Controls;
 using LANDERA.Base.Forms;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;

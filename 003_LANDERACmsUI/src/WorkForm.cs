@@ -13,7 +13,6 @@ using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Cms.UI.BaseForm;
 using LANDERA.Base;
-using LANDERA.Base.Service;
 
 namespace LANDERA.Cms.UI
 {

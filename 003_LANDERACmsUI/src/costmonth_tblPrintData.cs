@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Base.Control;
-using LANDERA.Window.SubForm;
 using LANDERA.Cms.UI.BaseForm;
 
 namespace LANDERA.Cms.UI

@@ -325,7 +325,7 @@ namespace LANDERA.Cms.UI
             {
                 string meesageMt = "";
 
-                if (deliverList.Count>0 && systemManage.SetReportMessage(SystemManage.REPORT_MODE.COST_DELIVERE_INFO, SystemManage.REPORT_ID.COST_DELIVERE_INFO, deliverList))
+                if (deliverList.Count>0 && systemManage.SetReportMessage(SystemManage.REPORT_MODE.STATUS, SystemManage.REPORT_ID.COST_DELIVER_COMP, deliverList))
                 {
                     meesageMt += Environment.NewLine + "納入済みを通知しました";
                 }

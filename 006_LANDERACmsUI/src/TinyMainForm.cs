@@ -320,7 +320,7 @@ namespace LANDERA.Cms.UI
                 var logInfo = this.ExecUpdateStatusRead();
 
                 // クイック編集フォーム初期化
-                EditCostTableDataForm.InitFilter(this.systemManage, this);
+                BaseForm.EditCostTableDataForm.InitFilter(this.systemManage, this);
 
                 // The splash is closed before the modal login dialog is shown.
                 SplashForm.CloseSplash();
@@ -371,7 +371,7 @@ namespace LANDERA.Cms.UI
 
                 // This runs in Shown, after the login dialog in MainForm_Load has finished, unlike
                 // InitFilter, which runs before login.
-                EditCostTableDataForm.InitFilterUser();
+                BaseForm.EditCostTableDataForm.InitFilterUser();
 
                 // 使用フォーム情報を書き込む
                 systemManage.SetLimitFormStatus(this);
@@ -479,7 +479,7 @@ namespace LANDERA.Cms.UI
         private void 業務結果ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            this.OpenForm(new WorkManageForm(systemManage, EditCostTableDataForm.GetWorkFilterForm()), FORM_MODE.FIX);
+            this.OpenForm(new WorkManageForm(systemManage, BaseForm.EditCostTableDataForm.GetWorkFilterForm()), FORM_MODE.FIX);
         }
 
         /// <summary>

@@ -10,7 +10,6 @@ using LANDERA.Base.Forms;
 using LANDERA.Base.Control;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
-using LANDERA.Cms.Configuration;
 using LANDERA.Cms.UI.BaseForm;
 
 namespace LANDERA.Cms.UI
@@ -142,7 +141,7 @@ namespace LANDERA.Cms.UI
                 });
 
             //>>>顧客フィルタリングを初期フィルタ条件にセット
-            base.SetFilterReadStatus(true, FILTER.顧客, true);
+            base.SetFilterReadStatus(true, FILTER.WORK, true);
 
 
             //>>>顧客台帳の追加、編集動作はこのWorkDataControl固有のイベント動作に変更する。
@@ -227,21 +226,21 @@ namespace LANDERA.Cms.UI
                 {
                     if (this.workDataControl1.checkBrnState.Checked)
                     {
-                        systemManage.CreateWorkBrnNo(wk);
+                        systemManage.CreateWorkBrnNo(wk, null);
                     }
                     else
                     {
-                        systemManage.CreateWorkNo(this.workDataControl1.dateTimeStd.Value, wk);
+                        systemManage.CreateWorkNo(this.workDataControl1.dateTimeStd.Value, wk, null);
                     }
                 }
 
-                retValue = systemManage.CostData.SaveChanges(ref message);
+                retValue = systemManage.CostData.SaveChanges(out message);
             }
             else if (EditMode == EDIT_MODE.EDIT)
             {
                 // Edited rows are saved first. Paid-together orders are looked up only after this
                 // save succeeds, and they go to the database in a second SaveChanges.
-                retValue = systemManage.CostData.SaveChanges(ref message);
+                retValue = systemManage.CostData.SaveChanges(out message);
                 // 同時に入金完了する情報があるか
                 if (retValue)
                 {
@@ -300,7 +299,7 @@ namespace LANDERA.Cms.UI
                                 // A key goes into lockList only after LockTable returns false. The
                                 // release loop below therefore touches only keys recorded in this
                                 // pass, and the loop stops at the first true result.
-                                if (systemManage.LockTable(key, ref iuser))
+                                if (systemManage.LockTable(key, out iuser))
                                 {
                                     retValue = false;
                                     break;
@@ -311,7 +310,7 @@ namespace LANDERA.Cms.UI
 
                         // 更新対象情報を保存
                         // 他ユーザが入金完了操作を行った為にロック出来なかった場合は失敗しているのでその旨のメッセージを表示
-                        retValue = systemManage.CostData.SaveChanges(ref message);
+                        retValue = systemManage.CostData.SaveChanges(out message);
                         if (retValue == false)
                         {
                             message += Environment.NewLine + "入金完了フラグの一括チェックに失敗しました。";
@@ -503,7 +502,7 @@ public bool GetWorkData()
         /// <returns></returns>
         public override bool FunctionF3()
         {
-            bool retValue = base.FunctionNewImpl();
+            bool retValue = FunctionNewImpl();
             if (retValue)
             {
                 // The form enters NEW mode only when FunctionNewImpl created a row.
