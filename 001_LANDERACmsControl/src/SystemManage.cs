@@ -2111,8 +2111,8 @@ namespace LANDERA.Cms.Control
         {
             limit_tbl limt = new limit_tbl()
             {
-                利用条件 = (int)AuthorManage.USE_TYPE.ENABLE_NONDISP,
-                部署ユーザ区分 = (int)AuthorManage.GROUPUSER_TYPE.ALLOWNER,
+                利用条件 = (int)AuthorManage.OPE_VIEW.E_OFF_V_OFF,
+                部署ユーザ区分 = (int)AuthorManage.GROUPUSER_TYPE.ALL,
                 部署ユーザNo = 0,
                 操作対象 = "",
                 操作項目 = "",
@@ -4544,6 +4544,14 @@ namespace LANDERA.Cms.Control
                 result[ix] = ConvertStr.ConvCsvToList(src[ix]);
             }
             return result;
+        }
+
+        /// <summary>
+        /// 送信メールアドレスの文字列化（GetSendAddrの逆）
+        /// </summary>
+        private string MakeSendAddr(List<string> to, List<string> cc, List<string> bcc)
+        {
+            return ConvertStr.ConvListToCsv(to) + ";" + ConvertStr.ConvListToCsv(cc) + ";" + ConvertStr.ConvListToCsv(bcc);
         }
 
         /// <summary>

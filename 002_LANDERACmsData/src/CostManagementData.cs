@@ -502,11 +502,11 @@ namespace LANDERA.Cms.Data
             try
             {
                 ce.AddObject(name, obj);
-                Logger.WriteInfo("テーブルへの行追加（未確定）：" + string.Format("名称:{0}", name), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATABASE);
+                Logger.WriteInfo("テーブルへの行追加（未確定）：" + string.Format("名称:{0}", name), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
             }
             catch
             {
-                Logger.WriteInfo("テーブルへの行追加に失敗：" + string.Format("名称:{0}", name), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATABASE);
+                Logger.WriteInfo("テーブルへの行追加に失敗：" + string.Format("名称:{0}", name), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
                 rv = false;
             }
 
@@ -531,16 +531,16 @@ namespace LANDERA.Cms.Data
                 if (eo.EntityState != System.Data.EntityState.Detached)
                 {
                     ce.DeleteObject(obj);
-                    Logger.WriteInfo("テーブルの行削除（未確定）：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATABASE);
+                    Logger.WriteInfo("テーブルの行削除（未確定）：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
                 }
                 else
                 {
-                    Logger.WriteInfo("テーブルの行削除不可：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATABASE);
+                    Logger.WriteInfo("テーブルの行削除不可：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
                 }
             }
             catch
             {
-                Logger.WriteInfo("テーブルの行削除失敗：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATABASE);
+                Logger.WriteInfo("テーブルの行削除失敗：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
                 rv = false;
             }
 

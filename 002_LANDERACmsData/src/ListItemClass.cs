@@ -532,6 +532,18 @@ namespace LANDERA.Cms.Data
 	/// </summary>
 	public static class CalcCost
 	{
+		/// <summary>
+		/// 消費税設定（原価の消費税計算方法）
+		/// </summary>
+		public enum CalcType
+		{
+			NO_TAX,		// 税なし
+			NO_BRANCH,	// 内税（切捨て）
+			NO_FORGOT,	// 内税（切上げ）
+			INC_DEC,	// 外税（切捨て）
+			INC_BRANCH,	// 外税（切上げ）
+		}
+
 		//-------------------------------------------------
 		//	概要	税抜、税込を取得する
 		//	引数	aBase		原価or売価

@@ -4,7 +4,6 @@ using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using Reflection = System.Reflection;
 using System.Data.Objects.DataClasses;
-using HKUtilityLibrary;
 
 namespace LANDERA.Cms.Data
 {

@@ -51,6 +51,11 @@ namespace LANDERA.Base
             DATA = 1,
             ERROR = 2,
             OPERATE = 3,
+            APP_SUB = 4,
+            APP_GYOMU = 5,
+            IMPORTANT = 6,
+            AUTHENTICATION = 7,
+            PRINT = 8,
         }
 
         /// <summary>
