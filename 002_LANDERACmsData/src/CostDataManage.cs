@@ -75,10 +75,10 @@ namespace LANDERA.Cms.Data
         private static Func<string, int, bool> KeyFilter(List<string[]> keys, bool useBrn = true)
         {
             HashSet<string> set = new HashSet<string>();
-            foreach (string[] k in keys.Where(k => k != null && k.Length > 0 && !string.IsNullOrEmpty(k[0])))
+            foreach (string[] k in keys.Where(k => !string.IsNullOrEmpty(k[0])))
             {
                 int brn;
-                int.TryParse(k.Length > 1 ? k[1] : "0", out brn);
+                int.TryParse(k[1], out brn);
                 set.Add((useBrn && brn > 0) ? k[0] + "\t" + brn : k[0]);
             }
             return (wno, brn) => set.Contains(wno) || set.Contains(wno + "\t" + brn);
@@ -114,8 +114,8 @@ namespace LANDERA.Cms.Data
         {
             DateTime st = Clamp(wfc.StartDate);
             DateTime ed = Clamp(wfc.EndDate);
-            List<int> grp = (wfc.GroupSelectedNoList ?? new List<int>()).Where(n => n != 0).ToList();
-            List<int> prd = (wfc.GroupSelectedProductNoList ?? new List<int>()).Where(n => n != 0).ToList();
+            List<int> grp = wfc.GroupSelectedNoList.Where(n => n != 0).ToList();
+            List<int> prd = wfc.GroupSelectedProductNoList.Where(n => n != 0).ToList();
             string text = SearchText(wfc);
             return w => ((!wfc.CheckWorkDate && !wfc.CheckSaleDate)
                     || (wfc.CheckWorkDate && w.業務開始日時 <= ed && st <= w.業務終了日時)
@@ -751,7 +751,7 @@ namespace LANDERA.Cms.Data
         {
             st = Clamp(st);
             ed = Clamp(ed);
-            List<int> grp = (groupNos ?? new List<int>()).Where(n => n != 0).ToList();
+            List<int> grp = groupNos.Where(n => n != 0).ToList();
             return ce.estimate_tbl.Where(e => (isAll || !e.取消フラグ) && InRange(e.提出日 ?? e.登録日時, st, ed) && (grp.Count == 0 || grp.Contains(e.担当部署No))
                     && (customerNo == 0 || e.顧客No == customerNo)
                     && (string.IsNullOrEmpty(searchText) || HasText(e.見積名称, searchText) || HasText(e.見積補足, searchText)))

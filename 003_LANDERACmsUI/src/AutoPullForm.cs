@@ -809,7 +809,7 @@ namespace LANDERA.Cms.UI
                 autopull_tbl data = (autopull_tbl)autopull_tblBindingSource[index];
                 // Required fields are checked only for new, unsaved rows in new mode; rows already
                 // loaded are not checked again.
-                if (EditMode == EditDataForm.EDIT_MODE.NEW && data.EntityState == EntityState.Detached)
+                if (EditMode == EditDataForm.EDIT_MODE.EDIT_NEW && data.EntityState == EntityState.Detached)
                 {
                     if (data.引落内容 == null || data.引落内容.Trim().Equals(""))
                     {
@@ -1211,7 +1211,7 @@ namespace LANDERA.Cms.UI
             autopull_tbl data = (autopull_tbl)autopull_tblBindingSource.Current;
             if (data != null)
             {
-                result = pi.Print(this, data, data.GetType()) != PrintItem.RESULT.ERROR;
+                result = pi.Print(this, data, data.GetType()) != PrintItem.RESULT.NG;
             }
             return result;
         }

@@ -1443,7 +1443,7 @@ namespace LANDERA.Cms.UI {
             // saveLoadFileCtl1
             // 
             this.saveLoadFileCtl1.DefaultExt = null;
-            this.saveLoadFileCtl1.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.EDIT;
+            this.saveLoadFileCtl1.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.LOAD;
             this.saveLoadFileCtl1.Filter = null;
             this.saveLoadFileCtl1.Location = new System.Drawing.Point(293, 35);
             this.saveLoadFileCtl1.Name = "saveLoadFileCtl1";

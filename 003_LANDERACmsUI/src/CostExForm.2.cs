@@ -51,7 +51,7 @@ namespace LANDERA.Cms.UI
             InitializeComponent();
 
             // 印刷プリントアイテムの作成
-            printList.Add(new PrintItemWork(aSys));
+            printList.Add(new PrintItem部材物品依頼書(aSys));
             printList.Add(new PrintItem注文書作成依頼書(aSys));
             printList.Add(new PrintItem修理校正依頼書(aSys));
             printList.Add(new PrintItem注文書セット(aSys));
@@ -60,7 +60,7 @@ namespace LANDERA.Cms.UI
             printList.Add(new PrintItem完了報告書(aSys));
             printList.Add(new PrintItem原価明細票(aSys,"原価明細票", false));
             printList.Add(new PrintItem原価明細票(aSys,"原価明細票(個別)", true));
-            printList.Add(new PrintItem原価振込一覧(aSys,"原価振込一覧"));
+            printList.Add(new PrintItem原価振込一覧(aSys,"原価振込一覧", true));
             printList.Add(new PrintItem原価振込一覧(aSys, "原価振込一覧(支払先別)",false));
 
             cost_tblBindingSource.DataSource = new List<LANDERA.Cms.Data.cost_tbl>(); ;
@@ -213,7 +213,7 @@ namespace LANDERA.Cms.UI
             for (int i = 0; i < cost_tblBindingSource.Count; i++)
             {
                 Data.cost_tbl tbl = (Data.cost_tbl)cost_tblBindingSource[i];
-                if (this.EditMode == LANDERA.Base.Forms.EditDataForm.EDIT_MODE.ADDNEW
+                if (this.EditMode == LANDERA.Base.Forms.EditDataForm.EDIT_MODE.EDIT_NEW
                         && tbl.EntityState == EntityState.Detached)
                 {
                     if (tbl.原価区分No == 0)
@@ -264,7 +264,7 @@ namespace LANDERA.Cms.UI
                 Data.cost_tbl tbl = (Data.cost_tbl)cost_tblBindingSource[i];
                 // New rows that are still detached must be attached, together with their added
                 // detail lines, before SaveChanges. Otherwise they would not be inserted.
-                if (this.EditMode == LANDERA.Base.Forms.EditDataForm.EDIT_MODE.ADDNEW
+                if (this.EditMode == LANDERA.Base.Forms.EditDataForm.EDIT_MODE.EDIT_NEW
                         && tbl.EntityState == EntityState.Detached)
                 {
                     foreach (Data.costdetail_tbl sTbl in tbl.costdetail_tbl)
@@ -284,7 +284,7 @@ namespace LANDERA.Cms.UI
                 foreach (LANDERA.Cms.Data.costdetail_tbl dt in tbl.costdetail_tbl)
                 {
                     //編集モードでなければ、保存データがなくても行追加可能なので、そのための保存処理
-                    if (this.EditMode != LANDERA.Base.Forms.EditDataForm.EDIT_MODE.ADDNEW
+                    if (this.EditMode != LANDERA.Base.Forms.EditDataForm.EDIT_MODE.EDIT_NEW
                         && dt.EntityState == EntityState.Added)
                     {
                         systemManage.CostData.AddCostDetailTbl(dt);
@@ -578,7 +578,7 @@ namespace LANDERA.Cms.UI
 
             if (tbl != null)
             {
-                PrintItem.RESULT stp = PrintItem.RESULT.CANCEL;
+                PrintItem.RESULT stp = PrintItem.RESULT.NG;
                 if (pi is PrintItem原価明細票)
                 {
                     if (((PrintItem原価明細票)pi).IsSelectedNoMode())
@@ -595,7 +595,7 @@ namespace LANDERA.Cms.UI
                         }
                         else
                         {
-                            stp = PrintItem.RESULT.NORMAL;
+                            stp = PrintItem.RESULT.OK;
                         }
                     }
                 }
@@ -609,7 +609,7 @@ namespace LANDERA.Cms.UI
                     }
                     else
                     {
-                        stp = PrintItem.RESULT.NORMAL;
+                        stp = PrintItem.RESULT.OK;
                     }
 
                 }
@@ -619,10 +619,10 @@ namespace LANDERA.Cms.UI
                 }
                 switch (stp)
                 {
-                    case PrintItem.RESULT.NORMAL:
+                    case PrintItem.RESULT.OK:
                         result = true;
                         break;
-                    case PrintItem.RESULT.FAILED:
+                    case PrintItem.RESULT.NOT_PRINT:
                         MessageBoxInformation(pi.NotPrintMessage);
                         break;
                 }

@@ -16,7 +16,7 @@ namespace LANDERA.Cms.UI
         /// </summary>
         /// <param name="isEnable">編集可</param>
         /// <param name="forced"></param>
-        protected override void SetEditEnable(bool isEnable, bool forced = false)
+        protected void SetEditEnable(bool isEnable, bool forced = false)
         {
             panelCommon.Enabled = isEnable;
 
@@ -222,7 +222,7 @@ namespace LANDERA.Cms.UI
             }
         }
 
-        protected override void bindingNavigatorOther2Item_Click(object sender, EventArgs e)
+        protected void bindingNavigatorOther2Item_Click(object sender, EventArgs e)
         {
             if (costdetailtblBindingSource.Current != null)
             {

@@ -1321,7 +1321,7 @@ namespace LANDERA.Cms.UI {
             // saveLoadFileCtl1
             // 
             this.saveLoadFileCtl1.DefaultExt = null;
-            this.saveLoadFileCtl1.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.VIEW;
+            this.saveLoadFileCtl1.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.LOAD;
             this.saveLoadFileCtl1.Filter = null;
             this.saveLoadFileCtl1.Location = new System.Drawing.Point(150, 38);
             this.saveLoadFileCtl1.Name = "saveLoadFileCtl1";

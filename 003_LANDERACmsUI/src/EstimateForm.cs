@@ -159,7 +159,7 @@ namespace LANDERA.Cms.UI {
                 estimate_tbl estimate = (estimate_tbl)estimate_tblBindingSource[i];
 
                 //新規作成の場合項目チェック
-                if (this.EditMode == EDIT_MODE.NEW && estimate.EntityState == System.Data.EntityState.Detached) {
+                if (this.EditMode == EDIT_MODE.EDIT_NEW && estimate.EntityState == System.Data.EntityState.Detached) {
                     //見積名称
                     if (estimate.見積名称 == null || (estimate.見積名称 != null && estimate.見積名称.Trim().Equals(""))) {
                         message += "【見積名称】" + Environment.NewLine;
@@ -180,7 +180,7 @@ namespace LANDERA.Cms.UI {
                 estimate_tbl estimate = (estimate_tbl)estimate_tblBindingSource[i];
 
                 //新規の場合見積Noを自動作成して設定する(更新の場合は見積Noリストを作成して内部でチェックする)
-                if (EditMode == EDIT_MODE.NEW && estimate.EntityState == System.Data.EntityState.Detached) {
+                if (EditMode == EDIT_MODE.EDIT_NEW && estimate.EntityState == System.Data.EntityState.Detached) {
                     // Detail keys are copied from the header here. The header's number is only
                     // generated later in this method, after AddEstimateTbl and before SaveChanges.
                     foreach (estimatedetail_tbl tbl in estimate.estimatedetail_tbl) {
@@ -199,7 +199,7 @@ namespace LANDERA.Cms.UI {
                 foreach (estimatedetail_tbl tbl in estimate.estimatedetail_tbl) {
                     // For quotes that already exist, only the newly added detail rows are
                     // registered. New quotes had their details registered above.
-                    if (EditMode != EDIT_MODE.NEW && tbl.EntityState == System.Data.EntityState.Added) {
+                    if (EditMode != EDIT_MODE.EDIT_NEW && tbl.EntityState == System.Data.EntityState.Added) {
                         systemManage.CostData.AddEstimateDetailTbl(tbl);
                     }
                 }
@@ -213,7 +213,7 @@ namespace LANDERA.Cms.UI {
             }
             string errorMsg = "";
 
-            if (EditMode == EDIT_MODE.NEW) {
+            if (EditMode == EDIT_MODE.EDIT_NEW) {
                 foreach (estimate_tbl tbl in createdEstimateList) {
                     //見積番号により表示のためのsetter処理実施
                     if (checkBrnState.Checked) {
@@ -225,7 +225,7 @@ namespace LANDERA.Cms.UI {
                     }
                 }
                 ret = systemManage.CostData.SaveChanges(out errorMsg);
-            } else if (EditMode == EDIT_MODE.REWRITE) {
+            } else if (EditMode == EDIT_MODE.EDIT) {
                 ret = systemManage.CostData.SaveChanges(out errorMsg);
             }
 
@@ -295,7 +295,7 @@ namespace LANDERA.Cms.UI {
             bool ret = this.FunctionNewImpl();
             if (ret) {
                 //編集再開
-                SetEditStatus(EDIT_MODE.NEW);
+                SetEditStatus(EDIT_MODE.EDIT_NEW);
             }
             return ret;
         }
@@ -362,12 +362,12 @@ namespace LANDERA.Cms.UI {
                     }
                     if (isOutputOk) {
                         // Success means any result except NOTPRINTED.
-                        ret = !(pi.Print(this, etm, etm.GetType()) == PrintItem.RESULT.NOTPRINTED);
+                        ret = !(pi.Print(this, etm, etm.GetType()) == PrintItem.RESULT.NOT_PRINT);
                     } else {
                         MessageBoxWarning(string.Format("見積明細が{0}行以上の帳票は印刷出来ません", 18));
                     }
                 } else {
-                    ret = !(pi.Print(this, etm, etm.GetType()) == PrintItem.RESULT.NOTPRINTED);
+                    ret = !(pi.Print(this, etm, etm.GetType()) == PrintItem.RESULT.NOT_PRINT);
                 }
             }
             return ret;

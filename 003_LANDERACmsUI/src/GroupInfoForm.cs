@@ -142,7 +142,7 @@ namespace LANDERA.Cms.UI
 
                 // Only rows added in this session and not yet attached (Detached) are checked.
                 // Rows that were loaded are saved without these checks.
-                if (this.EditMode == EDIT_MODE.NEW && data.EntityState == System.Data.EntityState.Detached)
+                if (this.EditMode == EDIT_MODE.EDIT_NEW && data.EntityState == System.Data.EntityState.Detached)
                 {
                     //必須テスト
                     if (data.所属名 == null || (data.所属名 != null && data.所属名.Trim().Equals("")))

@@ -108,18 +108,18 @@ namespace LANDERA.Cms.UI {
           break;
         }
         long ss = DateTime.Now.Ticks;
-        Logger.WriteInfo("フォーム表示開始：" + fm.Name, Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+        Logger.WriteInfo("フォーム表示開始：" + fm.Name, Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
         fm.ShowDialog();
         // Ticks are 100 ns units, so dividing by 10^7 gives whole seconds, truncated.
         Logger.WriteInfo("フォーム表示終了：" + string.Format("{0} 表示時間 {1}秒", fm.Name, (DateTime.Now.Ticks - ss) / (1000 * 1000 * 10)),
-          Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+          Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
         // Callers set the wait cursor before building the form, and it is cleared here once the
         // dialog has closed.
         this.Cursor = Cursors.Default;
         // タイムアウトでクローズしたか？
         if(fm is EditCostTableDataForm && (fm as EditCostTableDataForm).IsEditTimeOut) {
           Logger.WriteInfo(string.Format("編集タイムアウト:{0}", fm.Name),
-            Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+            Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
           this.MessageBoxInformation("編集開始から一定時間経過したためフォームを閉じました");
         }
       } catch(Exception ex) {
@@ -369,7 +369,7 @@ namespace LANDERA.Cms.UI {
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void 工番一覧出力ToolStripMenuItem_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("工番一覧出力", "工番一覧の出力先ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.OUTPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("工番一覧出力", "工番一覧の出力先ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.SAVE), FORM_MODE.FIX);
     }
 
     /// <summary>
@@ -378,7 +378,7 @@ namespace LANDERA.Cms.UI {
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void 作業工数入力ToolStripMenuItem_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("作業工数入力", "作業工数の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.INPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("作業工数入力", "作業工数の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.LOAD), FORM_MODE.FIX);
     }
 
     /// <summary>
@@ -387,7 +387,7 @@ namespace LANDERA.Cms.UI {
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void 工種コード入力toolStripMenuItem_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("工種コード入力", "工種コードの入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.INPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("工種コード入力", "工種コードの入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.LOAD), FORM_MODE.FIX);
     }
 
     /// <summary>
@@ -396,22 +396,22 @@ namespace LANDERA.Cms.UI {
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void 工種コード別売上入力toolStripMenuItem_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("工種コード別売上入力", "工種コード別売上の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.INPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("工種コード別売上入力", "工種コード別売上の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.LOAD), FORM_MODE.FIX);
     }
     #endregion
 
     #region 取込
     private void toolStripMenuItem6_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("人事情報入力", "人事情報の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.INPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("人事情報入力", "人事情報の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.LOAD), FORM_MODE.FIX);
     }
     private void toolStripMenuItem1_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("部署情報入力", "部署情報の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.INPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("部署情報入力", "部署情報の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.LOAD), FORM_MODE.FIX);
     }
     private void 原価情報出力ToolStripMenuItem_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("原価情報出力", "原価情報の出力先ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.OUTPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("原価情報出力", "原価情報の出力先ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.SAVE), FORM_MODE.FIX);
     }
     private void 作業単価入力ToolStripMenuItem_Click(object sender, EventArgs e) {
-      OpenForm(new FileSelectForm("作業単価入力", "作業単価の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.INPUT), FORM_MODE.FIX);
+      OpenForm(new FileSelectForm("作業単価入力", "作業単価の入力ファイル名を指定し実行して下さい", SaveLoadFileCtl.EXEC_MODE.LOAD), FORM_MODE.FIX);
     }
     private void 汎用データ入出力ToolStripMenuItem_Click(object sender, EventArgs e) {
       OpenForm(new GeneralIOForm(), FORM_MODE.FIX);
@@ -478,19 +478,19 @@ namespace LANDERA.Cms.UI {
             base.Enabled = false;
             switch(TimerStep) {
             case 0:
-              Logger.WriteInfo("最新モジュール有無チェック実行", Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+              Logger.WriteInfo("最新モジュール有無チェック実行", Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
               ExecCheckModule();
               break;
             case 1:
-              Logger.WriteInfo("お知らせ更新実行", Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+              Logger.WriteInfo("お知らせ更新実行", Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
               ExecUpdateInfo();
               break;
             case 2:
-              Logger.WriteInfo("利用状況更新実行", Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+              Logger.WriteInfo("利用状況更新実行", Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
               ExecUpdateStatus();
               break;
             case 3:
-              Logger.WriteInfo("ログ保存状況チェック実行", Logger.LOG_TYPE.GENERAL, Logger.LOG_ID.APP_SUB);
+              Logger.WriteInfo("ログ保存状況チェック実行", Logger.LOG_TYPE.INFO, Logger.LOG_ID.APP_SUB);
               ExecLogCheck();
               break;
             }

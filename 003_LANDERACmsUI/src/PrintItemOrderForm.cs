@@ -21,7 +21,7 @@ namespace LANDERA.Cms.UI
         private SystemManage systemManage;
 
         public PrintItem注文請書(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH,"注文書セット", "注文請書", PRINT_MODE.Range)
+            : base(SystemManage.PRINT_DATA_PATH,"注文書セット", "注文請書", PRINT_MODE.RECORD)
         {
             systemManage = sm;
         }
@@ -31,11 +31,11 @@ namespace LANDERA.Cms.UI
         {
             if (PrintExcelFile(fm, obj, GetItems(obj), GetFileName(obj)))
             {
-                return RESULT.SUCCESS;
+                return RESULT.OK;
             }
             else
             {
-                return RESULT.PRINTING_ERROR;
+                return RESULT.NG;
             }
         }
 
@@ -56,10 +56,10 @@ namespace LANDERA.Cms.UI
                 //注文番号
                 Items.Add(new string[] { "注文番号", ((ct.伝票No != null) ? ct.伝票No : "－－－") });
                 //注文年月日
-                Items.Add(new string[] { "注文年月日", ((ct.発行日 != null) ? string.Format("{0}", ConvDateTimeString(ct.発行日.Value,DATETIME_FORM.Date)) : "－－－") });
+                Items.Add(new string[] { "注文年月日", ((ct.発行日 != null) ? string.Format("{0}", ConvDateTimeString(ct.発行日.Value,DATETIME_FORM.YYYY)) : "－－－") });
                 // Page two repeats the order number and date so it can stand alone.
                 Items2.Add(new string[] { "注文番号", ((ct.伝票No != null) ? ct.伝票No : "－－－") });
-                Items2.Add(new string[] { "注文年月日", ((ct.発行日 != null) ? string.Format("{0}", ConvDateTimeString(ct.発行日.Value,DATETIME_FORM.Date)) : "－－－") });
+                Items2.Add(new string[] { "注文年月日", ((ct.発行日 != null) ? string.Format("{0}", ConvDateTimeString(ct.発行日.Value,DATETIME_FORM.YYYY)) : "－－－") });
 
                 //工事名
                 //工事期間
@@ -73,7 +73,7 @@ namespace LANDERA.Cms.UI
                     Items.Add(new string[] { "工事名", (ct.品名 != null)?ct.品名:"－－－" });
 
                     Items.Add(new string[] { "工事期間タイトル", "納入期限" });
-                    Items.Add(new string[] { "工事期間", (ct.納入予定年月日 != null) ? string.Format("{0}", ConvDateTimeString(ct.納入予定年月日.Value,DATETIME_FORM.Date)) : "－－－" });
+                    Items.Add(new string[] { "工事期間", (ct.納入予定年月日 != null) ? string.Format("{0}", ConvDateTimeString(ct.納入予定年月日.Value,DATETIME_FORM.YYYY)) : "－－－" });
 
                     Items.Add(new string[] { "工事場所タイトル", "納入場所" });
                     Items.Add(new string[] { "工事場所", (ct.場所 != null)?ct.場所:"－－－" });
@@ -100,11 +100,11 @@ namespace LANDERA.Cms.UI
                     // whole work period is printed.
                     if (ct.業務期間開始日 != null && ct.業務期間終了日 != null)
                     {
-                        Items.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(ct.業務期間開始日.Value,DATETIME_FORM.Date), ConvDateTimeString(ct.業務期間終了日.Value,DATETIME_FORM.Date)) });
+                        Items.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(ct.業務期間開始日.Value,DATETIME_FORM.YYYY), ConvDateTimeString(ct.業務期間終了日.Value,DATETIME_FORM.YYYY)) });
                     }
                     else
                     {
-                        Items.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(wt.業務開始日時,DATETIME_FORM.Date), ConvDateTimeString(wt.業務終了日時, DATETIME_FORM.Date)) });
+                        Items.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(wt.業務開始日時,DATETIME_FORM.YYYY), ConvDateTimeString(wt.業務終了日時, DATETIME_FORM.YYYY)) });
                     }
 
                     Items.Add(new string[] { "工事場所タイトル", "工事場所" });
@@ -126,7 +126,7 @@ namespace LANDERA.Cms.UI
                 }
 
                 //支払期日
-                Items.Add(new string[] { "支払期日", (ct.支払期日 != null) ? ConvDateTimeString(ct.支払期日.Value, DATETIME_FORM.Date) : (ct.支払条件 != null)?ct.支払条件:"－－－" });
+                Items.Add(new string[] { "支払期日", (ct.支払期日 != null) ? ConvDateTimeString(ct.支払期日.Value, DATETIME_FORM.YYYY) : (ct.支払条件 != null)?ct.支払条件:"－－－" });
                 //支払方法
                 Items.Add(new string[] { "支払方法", ct.支払方法 });
                 //注文条項
@@ -232,8 +232,8 @@ namespace LANDERA.Cms.UI
 
                 // The grand tax and total are always printed on page one, in title format, even
                 // when the breakdown moves to page two.
-                Items.Add(new string[] { "総消費税", ConvToC0String(costTaxTotal,C0_FORM.Title)});
-                Items.Add(new string[] { "総合計", ConvToC0String(costTotal,C0_FORM.Title) });
+                Items.Add(new string[] { "総消費税", ConvToC0String(costTaxTotal,C0_FORM.KINN)});
+                Items.Add(new string[] { "総合計", ConvToC0String(costTotal,C0_FORM.KINN) });
 
 
             }

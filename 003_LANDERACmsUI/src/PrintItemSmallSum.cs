@@ -25,7 +25,7 @@ namespace LANDERA.Cms.UI
         private SystemManage systemManage;
 
         public PrintItem小口集計(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "小口集計", "小口集計", PRINT_MODE.Range)
+            : base(SystemManage.PRINT_DATA_PATH, "小口集計", "小口集計", PRINT_MODE.RECORD)
         {
             systemManage = sm;
         }
@@ -33,9 +33,9 @@ namespace LANDERA.Cms.UI
 
         public override PrintItem.RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT Res = RESULT.PRINTING_ERROR;
+            RESULT Res = RESULT.NG;
 
-            // Any other object type skips printing and returns PRINTING_ERROR.
+            // Any other object type skips printing and returns NG.
             if ((obj is smallsum_tbl))
             {
                 smallsum_tbl ss = (smallsum_tbl)obj;
@@ -54,7 +54,7 @@ namespace LANDERA.Cms.UI
 
                 if (PrintExcelFile(false, fm, obj, D, GetFileName(obj)))
                 {
-                    Res = RESULT.SUCCESS;
+                    Res = RESULT.OK;
                 }
             }
 
@@ -121,7 +121,7 @@ namespace LANDERA.Cms.UI
                 Items.Add(new string[] { "月末残高", ConvToCommaString(edTotal) });
 
 
-            PrintItemStyle Result = new PrintItemStyle(PRINT_MODE.Range, "小口合計", 0, 0, Items);
+            PrintItemStyle Result = new PrintItemStyle(PRINT_MODE.RECORD, "小口合計", 0, 0, Items);
 
             return Result;
         }
@@ -248,9 +248,9 @@ namespace LANDERA.Cms.UI
             Items.Add(new string[] { "**消費税合計", ConvToCommaString(costTaxTotal) });
             Items.Add(new string[] { "**残高", ConvToCommaString(edTotal) });
 
-            // TableAdd mode with start offsets and a 40 value; the detail rows are added as table
+            // LIST mode with start offsets and a 40 value; the detail rows are added as table
             // rows rather than fixed cells.
-            PrintItemStyle Result = new PrintItemStyle(PRINT_MODE.TableAdd, "小口明細", 0, 2, 1, 1, 40, Items);
+            PrintItemStyle Result = new PrintItemStyle(PRINT_MODE.LIST, "小口明細", 0, 2, 1, 1, 40, Items);
 
             return Result;
         }

@@ -45,11 +45,11 @@ namespace LANDERA.Cms.UI
             //対象印刷データを探し、印刷対象をもとに条件を作成してExcelに印刷
             if (!PrintExcelFile(fm, obj, GetItems(obj), GetFileName(obj)))
             {
-                return PrintItem.RESULT.Error;
+                return PrintItem.RESULT.NG;
             }
 
             //正常終了
-            return PrintItem.RESULT.Success;
+            return PrintItem.RESULT.OK;
         }
 
         /// <summary>
@@ -69,15 +69,15 @@ namespace LANDERA.Cms.UI
 
                 items.Add(new string[] { "見積No", systemManage.ConvEstimateForm(esttbl.見積No, esttbl.見積No枝番) });
                 // A missing submission date prints as a dash placeholder instead of a date.
-                items.Add(new string[] { "見積年月日",  (esttbl.提出日 == null ? "－－－" : string.Format("{0}", ConvDateTimeString((DateTime)esttbl.提出日, PrintItem.DATETIME_FORM.YMD))) });
+                items.Add(new string[] { "見積年月日",  (esttbl.提出日 == null ? "－－－" : string.Format("{0}", ConvDateTimeString((DateTime)esttbl.提出日, PrintItem.DATETIME_FORM.YYYY))) });
                 items.Add(new string[] { "社名", string.Format("{0}　御中", (esttbl.customer_mst.顧客名称 == null) ? "－－－" : esttbl.customer_mst.顧客名称) });
                 // A missing delivery date prints fixed wording instead of being left blank.
-                items.Add(new string[] { "納期", (esttbl.納期 == null ? "（ご注文後ご承諾後）別途" : string.Format("{0}", ConvDateTimeString((DateTime)esttbl.納期, PrintItem.DATETIME_FORM.YMD))) });
+                items.Add(new string[] { "納期", (esttbl.納期 == null ? "（ご注文後ご承諾後）別途" : string.Format("{0}", ConvDateTimeString((DateTime)esttbl.納期, PrintItem.DATETIME_FORM.YYYY))) });
                 // A null or whitespace-only value falls back to fixed wording. 支払条件 follows the
                 // same rule.
                 items.Add(new string[] { "受渡場所", (esttbl.受渡場所 == null || esttbl.受渡場所.Trim().Equals("")) ? "ご指定" : esttbl.受渡場所 });
                 items.Add(new string[] { "支払条件", (esttbl.支払条件 == null || esttbl.支払条件.Trim().Equals("")) ? "別途" : esttbl.支払条件 });
-                items.Add(new string[] { "有効期限", (esttbl.見積有効期限 == null ? "1ヶ月" : string.Format("{0}", ConvDateTimeString((DateTime)esttbl.見積有効期限, PrintItem.DATETIME_FORM.YMD))) });
+                items.Add(new string[] { "有効期限", (esttbl.見積有効期限 == null ? "1ヶ月" : string.Format("{0}", ConvDateTimeString((DateTime)esttbl.見積有効期限, PrintItem.DATETIME_FORM.YYYY))) });
                 items.Add(new string[] { "件名", string.Format("{0} {1}", esttbl.見積名称, esttbl.見積補足) });
 
                 // Row keys are 1-based, and i is always one past the last filled row.

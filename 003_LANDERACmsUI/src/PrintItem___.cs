@@ -30,13 +30,13 @@ namespace LANDERA.Cms.UI
         /// <param name="fm">印刷プレビューで親となるフォーム</param>
         /// <param name="obj">印刷する現時点の表示対象データ</param>
         /// <param name="tp">現時点の画面タイプ</param>
-        /// <returns>何らかの印刷を行った場合は『PrintItem.RESULT.PRINTED』を返却してください印刷できない場合は『PrintItem.RESULT.PRINT_DISABELD』を返却してください
+        /// <returns>何らかの印刷を行った場合は『PrintItem.RESULT.OK』を返却してください印刷できない場合は『PrintItem.RESULT.NOT_PRINT』を返却してください
         /// 印刷できないファイルが存在する場合や、印刷できる項目が一つもない場合は印刷を行いません
         /// </returns>
         public override RESULT Print(Form fm, object obj, Type tp)
         {
-            // Stays PRINT_DISABELD unless obj is a work_tbl and PrintExcelFile reports success.
-            RESULT result = RESULT.PRINT_DISABELD;
+            // Stays NOT_PRINT unless obj is a work_tbl and PrintExcelFile reports success.
+            RESULT result = RESULT.NOT_PRINT;
             List<string[]> printList = new List<string[]>();
             // The invoice date is the day the invoice is printed, not a stored field.
             DateTime date = DateTime.Today;
@@ -44,10 +44,10 @@ namespace LANDERA.Cms.UI
             {
                 work_tbl record = (work_tbl)obj;
                 printList.Add(new string[] { "請求書No", systemManage.ConvWorkForm(record.工番, record.工番枝番) });
-                printList.Add(new string[] { "請求年月日", string.Format("{0}", base.ConvDateTimeString(date, DATETIME_FORM.年月日)) });
+                printList.Add(new string[] { "請求年月日", string.Format("{0}", base.ConvDateTimeString(date, DATETIME_FORM.YYYY)) });
                 printList.Add(new string[] { "請求先会社名", string.Format("{0}　御中", record.customer_mst.顧客名称 == null ? "－－－" : record.customer_mst.顧客名称) });
                 printList.Add(new string[] { "請求金額", record.売上金額税込 == null ? "－－－" : base.ConvToC0String(record.売上金額税込.Value, C0_FORM.NOT_ZERO_BLANK) });
-                printList.Add(new string[] { "業務終了日時", string.Format("{0}", base.ConvDateTimeString(record.業務終了日時, DATETIME_FORM.年月日)) });
+                printList.Add(new string[] { "業務終了日時", string.Format("{0}", base.ConvDateTimeString(record.業務終了日時, DATETIME_FORM.YYYY)) });
                 printList.Add(new string[] { "業務場所", record.業務場所 == null ? "－－－" : record.業務場所 });
                 printList.Add(new string[] { "業務名称", record.業務名称 == null ? "－－－" : record.業務名称 });
                 // The invoice always has exactly one line item. The job name is the item name, and
@@ -62,7 +62,7 @@ namespace LANDERA.Cms.UI
                 printList.Add(new string[] { "合計", record.売上金額税込 == null ? "－－－" : base.ConvToCommaString(record.売上金額税込.Value) });
                 if (base.PrintExcelFile(fm, obj, printList, this.GetFileName(obj)))
                 {
-                    result = RESULT.PRINTED;
+                    result = RESULT.OK;
                 }
             }
 

@@ -27,14 +27,14 @@ namespace LANDERA.Cms.UI
         /// </summary>
         /// <param name="sm">システム管理クラスのインスタンス</param>
         public PrintItem業務集計(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "業務集計", null, PRINT_MODE.EXT)
+            : base(SystemManage.PRINT_DATA_PATH, "業務集計", null, PRINT_MODE.LIST)
         {
             this.systemManage = sm;
         }
 
         //---------------------------------------------------------------------
         /// <summary>
-        /// 印刷処理（EXT）
+        /// 印刷処理（LIST）
         /// </summary>
         /// <param name="fm">プリントプレビューを表示する場合は自身の親"Form"</param>
         /// <param name="obj">印刷するデータ（work_tblのListで妥当性確認）</param>
@@ -42,7 +42,7 @@ namespace LANDERA.Cms.UI
         /// <returns>印刷処理の結果</returns>
         public override PrintItem.RESULT Print(Form fm, object obj, Type tp)
         {
-            PrintItem.RESULT result = PrintItem.RESULT.FAILURE;
+            PrintItem.RESULT result = PrintItem.RESULT.NG;
 
             if (obj is List<work_tbl>)
             {
@@ -100,7 +100,7 @@ namespace LANDERA.Cms.UI
                         //工番ごとに「納入先月」を集計
                         if (w.完了フラグ && w.完了年月日 != null)
                         {
-                            string inDate = base.ConvDateTimeString(w.完了年月日.Value, DATETIME_FORM.GENGO);
+                            string inDate = base.ConvDateTimeString(w.完了年月日.Value, DATETIME_FORM.GG);
                             if(!workMonth.Contains(inDate))
                                 workMonth.Add(inDate);
                         }
@@ -164,23 +164,23 @@ namespace LANDERA.Cms.UI
                     items.Add(new string[] { "**税込合計", base.ConvToCommaString(sum_zei) });
 
                     //「年月」
-                    string fromMonth = base.ConvDateTimeString(month_from, DATETIME_FORM.MONTH);
-                    string toMonth = base.ConvDateTimeString(month_to, DATETIME_FORM.MONTH);
+                    string fromMonth = base.ConvDateTimeString(month_from, DATETIME_FORM.YYYY_SHORT);
+                    string toMonth = base.ConvDateTimeString(month_to, DATETIME_FORM.YYYY_SHORT);
                     // If no kept record has 売上年月, the range stays at MaxValue/MinValue and those
                     // are what get formatted.
                     items.Add(new string[] { "**年月", fromMonth.Equals(toMonth) ? string.Format("{0}", fromMonth) : string.Format("{0} ～ {1}", fromMonth, toMonth) });
 
                     //印刷処理
-                    PrintItemStyle style1 = new PrintItemStyle(PRINT_MODE.EXT, "売上明細", 0, 3, 1, 2, 28, items);
+                    PrintItemStyle style1 = new PrintItemStyle(PRINT_MODE.LIST, "売上明細", 0, 3, 1, 2, 28, items);
 
                     Dictionary<string, PrintItemStyle> dic = new Dictionary<string, PrintItemStyle>();
                     dic.Add("売上明細", style1);
 
-                    // An empty list never reaches here, so it returns FAILURE without creating a
+                    // An empty list never reaches here, so it returns NG without creating a
                     // file.
                     if (base.PrintExcelFile(false, fm, obj, dic, GetFileName(obj)))
                     {
-                        result = PrintItem.RESULT.SUCCESS;
+                        result = PrintItem.RESULT.OK;
                     }
                 }
             }

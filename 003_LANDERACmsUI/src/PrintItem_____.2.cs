@@ -16,7 +16,7 @@ namespace LANDERA.Cms.UI
 		SystemManage systemManage;
 
 		public PrintItem完了報告書(SystemManage sm) : 
-				base(LANDERA.Cms.Control.SystemManage.PRINT_DATA_PATH, "注文書セット", "完了報告書", PRINT_MODE.PDF)
+				base(LANDERA.Cms.Control.SystemManage.PRINT_DATA_PATH, "注文書セット", "完了報告書", PRINT_MODE.RECORD)
 		{
 			systemManage = sm;
 		}
@@ -28,7 +28,7 @@ namespace LANDERA.Cms.UI
 			}
 			else
 			{
-				return RESULT.ERROR;
+				return RESULT.NG;
 			}
 		}
 		/// <summary>
@@ -43,7 +43,7 @@ namespace LANDERA.Cms.UI
 				cost_tbl data = (cost_tbl)obj;
 				work_tbl work = systemManage.CostData.GetWork(data.工番, data.工番枝番);
 				result.Add(new string[] { "注文番号", data.伝票No ?? "－－－" });
-				result.Add(new string[] { "注文年月日", data.発行日 != null ? string.Format("{0}", ConvDateTimeString((DateTime)data.発行日, DATETIME_FORM.LONG)) : "－－－" });
+				result.Add(new string[] { "注文年月日", data.発行日 != null ? string.Format("{0}", ConvDateTimeString((DateTime)data.発行日, DATETIME_FORM.YYYY)) : "－－－" });
 				result.Add(new string[] { "請負会社名", data.purchase_mst.購入先名称 ?? "－－－" });
 				result.Add(new string[] { "請負住所", data.purchase_mst.購入先住所 ?? "－－－" });
 				result.Add(new string[] { "請負氏名", data.担当者名 ?? "－－－" });

@@ -43,7 +43,7 @@ namespace LANDERA.Cms.UI
         //------------------------------------------------------------
         public PrintItem.RESULT PrintExchange(Form fm, bool forExcel, DateTime st, DateTime ed, bool isWork, bool isExc, bool isNotExc, bool isDetail, bool isInput, bool isDetailItem)
         {
-            PrintItem.RESULT ret = PrintItem.RESULT.CANCEL;
+            PrintItem.RESULT ret = PrintItem.RESULT.NG;
 
             Dictionary<string, PrintItemStyle> tables = null;
             
@@ -266,7 +266,7 @@ namespace LANDERA.Cms.UI
 
             // For Excel output the limit is 65535, which looks like a row cap. Printed output uses
             // 45 here and 60 for suppliers.
-            PrintItemStyle tbl1 = new PrintItemStyle(PRINT_MODE.デフォルト, "取引顧客", 0, 2, 1, 1, forExcel ? 65535 : 45, contents);
+            PrintItemStyle tbl1 = new PrintItemStyle(PRINT_MODE.LIST, "取引顧客", 0, 2, 1, 1, forExcel ? 65535 : 45, contents);
 
             return new Dictionary<string, PrintItemStyle> { { "取引顧客明細", tbl1 } };
         }
@@ -522,7 +522,7 @@ namespace LANDERA.Cms.UI
                 contents.AddRange(detail_dic[purhlst_array[i]]);
             }
 
-            PrintItemStyle tbl1 = new PrintItemStyle(PRINT_MODE.デフォルト, "取引購入先", 0, 2, 1, 1, forExcel ? 65535 : 60, contents);
+            PrintItemStyle tbl1 = new PrintItemStyle(PRINT_MODE.LIST, "取引購入先", 0, 2, 1, 1, forExcel ? 65535 : 60, contents);
 
             return new Dictionary<string, PrintItemStyle> { { "取引購入先明細", tbl1 } };
         }

@@ -18,7 +18,7 @@ namespace LANDERA.Cms.UI
         private bool isSelectedNo;
 
         public PrintItem原価明細票(Control.SystemManage sm, string title, bool isSel)
-            : base(LANDERA.Cms.Control.SystemManage.PRINT_DATA_PATH, "原価集計", title, Base.Control.PrintItem.PRINT_MODE.CUSTOM)
+            : base(LANDERA.Cms.Control.SystemManage.PRINT_DATA_PATH, "原価集計", title, Base.Control.PrintItem.PRINT_MODE.RECORD)
         {
             systemManage = sm;
             isSelectedNo = isSel;
@@ -33,7 +33,7 @@ namespace LANDERA.Cms.UI
 
         public Base.Control.PrintItem.RESULT Print(System.Windows.Forms.Form fm, object obj, System.Type tp, DateTime selDate)
         {
-            Base.Control.PrintItem.RESULT rtnValue = Base.Control.PrintItem.RESULT.PRINT_ERROR;
+            Base.Control.PrintItem.RESULT rtnValue = Base.Control.PrintItem.RESULT.NG;
             if (obj is cost_tbl)
             {
                 cost_tbl tbl = (cost_tbl)obj;
@@ -43,7 +43,7 @@ namespace LANDERA.Cms.UI
                 // NotPrintMessage.
                 if (isSelectedNo == true && tbl.支払年月日.HasValue == false)
                 {
-                    rtnValue = Base.Control.PrintItem.RESULT.RECORD_NO_PAYDATE;
+                    rtnValue = Base.Control.PrintItem.RESULT.NOT_PRINT;
                 }
                 else
                 {
@@ -120,13 +120,13 @@ namespace LANDERA.Cms.UI
                             }
                         }
                     }
-                    if (PrintExcelFile(false, fm, obj, items, GetFileName(obj))) rtnValue = Base.Control.PrintItem.RESULT.SUCCESS;
+                    if (PrintExcelFile(false, fm, obj, items, GetFileName(obj))) rtnValue = Base.Control.PrintItem.RESULT.OK;
                 }
             }
             else
             {
                 //印刷しない
-                rtnValue = Base.Control.PrintItem.RESULT.PRINT_ERROR;
+                rtnValue = Base.Control.PrintItem.RESULT.NG;
             }
             return rtnValue;
         }
@@ -159,7 +159,7 @@ namespace LANDERA.Cms.UI
                     if (num == 0)
                     {
                         //振込日
-                        items1.Add(new string[] { "**振込日", ConvDateTimeString(selDate, Base.Control.PrintItem.DATETIME_FORM.JY) });
+                        items1.Add(new string[] { "**振込日", ConvDateTimeString(selDate, Base.Control.PrintItem.DATETIME_FORM.GG) });
                         //請求書番号
                         items1.Add(new string[] { "**請求書番号", cTbl.請求書No == null ? "－－－" : cTbl.請求書No });
                         //支払い先の名称
@@ -173,7 +173,7 @@ namespace LANDERA.Cms.UI
                         //工番(枝番付き)
                         item[0] = systemManage.ConvWorkForm(cTbl.工番, cTbl.工番枝番);
                         //購入年月(当月等)
-                        item[1] = !cTbl.購入年月.HasValue ? "－－－" : string.Format("{0}分", ConvDateTimeString(cTbl.購入年月.Value, Base.Control.PrintItem.DATETIME_FORM.Y));
+                        item[1] = !cTbl.購入年月.HasValue ? "－－－" : string.Format("{0}分", ConvDateTimeString(cTbl.購入年月.Value, Base.Control.PrintItem.DATETIME_FORM.YYYY_SHORT));
                         //型式(コードマスタの原価名称（原価区分コード毎な名称）)
                         if (cdTbl.costclass_mst != null)
                         {
@@ -206,7 +206,7 @@ namespace LANDERA.Cms.UI
             //金額(数値標示したデータを参照する)
             items1.Add(new string[] { "**合計金額", ConvToCommaString(fullSumMoney) });
 
-            return new Base.Control.PrintItemStyle(Base.Control.PrintItem.PRINT_MODE.PAGE, "明細票", 0, 6, 5, 1, 20, items1);
+            return new Base.Control.PrintItemStyle(Base.Control.PrintItem.PRINT_MODE.LIST, "明細票", 0, 6, 5, 1, 20, items1);
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace LANDERA.Cms.UI
         /// construction.
         /// </summary>
         public PrintItem売上原価集計(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "売上原価集計", "売上原価集計", PRINT_MODE.EXCEL)
+            : base(SystemManage.PRINT_DATA_PATH, "売上原価集計", "売上原価集計", PRINT_MODE.RECORD)
         {
             this.systemManage = sm;
         }
@@ -106,7 +106,7 @@ namespace LANDERA.Cms.UI
         /// <returns></returns>
         public RESULT PrintWorkCost(bool forExcel, DateTime st, DateTime ed, PRINT_RANGE range, List<group_tbl> gp, bool cprio, bool vall, bool vdetail, string title, Form fm)
         {
-            RESULT ret = RESULT.FAILURE;
+            RESULT ret = RESULT.NG;
 
             this.stDate = st;
             this.edDate = ed;
@@ -153,7 +153,7 @@ namespace LANDERA.Cms.UI
             // Excelファイルの出力
             if (base.PrintExcelFile(forExcel, fm, null, printSheets, GetFileName(null)))
             {
-                ret = RESULT.SUCCESS;
+                ret = RESULT.OK;
             }
 
             return ret;
@@ -423,7 +423,7 @@ namespace LANDERA.Cms.UI
                 defStopCol = 90;
             }
 
-            return new PrintItemStyle(PRINT_MODE.EXCEL_MULTI_HEADERS, baseItemName, 0, 3, 1, 2, forExcel ? 65535 : defStopCol, detailFive) { IsMinusRed = true };
+            return new PrintItemStyle(PRINT_MODE.LIST_EXPRESSION, baseItemName, 0, 3, 1, 2, forExcel ? 65535 : defStopCol, detailFive) { IsMinusRed = true };
             #endregion
         }
 
@@ -1005,7 +1005,7 @@ namespace LANDERA.Cms.UI
 
         public RESULT PrintWorkCostDetail(bool forExcel, DateTime st, DateTime ed, PRINT_RANGE range, bool isWnoall, bool isSelclass, bool isExcCommon, bool isResultOnly, string title, Form fm)
         {
-            RESULT ret = RESULT.FAILURE;
+            RESULT ret = RESULT.NG;
 
             this.stDate = st;
             this.edDate = ed;
@@ -1068,7 +1068,7 @@ namespace LANDERA.Cms.UI
             // Excelファイルの出力
             if (base.PrintExcelFile(forExcel, fm, null, printSheets, GetFileName(null)))
             {
-                ret = RESULT.SUCCESS;
+                ret = RESULT.OK;
             }
 
             return ret;

@@ -36,7 +36,7 @@ namespace LANDERA.Cms.UI
 
         public RESULT Print(Form fm, object obj, Type tp, DateTime selDate)
         {
-            RESULT result = RESULT.PRINT_DISABELD;
+            RESULT result = RESULT.NOT_PRINT;
             if (obj is cost_tbl)
             {
                 cost_tbl ct = (cost_tbl)obj;
@@ -65,7 +65,7 @@ namespace LANDERA.Cms.UI
                 //印刷処理
                 if (this.PrintExcelFile(fm, obj, printBook, this.GetFileName(obj)))
                 {
-                    result = RESULT.PRINTED;
+                    result = RESULT.OK;
                 }
             }
             return result;
@@ -75,11 +75,11 @@ namespace LANDERA.Cms.UI
         {
             List<string[]> printList = new List<string[]>();
             printList.Add(new string[] { "振込タイトル", isBrnItem ? "振込分一覧" : "振込分一覧(支払先別)" });
-            printList.Add(new string[] { "振込年月日", base.ConvDateTimeString(selDate,DATETIME_FORM.年月日) });
+            printList.Add(new string[] { "振込年月日", base.ConvDateTimeString(selDate,DATETIME_FORM.YYYY) });
             printList.Add(new string[] { "振込先件数", base.ConvToCommaString(pcnt) + " 件" });
             printList.Add(new string[] { "振込件数", base.ConvToCommaString(cnt) + " 件" });
             printList.Add(new string[] { "合計", base.ConvToCommaString(total) });
-            PrintItemStyle items = new PrintItemStyle(PRINT_MODE.IGNORE_PAGE_BREAK, "振込一覧表紙", 0, 2, printList);
+            PrintItemStyle items = new PrintItemStyle(PRINT_MODE.RECORD, "振込一覧表紙", 0, 2, printList);
             return items;
         }
 
@@ -201,7 +201,7 @@ namespace LANDERA.Cms.UI
                         if (mcnt == 0)
                         {
                             printList = new List<string[]>();
-                            printList.Add(new string[] { "振込年月日", base.ConvDateTimeString(selDate, DATETIME_FORM.年月日) });
+                            printList.Add(new string[] { "振込年月日", base.ConvDateTimeString(selDate, DATETIME_FORM.YYYY) });
                             mcnt = 1;
                             cnt = 0;
                         }
@@ -228,7 +228,7 @@ namespace LANDERA.Cms.UI
                         {
                             printList.Add(new string[] { "小計金額", base.ConvToCommaString(cnt) });
 
-                            items.Add(new PrintItemStyle(PRINT_MODE.IGNORE_PAGE_BREAK, GetDetailSheetName(), 0, 2, printList));
+                            items.Add(new PrintItemStyle(PRINT_MODE.RECORD, GetDetailSheetName(), 0, 2, printList));
 
                             mcnt = 0;
                         }
@@ -248,7 +248,7 @@ namespace LANDERA.Cms.UI
             {
                 // A partial last page is emitted only if it holds at least one row.
                 printList.Add(new string[] { "小計金額", base.ConvToCommaString(cnt) });
-                items.Add(new PrintItemStyle(PRINT_MODE.IGNORE_PAGE_BREAK, GetDetailSheetName(), 0, 2, printList));
+                items.Add(new PrintItemStyle(PRINT_MODE.RECORD, GetDetailSheetName(), 0, 2, printList));
             }
 
             // The grand total is appended to the last page's list. That list is already in items,
@@ -307,7 +307,7 @@ namespace LANDERA.Cms.UI
                 //支払先
                 retstr[1] = ct.purchase_mst.購入先名称;
 
-                retstr[5] = ct.購入年月.HasValue ? string.Format("{0}分", base.ConvDateTimeString(ct.購入年月.Value, DATETIME_FORM.年月)) : "－－－";
+                retstr[5] = ct.購入年月.HasValue ? string.Format("{0}分", base.ConvDateTimeString(ct.購入年月.Value, DATETIME_FORM.YYYY_SHORT)) : "－－－";
 
                 //原価明細の合計
                 int sc, sp, sg, kin;

@@ -23,7 +23,7 @@ namespace LANDERA.Cms.UI
         /// </summary>
         /// <param name="sm">システム管理クラスのインスタンス</param>
         public PrintItem注文書セット(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "注文書セット", "注文書セット", PRINT_MODE.NORMAL)
+            : base(SystemManage.PRINT_DATA_PATH, "注文書セット", "注文書セット", PRINT_MODE.RECORD)
         {
             this.systemManage = sm;
         }
@@ -75,10 +75,10 @@ namespace LANDERA.Cms.UI
             // reported.
             if (!base.PrintExcelFile(fm, obj, dic, GetFileName(obj)))
             {
-                return PrintItem.RESULT.FAILURE;
+                return PrintItem.RESULT.NG;
             }
 
-            return PrintItem.RESULT.SUCCESS;
+            return PrintItem.RESULT.OK;
         }
 
         //---------------------------------------------------------------------

@@ -14,7 +14,7 @@ namespace LANDERA.Cms.UI
         public const string PRINT_TITLE = "購買先評価票";
 
         public PrintItem購買先評価票(Control.SystemManage sm)
-            : base(LANDERA.Cms.Control.SystemManage.PRINT_DATA_PATH, "購買先評価票", PRINT_TITLE, Base.Control.PrintItem.PRINT_MODE.CUSTOM)
+            : base(LANDERA.Cms.Control.SystemManage.PRINT_DATA_PATH, "購買先評価票", PRINT_TITLE, Base.Control.PrintItem.PRINT_MODE.RECORD)
         {
             systemManage = sm;
         }
@@ -41,20 +41,20 @@ namespace LANDERA.Cms.UI
                     items.Add(PRINT_TITLE + pageNo, item[PRINT_TITLE + pageNo]);
                     pageNo += 1;
                 }
-                if (!PrintExcelFileAuto(fm, obj, items, GetFileName(obj))) return Base.Control.PrintItem.RESULT.PRINT_ERROR;
-                return Base.Control.PrintItem.RESULT.SUCCESS;
+                if (!PrintExcelFileAuto(fm, obj, items, GetFileName(obj))) return Base.Control.PrintItem.RESULT.NG;
+                return Base.Control.PrintItem.RESULT.OK;
             }
             else if (obj is purchase_mst)
             {
                 // Page -1 makes GetItems use the bare title as the sheet key, with no number
                 // appended.
-                if (!PrintExcelFile(fm, obj, GetItems(obj, -1), GetFileName(obj))) return Base.Control.PrintItem.RESULT.PRINT_ERROR;
-                return Base.Control.PrintItem.RESULT.SUCCESS;
+                if (!PrintExcelFile(fm, obj, GetItems(obj, -1), GetFileName(obj))) return Base.Control.PrintItem.RESULT.NG;
+                return Base.Control.PrintItem.RESULT.OK;
             }
             else
             {
                 //印刷しない
-                return Base.Control.PrintItem.RESULT.PRINT_ERROR;
+                return Base.Control.PrintItem.RESULT.NG;
             }
         }
 
@@ -72,7 +72,7 @@ namespace LANDERA.Cms.UI
                 purchase_mst pur = (purchase_mst)obj;
                 // The evaluation date is always today, not a stored value, so reprinting gives a
                 // different date.
-                lst1.Add(new string[] { "評価実施日", string.Format("{0}", ConvDateTimeString(DateTime.Today, Base.Control.PrintItem.DATETIME_FORM.YMD)) });
+                lst1.Add(new string[] { "評価実施日", string.Format("{0}", ConvDateTimeString(DateTime.Today, Base.Control.PrintItem.DATETIME_FORM.YYYY)) });
                 lst1.Add(new string[] { "評価者", systemManage.LoginUser.氏名 });
                 lst1.Add(new string[] { "社名", pur.購入先名称 });
                 lst1.Add(new string[] { "住所", pur.購入先住所 });

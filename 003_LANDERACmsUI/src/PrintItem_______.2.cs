@@ -30,12 +30,12 @@ namespace LANDERA.Cms.UI
         /// <param name="fm">印刷プレビューで親となるフォーム</param>
         /// <param name="obj">印刷する現時点の表示対象データ</param>
         /// <param name="tp">現時点の画面タイプ</param>
-        /// <returns>何らかの印刷を行った場合は『PrintItem.RESULT.PRINTED』を返却してください印刷できない場合は『PrintItem.RESULT.PRINT_DISABELD』を返却してください
+        /// <returns>何らかの印刷を行った場合は『PrintItem.RESULT.OK』を返却してください印刷できない場合は『PrintItem.RESULT.NOT_PRINT』を返却してください
         /// 印刷できないファイルが存在する場合や、印刷できる項目が一つもない場合は印刷を行いません
         /// </returns>
         public override RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT result = RESULT.PRINT_DISABELD;
+            RESULT result = RESULT.NOT_PRINT;
             List<string[]> printList = new List<string[]>();
             
             if (obj is cost_tbl)
@@ -44,7 +44,7 @@ namespace LANDERA.Cms.UI
                 printList.Add(new string[] { "注文番号", record.伝票No == null ? "－－－" : record.伝票No });
 
                 //システム時刻が注文年月日となる。
-                printList.Add(new string[] { "注文年月日", base.ConvDateTimeString(System.DateTime.Now, DATETIME_FORM.年月日) });
+                printList.Add(new string[] { "注文年月日", base.ConvDateTimeString(System.DateTime.Now, DATETIME_FORM.YYYY) });
 
                 //以下、原価詳細が存在する場合の繰り返し処理
                 if (record.costdetail_tbl != null)
@@ -72,7 +72,7 @@ namespace LANDERA.Cms.UI
                 printList.Add(new string[] { "担当者名", record.purchase_mst.購入先担当者 == null ? "－－－" : record.purchase_mst.購入先担当者 });
                 printList.Add(new string[] { "連絡先", record.purchase_mst.購入先電話番号 == null ? "－－－" : record.purchase_mst.購入先電話番号 });
 
-                printList.Add(new string[] { "納品予定日", record.納入予定年月日 == null ? "－－－" : base.ConvDateTimeString(record.納入予定年月日.Value, DATETIME_FORM.年月日) });
+                printList.Add(new string[] { "納品予定日", record.納入予定年月日 == null ? "－－－" : base.ConvDateTimeString(record.納入予定年月日.Value, DATETIME_FORM.YYYY) });
                 // Passed through unchanged, without the placeholder that other fields get for
                 // null.
                 printList.Add(new string[] { "備考", record.備考 });
@@ -83,7 +83,7 @@ namespace LANDERA.Cms.UI
 
                 if (base.PrintExcelFile(fm, obj, printList, this.GetFileName(obj)))
                 {
-                    result = RESULT.PRINTED;
+                    result = RESULT.OK;
                 }
             }
 

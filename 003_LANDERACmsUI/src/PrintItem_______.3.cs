@@ -25,7 +25,7 @@ namespace LANDERA.Cms.UI
 		/// </summary>
 		public override RESULT Print(Form fm, object obj, Type tp)
 			{
-			RESULT res = RESULT.ERROR;
+			RESULT res = RESULT.NG;
 
             if (obj is LANDERA.Cms.Data.bid_tbl)
                 {
@@ -41,15 +41,15 @@ namespace LANDERA.Cms.UI
                 dt.Add(new string[] { "入札見積依頼者名", bt.customer_mst.顧客名称 });
                 dt.Add(new string[] { "業務名称", string.Format("{0} {1}", bt.業務件名, bt.業務補足) });
                 dt.Add(new string[] { "業務場所", (bt.業務場所 ?? "－－－") });
-                dt.Add(new string[] { "業務開始日時", (bt.業務期間開始日 == null ? "－－－" : ConvDateTimeString(bt.業務期間開始日.Value, DATETIME_FORM.Y_MD)) });
-                dt.Add(new string[] { "業務終了日時", (bt.業務期間終了日 == null ? "－－－" : ConvDateTimeString(bt.業務期間終了日.Value, DATETIME_FORM.Y_MD)) });
-                dt.Add(new string[] { "説明年月日", (bt.説明会年月日 == null ? "－－－" : ConvDateTimeString(bt.説明会年月日.Value, DATETIME_FORM.Y_MD)) });
+                dt.Add(new string[] { "業務開始日時", (bt.業務期間開始日 == null ? "－－－" : ConvDateTimeString(bt.業務期間開始日.Value, DATETIME_FORM.YYYY)) });
+                dt.Add(new string[] { "業務終了日時", (bt.業務期間終了日 == null ? "－－－" : ConvDateTimeString(bt.業務期間終了日.Value, DATETIME_FORM.YYYY)) });
+                dt.Add(new string[] { "説明年月日", (bt.説明会年月日 == null ? "－－－" : ConvDateTimeString(bt.説明会年月日.Value, DATETIME_FORM.YYYY)) });
                 dt.Add(new string[] { "説明場所", (bt.説明会場所 ?? "－－－") });
                 dt.Add(new string[] { "説明者", (bt.説明者 ?? "－－－") });
                 dt.Add(new string[] { "契約担当者", (bt.契約担当者 ?? "－－－") });
                 dt.Add(new string[] { "説明会当社出席者", (bt.説明会当社出席者 ?? "－－－") });
-                dt.Add(new string[] { "質問書提出期限", (bt.質問書提出期限 == null ? "－－－" : ConvDateTimeString(bt.質問書提出期限.Value, DATETIME_FORM.Y_MD)) });
-                dt.Add(new string[] { "質問書提出時間", (bt.質問書提出時間 == null ? "－－－" : ConvDateTimeString(bt.質問書提出時間.Value, DATETIME_FORM.Y_MD)) });
+                dt.Add(new string[] { "質問書提出期限", (bt.質問書提出期限 == null ? "－－－" : ConvDateTimeString(bt.質問書提出期限.Value, DATETIME_FORM.YYYY)) });
+                dt.Add(new string[] { "質問書提出時間", (bt.質問書提出時間 == null ? "－－－" : ConvDateTimeString(bt.質問書提出時間.Value, DATETIME_FORM.YYYY)) });
                 dt.Add(new string[] { "質問書提出先", (bt.質問書提出先 ?? "－－－") });
                 dt.Add(new string[] { "入札日時", (bt.入札日時 == null ? "－－－" : ConvDateTimeString(bt.入札日時.Value, DATETIME_FORM.Y_MD_WE_H_NM)) });
                 dt.Add(new string[] { "入札場所", (bt.入札場所 ?? "－－－") });
@@ -58,7 +58,7 @@ namespace LANDERA.Cms.UI
                 string tmp1 =string.Join("　",
                     (bt.書類区分１ == 0 ? "" : LANDERA.Cms.Control.SystemManage.BID_KUBUN1_LIST.Find(delegate(LANDERA.Cms.Data.ComboItem d) { return d.ItemKey == bt.書類区分１; }).ItemValue),
                     (bt.書類区分２ == 0 ? "" : LANDERA.Cms.Control.SystemManage.BID_KUBUN2_LIST.Find(delegate(LANDERA.Cms.Data.ComboItem d) { return d.ItemKey == bt.書類区分２; }).ItemValue),
-                    (bt.書類区分２ == 0 ? "" : LANDERA.Cms.Control.SystemManage.BID_KUBUN3_LIST.Find(delegate(LANDERA.Cms.Data.ComboItem d) { return d.ItemKey == bt.書類区分２; }).ItemValue));
+                    (bt.書類区分３ == 0 ? "" : LANDERA.Cms.Control.SystemManage.BID_KUBUN3_LIST.Find(delegate(LANDERA.Cms.Data.ComboItem d) { return d.ItemKey == bt.書類区分３; }).ItemValue));
                 dt.Add(new string[] { "書類区分", tmp1 });
                 dt.Add(new string[] { "入札当社出席者", (bt.入札当社出席者 ?? "－－－") });
                 dt.Add(new string[] { "決定金額", (bt.決定金額 == null ? "－－－" : ConvToC0String(bt.決定金額.Value)) });
@@ -103,7 +103,7 @@ namespace LANDERA.Cms.UI
 
 				if (base.PrintExcelFile(fm, obj, dt, GetFileName(obj)) == true)
 				    {
-					res = RESULT.COMPLETE;
+					res = RESULT.OK;
 				    }
 			    }
 

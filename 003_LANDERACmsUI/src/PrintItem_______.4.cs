@@ -24,7 +24,7 @@ namespace LANDERA.Cms.UI
         /// </summary>
         /// <param name="sm">システム管理クラスのインスタンス</param>
         public PrintItem修理校正依頼書(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "修理校正依頼書", null, PRINT_MODE.NORMAL)
+            : base(SystemManage.PRINT_DATA_PATH, "修理校正依頼書", null, PRINT_MODE.RECORD)
         {
             this.systemManage = sm;
         }
@@ -39,11 +39,11 @@ namespace LANDERA.Cms.UI
         /// <returns>印刷処理の結果</returns>
         public override PrintItem.RESULT Print(Form fm, object obj, Type tp)
         {
-            PrintItem.RESULT result = PrintItem.RESULT.FAILURE;
+            PrintItem.RESULT result = PrintItem.RESULT.NG;
 
             List<string[]> list = new List<string[]>();
 
-            // Any other object type leaves the result as FAILURE without printing.
+            // Any other object type leaves the result as NG without printing.
             if (obj is cost_tbl)
             {
                 cost_tbl cost_Tbl = (cost_tbl)obj;
@@ -55,21 +55,21 @@ namespace LANDERA.Cms.UI
                 // The request number is zero-padded to eight digits, e.g. 原価No 1234 prints as
                 // 00001234.
                 list.Add(new string[] { "依頼No", string.Format("{0:D8}", cost_Tbl.原価No) });
-                list.Add(new string[] { "発行日", cost_Tbl.発行日 == null ? "－－－" : base.ConvDateTimeString(cost_Tbl.発行日.Value, DATETIME_FORM.GENGO) });
+                list.Add(new string[] { "発行日", cost_Tbl.発行日 == null ? "－－－" : base.ConvDateTimeString(cost_Tbl.発行日.Value, DATETIME_FORM.GG) });
                 list.Add(new string[] { "依頼品名", cost_Tbl.品名 ?? "－－－" });
                 list.Add(new string[] { "依頼型式", cost_Tbl.型式 ?? "－－－" });
                 list.Add(new string[] { "設置場所", cost_Tbl.場所 ?? "－－－" });
                 list.Add(new string[] { "機種", cost_Tbl.機種 ?? "－－－" });
-                list.Add(new string[] { "故障発生日", cost_Tbl.故障発生日 == null ? "－－－" : base.ConvDateTimeString(cost_Tbl.故障発生日.Value, DATETIME_FORM.GENGO) });
-                list.Add(new string[] { "稼働開始日", cost_Tbl.稼働開始日 == null ? "－－－" : base.ConvDateTimeString(cost_Tbl.稼働開始日.Value, DATETIME_FORM.GENGO) });
+                list.Add(new string[] { "故障発生日", cost_Tbl.故障発生日 == null ? "－－－" : base.ConvDateTimeString(cost_Tbl.故障発生日.Value, DATETIME_FORM.GG) });
+                list.Add(new string[] { "稼働開始日", cost_Tbl.稼働開始日 == null ? "－－－" : base.ConvDateTimeString(cost_Tbl.稼働開始日.Value, DATETIME_FORM.GG) });
                 list.Add(new string[] { "依頼者", cost_Tbl.依頼者 ?? "－－－" });
                 list.Add(new string[] { "シリアルNo", cost_Tbl.シリアルNo ?? "－－－" });
-                list.Add(new string[] { "希望納期", cost_Tbl.希望納期.HasValue ? base.ConvDateTimeString(cost_Tbl.希望納期.Value, DATETIME_FORM.GENGO) : "－－－" });
+                list.Add(new string[] { "希望納期", cost_Tbl.希望納期.HasValue ? base.ConvDateTimeString(cost_Tbl.希望納期.Value, DATETIME_FORM.GG) : "－－－" });
 
-                // SUCCESS is reported only when the Excel output itself succeeds.
+                // OK is reported only when the Excel output itself succeeds.
                 if (base.PrintExcelFile(fm, obj, list, GetFileName(obj)))
                 {
-                    result = PrintItem.RESULT.SUCCESS;
+                    result = PrintItem.RESULT.OK;
                 }
             }
 

@@ -19,7 +19,7 @@ namespace LANDERA.Cms.UI {
         /// </summary>
         /// <param name="sm">システム管理クラス</param>
         public PrintItem受注連絡報告書(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "受注連絡報告書", null, PRINT_MODE.FILE) {
+            : base(SystemManage.PRINT_DATA_PATH, "受注連絡報告書", null, PRINT_MODE.RECORD) {
             systemManage = sm;
         }
 
@@ -31,7 +31,7 @@ namespace LANDERA.Cms.UI {
         public override RESULT Print(Form fm, object obj, Type tp) {
             // Objects other than work_tbl or bid_tbl fall through and return ERROR without
             // creating a file.
-            RESULT ret = RESULT.ERROR;
+            RESULT ret = RESULT.NG;
             List<string[]> insertString = new List<string[]>();
 
             if (obj is work_tbl) {

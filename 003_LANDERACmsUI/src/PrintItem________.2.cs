@@ -18,7 +18,7 @@ namespace LANDERA.Cms.UI
         /// </summary>
         /// <param name="sm">システムマネージャ</param>
         public PrintItem注文書作成依頼書(SystemManage sm)
-            : base(SystemManage.PRINT_DATA_PATH, "注文書作成依頼書", "注文書作成依頼書", PRINT_MODE.Excel)
+            : base(SystemManage.PRINT_DATA_PATH, "注文書作成依頼書", "注文書作成依頼書", PRINT_MODE.RECORD)
         {
             systemManage = sm;
         }
@@ -32,7 +32,7 @@ namespace LANDERA.Cms.UI
         /// <returns>帳票出力結果</returns>
         public override PrintItem.RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT ret = RESULT.CANCEL;
+            RESULT ret = RESULT.NG;
             List<string[]> prtXlsList = new List<string[]>();
             if (obj is cost_tbl)
             {
@@ -46,7 +46,7 @@ namespace LANDERA.Cms.UI
                 // 注文番号
                 prtXlsList.Add(new string[] { "注文番号", ct.伝票No ?? "－－－" });
                 // 注文年月日
-                prtXlsList.Add(new string[] { "注文年月日", ConvDateTimeString(DateTime.Now, DATETIME_FORM.KANJI) });
+                prtXlsList.Add(new string[] { "注文年月日", ConvDateTimeString(DateTime.Now, DATETIME_FORM.YYYY) });
 
                 // 郵便番号
                 prtXlsList.Add(new string[] { "郵便番号", ct.purchase_mst.購入先郵便番号 ?? "－－－" });
@@ -64,15 +64,15 @@ namespace LANDERA.Cms.UI
                 // 工事名
                 prtXlsList.Add(new string[] { "工事名", wk.業務名称 + wk.業務補足 });
                 // 工事期間
-                if ((ct.業務期間開始日 != null) && (ct.業務期間終了日 != null)) prtXlsList.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(ct.業務期間開始日.Value, DATETIME_FORM.KANJI), ConvDateTimeString(ct.業務期間終了日.Value, DATETIME_FORM.KANJI)) });
-                else prtXlsList.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(wk.業務開始日時, DATETIME_FORM.KANJI), ConvDateTimeString(wk.業務終了日時, DATETIME_FORM.KANJI)) });
+                if ((ct.業務期間開始日 != null) && (ct.業務期間終了日 != null)) prtXlsList.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(ct.業務期間開始日.Value, DATETIME_FORM.YYYY), ConvDateTimeString(ct.業務期間終了日.Value, DATETIME_FORM.YYYY)) });
+                else prtXlsList.Add(new string[] { "工事期間", string.Format("{0}　～　{1}", ConvDateTimeString(wk.業務開始日時, DATETIME_FORM.YYYY), ConvDateTimeString(wk.業務終了日時, DATETIME_FORM.YYYY)) });
                 // 工事場所
                 if (ct.場所 != null) prtXlsList.Add(new string[] { "工事場所", ct.場所 });
                 else prtXlsList.Add(new string[] { "工事場所", wk.業務場所 ?? "－－－" });
                 // 工事種類
                 prtXlsList.Add(new string[] { "工事種類", ct.注文種類 ?? "－－－" });
                 // 支払期日
-                prtXlsList.Add(new string[] { "支払期日", (ct.支払期日 == null) ? (ct.支払条件 ?? "－－－") : ConvDateTimeString((DateTime)ct.支払期日, DATETIME_FORM.KANJI) });
+                prtXlsList.Add(new string[] { "支払期日", (ct.支払期日 == null) ? (ct.支払条件 ?? "－－－") : ConvDateTimeString((DateTime)ct.支払期日, DATETIME_FORM.YYYY) });
                 // 支払方法
                 prtXlsList.Add(new string[] { "支払方法", ct.支払方法 });
 
@@ -128,10 +128,10 @@ namespace LANDERA.Cms.UI
                 prtXlsList.Add(new string[] { "合計", ConvToCommaString(tukiSum) });
 
                 // 帳票作成
-                if (PrintExcelFile(fm, obj, prtXlsList, GetFileName(obj))) ret = RESULT.EXEC;
+                if (PrintExcelFile(fm, obj, prtXlsList, GetFileName(obj))) ret = RESULT.OK;
             }
 
-            // Anything other than a cost_tbl produces no output and returns CANCEL.
+            // Anything other than a cost_tbl produces no output and returns NG.
             return ret;
         }
 

@@ -17,7 +17,7 @@ namespace LANDERA.Cms.UI
         private SystemManage systemManage;
         
         public PrintItem新規購買先評価票(SystemManage sm)
-                    : base(SystemManage.PRINT_DATA_PATH, PRINT_TITLE, PRINT_TITLE, PRINT_MODE.CHECK_FILE)
+                    : base(SystemManage.PRINT_DATA_PATH, PRINT_TITLE, PRINT_TITLE, PRINT_MODE.RECORD)
         {
             this.systemManage = sm;
 
@@ -28,9 +28,9 @@ namespace LANDERA.Cms.UI
             // ファイル出力
             if (!base.PrintExcelFile(fm, obj, GetItems(obj), GetFileName(obj)))
             {
-                return RESULT.ERROR;
+                return RESULT.NG;
             }
-            return RESULT.SUCCESS;
+            return RESULT.OK;
         }
         
         public Dictionary<string, List<string[]>> GetItems(object obj)
@@ -44,7 +44,7 @@ namespace LANDERA.Cms.UI
                 purchase_mst c = (purchase_mst)obj;
                 // The evaluation date is the day of printing, not a date stored on the supplier
                 // record.
-                items.Add(new string[] { "評価実施日", string.Format("{0}", base.ConvDateTimeString(DateTime.Today, DATETIME_FORM.DATE)) });
+                items.Add(new string[] { "評価実施日", string.Format("{0}", base.ConvDateTimeString(DateTime.Today, DATETIME_FORM.YYYY)) });
                 items.Add(new string[] { "作成者", systemManage.LoginUser.氏名 });
                 items.Add(new string[] { "社名", c.購入先名称 });
                 items.Add(new string[] { "取引先コード", string.Format("{0}", c.購入先No) });

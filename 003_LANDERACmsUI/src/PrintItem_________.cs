@@ -33,10 +33,10 @@ namespace LANDERA.Cms.UI
         /// <param name="fm">印刷プレビューで親となるフォーム</param>
         /// <param name="obj">印刷する現時点の表示対象データ</param>
         /// <param name="tp">現時点の画面タイプ</param>
-        /// <returns>何らかの印刷を行った場合は『PrintItem.RESULT.PRINTED』を返却してください印刷できない場合は『PrintItem.RESULT.PRINT_DISABELD』を返却してください</returns>
+        /// <returns>何らかの印刷を行った場合は『PrintItem.RESULT.OK』を返却してください印刷できない場合は『PrintItem.RESULT.NOT_PRINT』を返却してください</returns>
         public override RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT result = RESULT.PRINT_DISABELD;
+            RESULT result = RESULT.NOT_PRINT;
             List<string[]> printList = new List<string[]>();
 
             //販売管理の抽出データ
@@ -102,7 +102,7 @@ namespace LANDERA.Cms.UI
             //成功の場合は印刷完了へ
             if (base.PrintExcelFile(fm, obj, printList, this.GetFileName(obj)))
             {
-                result = RESULT.PRINTED;
+                result = RESULT.OK;
             }
 
             return result;
@@ -112,12 +112,12 @@ namespace LANDERA.Cms.UI
         {
             // The receipt number is zero-padded to five digits, e.g. 42 prints as 00042.
             items.Add(new string[] { "受付No", String.Format("{0:D5}",systemManage.CostData.GetWorkRecordNo(wt)) });
-            items.Add(new string[] { "受付日", base.ConvDateTimeString(wt.業務開始日時, DATETIME_FORM.年月日) });
+            items.Add(new string[] { "受付日", base.ConvDateTimeString(wt.業務開始日時, DATETIME_FORM.YYYY) });
             items.Add(new string[] { "依頼業者名", wt.customer_mst.顧客名称 == null ? "－－－" : wt.customer_mst.顧客名称 });
             items.Add(new string[] { "依頼者氏名", wt.入札見積依頼者名 == null ? "－－－" : wt.入札見積依頼者名 });
             items.Add(new string[] { "電話番号", wt.依頼者連絡先 == null ? "－－－" : wt.依頼者連絡先 });
             items.Add(new string[] { "依頼件名", wt.業務名称 });
-            items.Add(new string[] { "依頼納期", base.ConvDateTimeString(wt.業務終了日時, DATETIME_FORM.年月日) });
+            items.Add(new string[] { "依頼納期", base.ConvDateTimeString(wt.業務終了日時, DATETIME_FORM.YYYY) });
 
             //部門名、担当者名
             string sectName = "";
@@ -165,8 +165,8 @@ namespace LANDERA.Cms.UI
             }
 
 
-            items.Add(new string[] { "完了日", base.ConvDateTimeString(wt.業務終了日時, DATETIME_FORM.年月日) });
-            items.Add(new string[] { "売上月", wt.売上年月 == null ? "－－－" : base.ConvDateTimeString(wt.売上年月.Value, DATETIME_FORM.年月) });
+            items.Add(new string[] { "完了日", base.ConvDateTimeString(wt.業務終了日時, DATETIME_FORM.YYYY) });
+            items.Add(new string[] { "売上月", wt.売上年月 == null ? "－－－" : base.ConvDateTimeString(wt.売上年月.Value, DATETIME_FORM.YYYY_SHORT) });
         }
 
         /// <summary>

@@ -140,9 +140,9 @@ namespace LANDERA.Cms.UI
             //印刷データの作成と印刷
             if (PrintExcelFile(false, fm, obj, items, GetFileName(obj)) == false)
             {
-                return RESULT.RC_ERROR;
+                return RESULT.NG;
             }
-            return RESULT.RC_OK;
+            return RESULT.OK;
         }
         //印刷
         public RESULT PrintPurchase(Form fm, object obj, Type tp, object st, object ed)
@@ -158,9 +158,9 @@ namespace LANDERA.Cms.UI
             //印刷データの作成と印刷
             if (PrintExcelFile(false, fm, obj, items, GetFileName(obj)) == false)
             {
-                return RESULT.RC_ERROR;
+                return RESULT.NG;
             }
-            return RESULT.RC_OK;
+            return RESULT.OK;
         }
 
 
@@ -245,7 +245,7 @@ namespace LANDERA.Cms.UI
                     index++;
                 }
             }
-            PrintItemStyle style = new(PRINT_MODE.MODE_LIST, PAGE1_NAME, 1, 5, 0, 5, 45, values);
+            PrintItemStyle style = new(PRINT_MODE.LIST, PAGE1_NAME, 1, 5, 0, 5, 45, values);
             return style;
         }
         #endregion
@@ -299,8 +299,8 @@ namespace LANDERA.Cms.UI
         //印刷
         public override RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT ret = RESULT.RC_ERROR;
-            // Any object other than autopull_tbl prints nothing and returns RC_ERROR.
+            RESULT ret = RESULT.NG;
+            // Any object other than autopull_tbl prints nothing and returns NG.
             if (obj is autopull_tbl mst)
             {
                 Dictionary<string, PrintItemStyle> items1 = new Dictionary<string, PrintItemStyle>();
@@ -314,7 +314,7 @@ namespace LANDERA.Cms.UI
                 //印刷データの作成と印刷
                 if (PrintExcelFile(false, fm, obj, items1, GetFileName(obj)))
                 {
-                    ret = RESULT.RC_OK;
+                    ret = RESULT.OK;
                 }
             }
 
@@ -404,7 +404,7 @@ namespace LANDERA.Cms.UI
             values.Add(["**消費税合計", ConvToCommaString(wkTaxTotal)]);
 
             //スタイルリストに追加
-            PrintItemStyle style = new PrintItemStyle(PRINT_MODE.MODE_LIST, "自動引落明細", 0, 2, 1, 1, 40, values);
+            PrintItemStyle style = new PrintItemStyle(PRINT_MODE.LIST, "自動引落明細", 0, 2, 1, 1, 40, values);
 
             return style;
         }
@@ -452,7 +452,7 @@ namespace LANDERA.Cms.UI
         //印刷
         public override RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT ret = RESULT.RC_ERROR;
+            RESULT ret = RESULT.NG;
             List<string[]> values = [];
 
             // For any other object type the list stays empty and the file is still printed, with
@@ -460,8 +460,8 @@ namespace LANDERA.Cms.UI
             if (obj is work_tbl mst)
             {
                 values.Add(["業務名称", mst.業務名称 ?? "－－－"]);
-                values.Add(["検査対象開始日時", mst.検査対象開始年月 == null ? "－－－" : ConvDateTimeString((DateTime)mst.検査対象開始年月, DATETIME_FORM.FORM_F)]);
-                values.Add(["検査対象終了日時", mst.検査対象終了年月 == null ? "－－－" : ConvDateTimeString((DateTime)mst.検査対象終了年月, DATETIME_FORM.FORM_F)]);
+                values.Add(["検査対象開始日時", mst.検査対象開始年月 == null ? "－－－" : ConvDateTimeString((DateTime)mst.検査対象開始年月, DATETIME_FORM.YYYY_SHORT)]);
+                values.Add(["検査対象終了日時", mst.検査対象終了年月 == null ? "－－－" : ConvDateTimeString((DateTime)mst.検査対象終了年月, DATETIME_FORM.YYYY_SHORT)]);
                 values.Add(["契約日", mst.契約日 == null ? "－－－" : ConvDateTimeString((DateTime)mst.契約日, DATETIME_FORM.FORM_MD)]);
                 values.Add(["業務開始日時", ConvDateTimeString(mst.業務開始日時, DATETIME_FORM.FORM_MD)]);
                 values.Add(["業務終了日時", ConvDateTimeString(mst.業務終了日時, DATETIME_FORM.FORM_MD)]);
@@ -485,7 +485,7 @@ namespace LANDERA.Cms.UI
             //印刷データの作成と印刷
             if (PrintExcelFile(fm, obj, values, GetFileName(obj)))
             {
-                ret = RESULT.RC_OK;
+                ret = RESULT.OK;
             }
             return ret;
         }

@@ -15,19 +15,20 @@ namespace LANDERA.Cms.UI
         public enum MODE
         {
             WORK,
-            ESTIMATE
+            ESTIMATE,
+            BID
         }
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="mode">採番対象</param>
-        /// <param name="selectedKey">選択中の工番／見積No（null は未選択）</param>
+        /// <param name="selectedKey">選択中の工番／見積No／入札No（null は未選択）</param>
         public SelectWorkStyleForm( MODE mode, string selectedKey )
         {
             InitializeComponent();
 
-            string name = ( mode == MODE.WORK ) ? "工番" : "見積番号";
+            string name = ( mode == MODE.WORK ) ? "工番" : ( mode == MODE.BID ) ? "入札番号" : "見積番号";
             this.Text = name + "採番方法選択";
             this.基準番号Label.Text = "選択中の" + name;
             this.radioNewState.Text = "新規" + name + "を作成";

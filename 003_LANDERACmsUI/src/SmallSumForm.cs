@@ -207,7 +207,7 @@ namespace LANDERA.Cms.UI {
                 smallsum_tbl ss = (smallsum_tbl)smallsum_tblBindingSource[i];
                
                 // 新規の時のみチェックする。
-                if (EditMode == EDIT_MODE.NEW && ss.EntityState == EntityState.Detached) {
+                if (EditMode == EDIT_MODE.EDIT_NEW && ss.EntityState == EntityState.Detached) {
                     // A null or whitespace-only purchase description counts as missing.
                     if (ss.購入内容 == null || ss.購入内容 != null && ss.購入内容.Trim().Equals("")) {
                         message += "【購入内容】" + Environment.NewLine;
@@ -800,7 +800,7 @@ namespace LANDERA.Cms.UI {
             // Printing needs a current row. Any result other than ERROR counts as success.
             if (ss != null) {
                 // 成功ならtrue
-                res = pi.Print(this, ss, ss.GetType()) != PrintItem.RESULT.ERROR;
+                res = pi.Print(this, ss, ss.GetType()) != PrintItem.RESULT.NG;
             }
 
             return res;

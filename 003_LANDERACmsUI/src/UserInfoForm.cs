@@ -58,7 +58,7 @@ namespace LANDERA.Cms.UI {
                 user_tbl row = (user_tbl) this.user_tblBindingSource[i];
                 // Only rows added in new-entry mode and not yet attached to the context are
                 // checked. Rows already loaded from the database are saved without these checks.
-                if ((base.EditMode == EditDataForm.EDIT_MODE.MakeNew) && (row.EntityState == EntityState.Detached)) {
+                if ((base.EditMode == EditDataForm.EDIT_MODE.EDIT_NEW) && (row.EntityState == EntityState.Detached)) {
                     // A value made only of whitespace counts as not entered.
                     if ((row.ユーザID == null) || ((row.ユーザID != null) && row.ユーザID.Trim().Equals(""))) {
                         message = message + "【ユーザID】" + Environment.NewLine;

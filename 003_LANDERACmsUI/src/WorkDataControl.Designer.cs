@@ -1928,7 +1928,7 @@ namespace LANDERA.Cms.UI
             // saveLoadFileCtl2
             // 
             this.saveLoadFileCtl2.DefaultExt = null;
-            this.saveLoadFileCtl2.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.Dialog;
+            this.saveLoadFileCtl2.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.LOAD;
             this.saveLoadFileCtl2.Filter = null;
             this.saveLoadFileCtl2.Location = new System.Drawing.Point(157, 114);
             this.saveLoadFileCtl2.Name = "saveLoadFileCtl2";
@@ -1938,7 +1938,7 @@ namespace LANDERA.Cms.UI
             // saveLoadFileCtl1
             // 
             this.saveLoadFileCtl1.DefaultExt = null;
-            this.saveLoadFileCtl1.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.Dialog;
+            this.saveLoadFileCtl1.ExecMode = LANDERA.Base.Control.SaveLoadFileCtl.EXEC_MODE.LOAD;
             this.saveLoadFileCtl1.Filter = null;
             this.saveLoadFileCtl1.Location = new System.Drawing.Point(157, 82);
             this.saveLoadFileCtl1.Name = "saveLoadFileCtl1";

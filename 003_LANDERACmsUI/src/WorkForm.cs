@@ -174,7 +174,7 @@ namespace LANDERA.Cms.UI
                 work_tbl witem = (work_tbl)workBS[i];
                 // In NEW mode only Detached rows are treated as new and added to the context. Rows
                 // that are already attached fall through to the ordinary update handling below.
-                if (EditMode == EDIT_MODE.NEW)
+                if (EditMode == EDIT_MODE.EDIT_NEW)
                 {
                     // 新規登録の場合
                     if (witem.EntityState == EntityState.Detached)
@@ -215,7 +215,7 @@ namespace LANDERA.Cms.UI
             // New job numbers are assigned after the rows are in the context and just before
             // saving. With the branch check on, the number is derived from the branch; otherwise
             // it is derived from the reference date chosen in the control.
-            if (EditMode == EDIT_MODE.NEW)
+            if (EditMode == EDIT_MODE.EDIT_NEW)
             {
                 foreach (work_tbl wt in changeQTbl)
                 {
@@ -230,7 +230,7 @@ namespace LANDERA.Cms.UI
                 }
                 ret = systemManage.CostData.SaveChanges(out message);
             }
-            else if (EditMode == EDIT_MODE.UPDATE)
+            else if (EditMode == EDIT_MODE.EDIT)
             {
                 // The user's edits are saved first, on their own. The related jobs are loaded and
                 // changed only after that save succeeds, so a failed edit never marks other jobs
@@ -398,7 +398,7 @@ namespace LANDERA.Cms.UI
                 MessageBoxResult(MESSAGE_RESULT_DELETE);
 
                 // 新規編集の場合は編集操作をキャンセル
-                if (EditMode == EDIT_MODE.NEW)
+                if (EditMode == EDIT_MODE.EDIT_NEW)
                 {
                     CancelEdit();
                 }
@@ -508,7 +508,7 @@ namespace LANDERA.Cms.UI
             if ((ret = FunctionNewImpl()) == true)
             {
                 // 編集可
-                SetEditStatus(EDIT_MODE.NEW);
+                SetEditStatus(EDIT_MODE.EDIT_NEW);
             }
             return ret;
         }
@@ -587,7 +587,7 @@ namespace LANDERA.Cms.UI
             for (int i = 0; i < workDataControl1.GetBindingSource().Count; i++)
             {
                 work_tbl witem = (work_tbl)workDataControl1.GetBindingSource()[i];
-                if (EditMode == EDIT_MODE.NEW)
+                if (EditMode == EDIT_MODE.EDIT_NEW)
                 {
                     // 新規登録の場合
                     if (witem.EntityState == EntityState.Detached)
@@ -671,26 +671,26 @@ namespace LANDERA.Cms.UI
 
                     if (wtbl.Count == 1)
                     {
-                        ret = pi.Print(this, wtbl[0], witem.GetType()) != PrintItem.RESULT.ERROR;
+                        ret = pi.Print(this, wtbl[0], witem.GetType()) != PrintItem.RESULT.NG;
                     }
                     else if (wtbl.Count > 1)
                     {
-                        ret = pi.Print(this, wtbl, witem.GetType()) != PrintItem.RESULT.ERROR;
+                        ret = pi.Print(this, wtbl, witem.GetType()) != PrintItem.RESULT.NG;
                     }
                 }
                 else
                 {
                     // 単品印刷
-                    if (pi.printMode == PrintItem.PRINT_MODE.SINGLE)
+                    if (pi.printMode == PrintItem.PRINT_MODE.RECORD)
                     {
-                        ret = pi.Print(this, witem, witem.GetType()) != PrintItem.RESULT.ERROR;
+                        ret = pi.Print(this, witem, witem.GetType()) != PrintItem.RESULT.NG;
                     }
                     // 一覧印刷
-                    else if (pi.printMode == PrintItem.PRINT_MODE.MULTI)
+                    else if (pi.printMode == PrintItem.PRINT_MODE.LIST)
                     {
                         // The whole bound list is printed, and it must be the List<work_tbl> set
                         // by SetDataSource.
-                        ret = pi.Print(this, (List<work_tbl>)workDataControl1.GetBindingSource().DataSource, witem.GetType()) != PrintItem.RESULT.ERROR;
+                        ret = pi.Print(this, (List<work_tbl>)workDataControl1.GetBindingSource().DataSource, witem.GetType()) != PrintItem.RESULT.NG;
                     }
                 }
             }

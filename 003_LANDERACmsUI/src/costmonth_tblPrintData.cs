@@ -24,7 +24,7 @@ namespace LANDERA.Cms.UI
 
         public override RESULT Print(Form fm, object obj, Type tp)
         {
-            RESULT ret = RESULT.ERROR;
+            RESULT ret = RESULT.NG;
             List<String[]> printData = new List<string[]>();
 
             if (obj is work_tbl)
@@ -33,7 +33,7 @@ namespace LANDERA.Cms.UI
                 // The record number is zero-padded to five digits, e.g. 42 becomes "00042"; larger
                 // numbers print in full.
                 printData.Add(new String[]{"受付No", systemManage.CostData.GetWorkRecordNo(work).ToString("D5")});
-                printData.Add(new String[] { "受付日", ConvDateTimeString(work.業務開始日時, PrintItem.DATETIME_FORM.YMD) });
+                printData.Add(new String[] { "受付日", ConvDateTimeString(work.業務開始日時, PrintItem.DATETIME_FORM.YYYY) });
                 // Empty values print as "－－－" so the sheet never shows a blank cell for these
                 // fields.
                 printData.Add(new String[] { "依頼業者名", work.customer_mst.顧客名称 ?? "－－－" });
@@ -44,13 +44,13 @@ namespace LANDERA.Cms.UI
                 // Sent as an empty string so the template cell is cleared rather than left with
                 // leftover text.
                 printData.Add(new String[] { "依頼処理度", ""});
-                printData.Add(new String[] { "依頼納期", ConvDateTimeString(work.業務終了日時, PrintItem.DATETIME_FORM.YMD) });
+                printData.Add(new String[] { "依頼納期", ConvDateTimeString(work.業務終了日時, PrintItem.DATETIME_FORM.YYYY) });
             }
 
             // Runs even when obj is not a work_tbl; the template is then filled with no rows.
             if (PrintExcelFile(fm, obj, printData, GetFileName(obj)))
             {
-                ret = RESULT.SUCCESS;
+                ret = RESULT.OK;
             }
 
             return ret;

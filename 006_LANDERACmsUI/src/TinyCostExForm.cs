@@ -203,7 +203,7 @@ namespace LANDERA.Cms.UI
                 cost_tbl ct = (cost_tbl)cost_tblBindingSource[i];
                 // Only new Detached records in ADD_ROW mode are checked; existing records pass no
                 // matter what they hold.
-                if(EditMode == EDIT_MODE.ADD_ROW && ct.EntityState == System.Data.EntityState.Detached)
+                if(EditMode == EDIT_MODE.EDIT_NEW && ct.EntityState == System.Data.EntityState.Detached)
                 {
                     if (ct.原価区分No == 0)
                     {
@@ -250,7 +250,7 @@ namespace LANDERA.Cms.UI
 
                 // New records become Detached rows in ADD_ROW mode; their details get the parent
                 // 原価No and are added before the parent itself is added to the context.
-                if (EditMode == EDIT_MODE.ADD_ROW && ((cost_tbl)cost).EntityState == System.Data.EntityState.Detached)
+                if (EditMode == EDIT_MODE.EDIT_NEW && ((cost_tbl)cost).EntityState == System.Data.EntityState.Detached)
                 {
                     foreach (var costd in cost.costdetail_tbl)
                     {
@@ -271,7 +271,7 @@ namespace LANDERA.Cms.UI
                     // here. Any other non-Unchanged state (Modified, Deleted) counts as a detail
                     // change, so the parent's update user and date are stamped even when only the
                     // details changed.
-                    if (EditMode != EDIT_MODE.ADD_ROW && costd.EntityState == System.Data.EntityState.Added)
+                    if (EditMode != EDIT_MODE.EDIT_NEW && costd.EntityState == System.Data.EntityState.Added)
                                 systemManage.CostData.AddCostDetailTbl(costd);
                     else if (costd.EntityState != System.Data.EntityState.Added && costd.EntityState != System.Data.EntityState.Unchanged)
                         changedFlag = true;
@@ -550,7 +550,7 @@ namespace LANDERA.Cms.UI
             cost_tbl ct = (cost_tbl)cost_tblBindingSource.Current;
             if (ct != null)
             {
-                PrintItem.RESULT res = PrintItem.RESULT.CANCEL;
+                PrintItem.RESULT res = PrintItem.RESULT.NG;
 
                 // 原価明細票の場合は支払日確認用の日付入力パネル
                 if (pi is PrintItem原価明細票)
@@ -572,7 +572,7 @@ namespace LANDERA.Cms.UI
                             res = ((PrintItem原価明細票)pi).Print(this, ct, ct.GetType(), rf.GetDateTime());
                         }
                         else
-                            res = PrintItem.RESULT.SUCCESS;
+                            res = PrintItem.RESULT.OK;
                     }
                 }
                 else if (pi is PrintItem原価振込一覧)
@@ -587,7 +587,7 @@ namespace LANDERA.Cms.UI
                         res = ((PrintItem原価振込一覧)pi).Print(this, ct, ct.GetType(), rf.GetDateTime());
                     }
                     else
-                        res = PrintItem.RESULT.SUCCESS;
+                        res = PrintItem.RESULT.OK;
                 }
                 else
                 {
@@ -596,10 +596,10 @@ namespace LANDERA.Cms.UI
 
                 switch (res)
                 {
-                    case PrintItem.RESULT.SUCCESS:
+                    case PrintItem.RESULT.OK:
                         ret = true;
                         break;
-                    case PrintItem.RESULT.NOT_TARGET_RECORD:
+                    case PrintItem.RESULT.NOT_PRINT:
                         MessageBoxInformation(pi.NotPrintMessage);
                         break;
                 }

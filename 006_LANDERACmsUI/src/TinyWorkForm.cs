@@ -184,7 +184,7 @@ namespace LANDERA.Cms.UI
             for (int i = 0; i < bs.Count; i++)
             {
                 work_tbl wk = (work_tbl)bs[i];
-                if (EditMode == EDIT_MODE.NEW)
+                if (EditMode == EDIT_MODE.EDIT_NEW)
                 {
                     if (wk.EntityState == System.Data.EntityState.Detached)
                     {
@@ -217,7 +217,7 @@ namespace LANDERA.Cms.UI
 
             #region 変更点はすべて反映して、DBへ反映する。
             string message = "";
-            if (EditMode == EDIT_MODE.NEW)
+            if (EditMode == EDIT_MODE.EDIT_NEW)
             {
                 // Numbers are assigned to the new rows after all of them are in the context and
                 // before SaveChanges. With checkBrnState checked, CreateWorkBrnNo is used;
@@ -402,7 +402,7 @@ namespace LANDERA.Cms.UI
                 // disappears from the grid before any save.
                 this.workDataControl1.GetBindingSource().Remove(wk);
                 MessageBoxResult(MESSAGE_RESULT_DELETE);
-                if (EditMode == EDIT_MODE.NEW)
+                if (EditMode == EDIT_MODE.EDIT_NEW)
                 {
                     this.CancelEdit();
                 }
@@ -506,7 +506,7 @@ public bool GetWorkData()
             if (retValue)
             {
                 // The form enters NEW mode only when FunctionNewImpl created a row.
-                SetEditStatus(EDIT_MODE.NEW);
+                SetEditStatus(EDIT_MODE.EDIT_NEW);
             } 
             return retValue;
         }
@@ -584,7 +584,7 @@ public bool GetWorkData()
             for (int i = 0; i < this.workDataControl1.GetBindingSource().Count; i++)
             {
                 work_tbl wk = (work_tbl)this.workDataControl1.GetBindingSource()[i];
-                if (EditMode == EDIT_MODE.NEW)
+                if (EditMode == EDIT_MODE.EDIT_NEW)
                 {
                     if (wk.EntityState == System.Data.EntityState.Detached)
                     {

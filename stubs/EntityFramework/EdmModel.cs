@@ -71,6 +71,13 @@ namespace System.Data.Objects
             }
         }
 
+        /// <summary>エンティティクラスのエンティティセット名（無ければエンティティ型名）</summary>
+        public string SetOf(Type t)
+        {
+            string edm = EntityTypeInfo.Of(t).EdmName;
+            return SetOfType.TryGetValue(edm, out string s) ? s : edm;
+        }
+
         /// <summary>関連名（"名前空間.名前" 可）から関連を得る</summary>
         public EdmAssociation Association(string relationshipName)
         {

@@ -83,11 +83,7 @@ namespace System.Data.Objects.DataClasses
         internal RelationshipManager Relationships => _relationships ?? (_relationships = new RelationshipManager(this));
 
         /// <summary>エンティティセット名（モデルから、無ければ型名）</summary>
-        internal string SetName()
-        {
-            string edm = EntityTypeInfo.Of(GetType()).EdmName;
-            return (_context?.Model ?? EdmModel.Last)?.SetOfType.TryGetValue(edm, out string s) == true ? s : edm;
-        }
+        internal string SetName() => (_context?.Model ?? EdmModel.Last)?.SetOf(GetType()) ?? EntityTypeInfo.Of(GetType()).EdmName;
 
         protected override void ReportPropertyChanged(string property)
         {

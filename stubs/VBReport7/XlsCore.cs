@@ -134,9 +134,8 @@ namespace JalvoRia.VBReport7.Xls.IO
     {
       ISheet s = Sheet;
       if (s == null) return 0;
-      foreach (IRow r in s)
-        foreach (ICell c in r)
-          if (c.CellType == CellType.String && c.StringCellValue.StartsWith(KeyWord)) c.SetCellType(CellType.Blank);
+      foreach (ICell c in Cells(s).Where(c => c.CellType == CellType.String && c.StringCellValue.StartsWith(KeyWord)).ToList())
+        c.SetCellType(CellType.Blank);
       return s.LastRowNum + 1;
     }
 
@@ -213,12 +212,14 @@ namespace JalvoRia.VBReport7.Xls.IO
       return this;
     }
 
-    private IEnumerable<ICell> Find(string name)
+    private static IEnumerable<ICell> Cells(ISheet s)
     {
-      ISheet s = Sheet;
-      if (s == null) return new ICell[0];
-      return s.Cast<IRow>().SelectMany(r => r.Cells)
-        .Where(c => c.CellType == CellType.String && c.StringCellValue.Trim() == name).ToList();
+      foreach (IRow r in s) foreach (ICell c in r) yield return c;
+    }
+    private List<ICell> Find(string name)
+    {
+      if (Sheet == null) return new List<ICell>();
+      return Cells(Sheet).Where(c => c.CellType == CellType.String && c.StringCellValue.Trim() == name).ToList();
     }
 
     private List<ICell> Selected()
@@ -269,6 +270,7 @@ namespace JalvoRia.VBReport7.Xls.IO
     {
       set
       {
+        if (Sheet == null) return;
         foreach (CellRangeAddress a in selection.Where(a => a.FirstRow > 0))
         {
           if (value) Sheet.SetRowBreak(a.FirstRow - 1);
@@ -338,7 +340,7 @@ namespace JalvoRia.VBReport7.Xls.IO
       for (int i = s.NumMergedRegions - 1; i >= 0; i--)
       {
         CellRangeAddress m = s.GetMergedRegion(i);
-        if (m.FirstRow >= first && m.LastRow <= last && (area == null || area.Intersects(m))) s.RemoveMergedRegion(i);
+        if (m.FirstRow >= first && m.LastRow <= last && (area == null || (area.FirstColumn <= m.LastColumn && m.FirstColumn <= area.LastColumn))) s.RemoveMergedRegion(i);
       }
     }
     #endregion
@@ -366,15 +368,19 @@ namespace JalvoRia.VBReport7.Xls.IO
     private void Shift(int from, int count)
     {
       ISheet s = Sheet;
-      if (from <= s.LastRowNum) s.ShiftRows(from, s.LastRowNum, count, true, false);
+      int last = s.LastRowNum;
+      if (from > last) return;
+      s.ShiftRows(from, last, count, true, false);
+      // ずらした後に元の位置に残る空の行を消す
+      for (int r = count > 0 ? from : Math.Max(from, last + count + 1); r <= (count > 0 ? from + count - 1 : last); r++)
+        if (s.GetRow(r) != null) s.RemoveRow(s.GetRow(r));
     }
 
     public void RowClear(int sy, int count)
     {
       Do(() =>
       {
-        for (int r = sy; r < sy + count; r++)
-          if (Sheet.GetRow(r) != null) foreach (ICell c in Sheet.GetRow(r)) c.SetCellType(CellType.Blank);
+        foreach (ICell c in Cells(Sheet).Where(c => c.RowIndex >= sy && c.RowIndex < sy + count).ToList()) c.SetCellType(CellType.Blank);
       });
     }
 
@@ -393,6 +399,7 @@ namespace JalvoRia.VBReport7.Xls.IO
 
     private void CopyRow(ISheet from, int sy, ISheet to, int dy)
     {
+      if (from == to && sy == dy) return;
       IRow src = from.GetRow(sy), dst = to.GetRow(dy);
       if (dst != null) to.RemoveRow(dst);
       for (int i = to.NumMergedRegions - 1; i >= 0; i--)
@@ -424,11 +431,10 @@ namespace JalvoRia.VBReport7.Xls.IO
     {
       foreach (IRow row in Sheet)
       {
-        List<ICell> cells = row.Cells.Where(c => c.ColumnIndex >= sx).OrderBy(c => count > 0 ? -c.ColumnIndex : c.ColumnIndex).ToList();
-        foreach (ICell c in cells)
+        foreach (ICell c in row.Cells.Where(c => count < 0 && c.ColumnIndex >= sx + count && c.ColumnIndex < sx).ToList()) row.RemoveCell(c);
+        foreach (ICell c in row.Cells.Where(c => c.ColumnIndex >= sx).OrderBy(c => count > 0 ? -c.ColumnIndex : c.ColumnIndex).ToList())
         {
-          int to = c.ColumnIndex + count;
-          if (to >= sx || count > 0) CopyCell(c, row.GetCell(to) ?? row.CreateCell(to));
+          CopyCell(c, row.CreateCell(c.ColumnIndex + count));
           row.RemoveCell(c);
         }
       }
@@ -445,7 +451,7 @@ namespace JalvoRia.VBReport7.Xls.IO
     public void ColumnDelete(int sx, int count) { Do(() => ShiftColumns(sx + count, -count)); }
     public void ColumnClear(int sx, int count)
     {
-      Do(() => { foreach (IRow row in Sheet) foreach (ICell c in row.Cells.Where(c => c.ColumnIndex >= sx && c.ColumnIndex < sx + count)) c.SetCellType(CellType.Blank); });
+      Do(() => { foreach (ICell c in Cells(Sheet).Where(c => c.ColumnIndex >= sx && c.ColumnIndex < sx + count).ToList()) c.SetCellType(CellType.Blank); });
     }
     public void ColumnCopy(int sx, int dx)
     {
@@ -466,9 +472,8 @@ namespace JalvoRia.VBReport7.Xls.IO
       Point p = new Point(0, 0);
       ErrorNo = Sheet == null ? ErrorNo.NotOpenReport : ErrorNo.NoError;
       if (Sheet == null) return p;
-      foreach (IRow row in Sheet)
-        foreach (ICell c in row)
-          if (!dataOnly || c.CellType != CellType.Blank) p = new Point(Math.Max(p.X, c.ColumnIndex), Math.Max(p.Y, c.RowIndex));
+      foreach (ICell c in Cells(Sheet).Where(c => !dataOnly || c.CellType != CellType.Blank))
+        p = new Point(Math.Max(p.X, c.ColumnIndex), Math.Max(p.Y, c.RowIndex));
       return p;
     }
 

@@ -230,7 +230,7 @@ namespace LANDERA.Cms.UI.BaseForm {
                 // CancelChanges runs before the reload so that the reread list does not carry the
                 // discarded values.
                 ReadAllList();
-                SetEditStatus(EDIT_MODE.OFF);
+                SetEditStatus(EDIT_MODE.VIEW);
             }
 
             // List外の編集はない

@@ -51,8 +51,8 @@ namespace LANDERA.Base.Control
         public enum PRINT_MODE { RECORD, LIST , LIST_EXPRESSION};
         public string defaultPrinterName { get; set; }
 
-        public enum DATETIME_FORM { YYYY, GG, YYYY_LONG, GG_LONG, YYYY_SHORT, GG_SHORT };
-        public enum C0_FORM { NORMAL, YEN, KINN };
+        public enum DATETIME_FORM { YYYY, GG, YYYY_LONG, GG_LONG, YYYY_SHORT, GG_SHORT, WEEK, Y_MD_WE_H_NM, FORM_MD, FORM_YEAR_ONLY };
+        public enum C0_FORM { NORMAL, YEN, KINN, NOT_ZERO_BLANK };
 
         public string NotPrintMessage = "印刷するレコードがありません";
 
@@ -851,6 +851,18 @@ namespace LANDERA.Base.Control
                 case DATETIME_FORM.YYYY_SHORT:
                     r = dt.ToString("yyyy年MM月");
                     break;
+                case DATETIME_FORM.WEEK:
+                    r = dt.ToString("yyyy年MM月dd日(ddd)", new CultureInfo("ja-JP"));
+                    break;
+                case DATETIME_FORM.Y_MD_WE_H_NM:
+                    r = dt.ToString("yyyy年MM月dd日(ddd) HH時mm分", new CultureInfo("ja-JP"));
+                    break;
+                case DATETIME_FORM.FORM_MD:
+                    r = dt.ToString("MM月dd日");
+                    break;
+                case DATETIME_FORM.FORM_YEAR_ONLY:
+                    r = dt.ToString("yyyy年");
+                    break;
                 default:
                     r = dt.ToShortDateString();
                     break;
@@ -870,6 +882,9 @@ namespace LANDERA.Base.Control
                 case C0_FORM.YEN:
                     // Renders as \1,234.-.
                     r = string.Format("\\{0}.-", ConvToCommaString(val));
+                    break;
+                case C0_FORM.NOT_ZERO_BLANK:
+                    r = val == 0 ? "" : val.ToString("C0");
                     break;
                 default:
                     r = val.ToString("C0");

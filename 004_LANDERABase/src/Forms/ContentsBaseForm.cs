@@ -11,6 +11,8 @@ using System.Drawing;
 
 namespace LANDERA.Base.Forms
 {
+    using Control = System.Windows.Forms.Control;
+
     /// <summary>
     /// メンテ・検索系画面ベースフォーム
     /// </summary>
