@@ -86,7 +86,7 @@ namespace LANDERA.Cms.Control
                 {
                     this.execThread = new Thread(new ThreadStart(Exec));
                     execThread.Start();
-                    Logger.WriteInfo("通知スレッドの開始", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("通知スレッドの開始", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
             }
             catch (Exception e)
@@ -100,7 +100,7 @@ namespace LANDERA.Cms.Control
         public void Suspend()
         {
             IsActive = false;
-            Logger.WriteInfo("通知スレッドの停止", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+            Logger.WriteInfo("通知スレッドの停止", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
         }
         /// <summary>
         /// int.MinValue means "keep the current interval". Any other value replaces checkInterval
@@ -110,7 +110,7 @@ namespace LANDERA.Cms.Control
         {
             if(itv != int.MinValue) checkInterval = itv;
             IsActive = true;
-            Logger.WriteInfo("通知スレッドの再開", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+            Logger.WriteInfo("通知スレッドの再開", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace LANDERA.Cms.Control
                 catch (ThreadAbortException)
                 {
                     IsExecute = false;
-                    Logger.WriteInfo("通知スレッドの終了", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("通知スレッドの終了", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                     break;
                 }
                 catch (Exception e)
@@ -193,7 +193,7 @@ namespace LANDERA.Cms.Control
             var mlist = systemManage.GetAllPostMessage(SystemManage.DATETIME_MIN, DateTime.Now, 2);
             if (mlist.Count > 0)
             {
-                Logger.WriteInfo("通知スレッドExecSendMailPost():" + ((mlist != null) ? mlist.Count.ToString() : "0")+ "件実施", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                Logger.WriteInfo("通知スレッドExecSendMailPost():" + ((mlist != null) ? mlist.Count.ToString() : "0")+ "件実施", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
 
                 var uList = systemManage.CostIndivData.GetUserList(true);
 
@@ -268,7 +268,7 @@ namespace LANDERA.Cms.Control
             var mlist = systemManage.GetAllPostAutoMessage(SystemManage.DATETIME_MIN, DateTime.Now);
             if (mlist.Count > 0)
             {
-                Logger.WriteInfo("通知スレッドExecSendAutoMailPost():" + ((mlist != null) ? mlist.Count.ToString() : "0") + "件実施", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                Logger.WriteInfo("通知スレッドExecSendAutoMailPost():" + ((mlist != null) ? mlist.Count.ToString() : "0") + "件実施", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
 
                 List<message_tbl> delMail = new List<message_tbl>();
 
@@ -311,7 +311,7 @@ namespace LANDERA.Cms.Control
         /// </summary>
         void ExecLimitCheck()
         {
-            Logger.WriteInfo("通知スレッドExecLimitCheck()実施", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+            Logger.WriteInfo("通知スレッドExecLimitCheck()実施", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
 
             ExecLimitCheckWorkCompl();
 
@@ -346,11 +346,11 @@ namespace LANDERA.Cms.Control
                 {
                     var secFlag = systemManage.SetReportMessage(SystemManage.REPORT_MODE.SERVICE, SystemManage.REPORT_ID.WORK_SERVICE_COMP, nlist);
 
-                    Logger.WriteInfo("業務サービス完了通知依頼処理：" + ((secFlag) ? "成功" : "失敗"), Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("業務サービス完了通知依頼処理：" + ((secFlag) ? "成功" : "失敗"), Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
                 else
                 {
-                    Logger.WriteInfo("業務サービス完了通知依頼処理：なし", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("業務サービス完了通知依頼処理：なし", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
             }
         }
@@ -381,11 +381,11 @@ namespace LANDERA.Cms.Control
                 {
                     var secFlag = systemManage.SetReportMessage(SystemManage.REPORT_MODE.SERVICE, SystemManage.REPORT_ID.COST_DELIVER_COME, nlist);
 
-                    Logger.WriteInfo("購買納期限接近通知処理：" + ((secFlag) ? "成功" : "失敗"), Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("購買納期限接近通知処理：" + ((secFlag) ? "成功" : "失敗"), Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
                 else
                 {
-                    Logger.WriteInfo("購買納期限接近通知処理：なし", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("購買納期限接近通知処理：なし", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
             }
         }
@@ -414,11 +414,11 @@ namespace LANDERA.Cms.Control
                 {
                     var secFlag = systemManage.SetReportMessage(SystemManage.REPORT_MODE.SERVICE, SystemManage.REPORT_ID.COST_DELIVER_PASS, nlist);
 
-                    Logger.WriteInfo("購買納期限超過通知処理：" + ((secFlag) ? "成功" : "失敗"), Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("購買納期限超過通知処理：" + ((secFlag) ? "成功" : "失敗"), Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
                 else
                 {
-                    Logger.WriteInfo("購買納期限超過通知処理：なし", Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo("購買納期限超過通知処理：なし", Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
             }
         }
@@ -435,7 +435,7 @@ namespace LANDERA.Cms.Control
             {
                 if (aTo.Count > 0)
                 {
-                    Logger.WriteInfo(string.Format("メールを送信：{0} to {1} ..{2}名 表題[{3}]", aFrom.Address, aTo[0].Address, aTo.Count, aSubject), Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo(string.Format("メールを送信：{0} to {1} ..{2}名 表題[{3}]", aFrom.Address, aTo[0].Address, aTo.Count, aSubject), Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
 
                     var msg = new MailMessage();
 
@@ -482,7 +482,7 @@ namespace LANDERA.Cms.Control
                 }
                 else
                 {
-                    Logger.WriteInfo(string.Format("メール送信先が有りません。表題[{0}]", aSubject), Logger.LOG_TYPE.SERVICE, Logger.LOG_ID.DEFAULT);
+                    Logger.WriteInfo(string.Format("メール送信先が有りません。表題[{0}]", aSubject), Logger.LOG_TYPE.INFO, Logger.LOG_ID.NONE);
                 }
             }
             catch (Exception e)

@@ -669,24 +669,24 @@ namespace LANDERA.Cms.Control
                             LoginUserGroup = ut.group_tbl;
                             authorManage = new AuthorManage(ReadUserLimit(LoginUser.所属No, LoginUser.ユーザ属性, LoginUser.ユーザNo));
                         }
-                        Logger.WriteInfo("ログイン", Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+                        Logger.WriteInfo("ログイン", Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
                     }
                     else
                     {
                         ret = RESULT_LOGIN.PASSWD_ERROR;
-                        Logger.WriteInfo(string.Format("ログイン失敗(PASSWD_ERROR) ID[{0}]", anUserID), Logger.LOG_TYPE.ERROR, Logger.LOG_ID._3);
+                        Logger.WriteInfo(string.Format("ログイン失敗(PASSWD_ERROR) ID[{0}]", anUserID), Logger.LOG_TYPE.INFO, Logger.LOG_ID.OPERATE);
                     }
                 }
                 else
                 {
                     ret = RESULT_LOGIN.ADDRESS_ERROR;
-                    Logger.WriteInfo(string.Format("ログイン失敗(ADDRESS_ERROR) ID[{0}]", anUserID), Logger.LOG_TYPE.ERROR, Logger.LOG_ID._3);
+                    Logger.WriteInfo(string.Format("ログイン失敗(ADDRESS_ERROR) ID[{0}]", anUserID), Logger.LOG_TYPE.INFO, Logger.LOG_ID.OPERATE);
                 }
             }
             else
             {
                 ret = RESULT_LOGIN.USER_ERROR;
-                Logger.WriteInfo(string.Format("ログイン失敗(USER_ERROR) ID[{0}]", anUserID), Logger.LOG_TYPE.ERROR, Logger.LOG_ID._3);
+                Logger.WriteInfo(string.Format("ログイン失敗(USER_ERROR) ID[{0}]", anUserID), Logger.LOG_TYPE.INFO, Logger.LOG_ID.OPERATE);
             }
 
             return ret;
@@ -722,7 +722,7 @@ namespace LANDERA.Cms.Control
                 LoginUserGroup.所属表示名 = "システム管理者";
                 LoginUserGroup.所属名 = "システム管理者";
 
-                Logger.WriteInfo("ログイン", Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+                Logger.WriteInfo("ログイン", Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
                 ret = RESULT_LOGIN.OK;
             }
 
@@ -736,7 +736,7 @@ namespace LANDERA.Cms.Control
         {
             if (LoginUser != null)
             {
-                Logger.WriteInfo("ログアウト", Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+                Logger.WriteInfo("ログアウト", Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             }
         }
 
@@ -755,11 +755,11 @@ namespace LANDERA.Cms.Control
                 _CostData[key] = new CostDataManage();
                 _CostOpenName.Add(key);
                 ret = true;
-                Logger.WriteInfo(string.Format("CostDataManageのオープン:{0}", key), Logger.LOG_TYPE.ERROR, Logger.LOG_ID._3);
+                Logger.WriteInfo(string.Format("CostDataManageのオープン:{0}", key), Logger.LOG_TYPE.INFO, Logger.LOG_ID.OPERATE);
             }
             else
             {
-                Logger.WriteInfo(string.Format("CostDataManageのオープン済み:{0}", key), Logger.LOG_TYPE.ERROR, Logger.LOG_ID._3);
+                Logger.WriteInfo(string.Format("CostDataManageのオープン済み:{0}", key), Logger.LOG_TYPE.INFO, Logger.LOG_ID.OPERATE);
             }
             return ret;
         }
@@ -783,7 +783,7 @@ namespace LANDERA.Cms.Control
                     _CostData.Remove(key);
                 }
                 ret = true;
-                Logger.WriteInfo(string.Format("CostDataManageのクローズ:{0}", key), Logger.LOG_TYPE.ERROR, Logger.LOG_ID._3);
+                Logger.WriteInfo(string.Format("CostDataManageのクローズ:{0}", key), Logger.LOG_TYPE.INFO, Logger.LOG_ID.OPERATE);
             }
             catch (Exception ex)
             {
@@ -875,7 +875,7 @@ namespace LANDERA.Cms.Control
 
             }
 
-            Logger.WriteInfo("新規に業務情報を作成：" + (brn ? work.工番 + "の枝番" : "工番新規"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に業務情報を作成：" + (brn ? work.工番 + "の枝番" : "工番新規"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return wt;
         }
 
@@ -917,7 +917,7 @@ namespace LANDERA.Cms.Control
                 ret = true;
             }
 
-            Logger.WriteInfo("工番自動作成：" + (newWNo != null ? string.Format("工番:{0} 枝番:{1}", wt.工番, wt.工番枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("工番自動作成：" + (newWNo != null ? string.Format("工番:{0} 枝番:{1}", wt.工番, wt.工番枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ret;
         }
@@ -965,7 +965,7 @@ namespace LANDERA.Cms.Control
                 ret = true;
             }
 
-            Logger.WriteInfo("工番（枝番）自動作成：" + (newWNo != null ? string.Format("工番:{0} 枝番:{1}", wt.工番, wt.工番枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("工番（枝番）自動作成：" + (newWNo != null ? string.Format("工番:{0} 枝番:{1}", wt.工番, wt.工番枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ret;
         }
@@ -1029,7 +1029,7 @@ namespace LANDERA.Cms.Control
                 }
             }
 
-            Logger.WriteInfo("流用して業務情報を作成：" + (wt != null ? string.Format("流用元 工番:{0} 枝番:{1}", work.工番, work.工番枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して業務情報を作成：" + (wt != null ? string.Format("流用元 工番:{0} 枝番:{1}", work.工番, work.工番枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return wt;
         }
 
@@ -1084,7 +1084,7 @@ namespace LANDERA.Cms.Control
             // 最低1つは明細を作成
             ct.costdetail_tbl.Add(CreateCostDetailTbl(ct.原価No));
 
-            Logger.WriteInfo("新規に原価情報を作成：" + (ct != null ? string.Format("工番:{0} 枝番:{1}", ct.工番, ct.工番枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に原価情報を作成：" + (ct != null ? string.Format("工番:{0} 枝番:{1}", ct.工番, ct.工番枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ct;
         }
@@ -1164,7 +1164,7 @@ namespace LANDERA.Cms.Control
                 }
             }
 
-            Logger.WriteInfo("流用して原価情報を作成：" + (ct != null ? string.Format("工番:{0} 枝番:{1} 元原価No:{2}", ct.工番, ct.工番枝番, cst.原価No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して原価情報を作成：" + (ct != null ? string.Format("工番:{0} 枝番:{1} 元原価No:{2}", ct.工番, ct.工番枝番, cst.原価No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return ct;
         }
 
@@ -1191,7 +1191,7 @@ namespace LANDERA.Cms.Control
                 支払年月日 = DateTime.Now,
             };
 
-            Logger.WriteInfo("新規に小口現金情報を作成：" + (st != null ? string.Format("工番:{0} 枝番:{1}", st.工番, st.工番枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に小口現金情報を作成：" + (st != null ? string.Format("工番:{0} 枝番:{1}", st.工番, st.工番枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return st;
         }
@@ -1224,7 +1224,7 @@ namespace LANDERA.Cms.Control
                 申請ユーザNo = sst.申請ユーザNo,
             };
 
-            Logger.WriteInfo("流用して小口現金情報を作成：" + (st != null ? string.Format("工番:{0} 枝番:{1} 元小口現金No:{2}", st.工番, st.工番枝番, sst.小口現金No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して小口現金情報を作成：" + (st != null ? string.Format("工番:{0} 枝番:{1} 元小口現金No:{2}", st.工番, st.工番枝番, sst.小口現金No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return st;
         }
 
@@ -1241,7 +1241,7 @@ namespace LANDERA.Cms.Control
                 入金年月日 = DateTime.Now,
             };
 
-            Logger.WriteInfo("新規に小口現金入金情報を作成：" + (st != null ? string.Format("管理所属:{0}", gno) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に小口現金入金情報を作成：" + (st != null ? string.Format("管理所属:{0}", gno) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return st;
         }
@@ -1262,7 +1262,7 @@ namespace LANDERA.Cms.Control
                 入金年月日 = DateTime.Now,
             };
 
-            Logger.WriteInfo("流用して小口現金入金情報を作成：" + (st != null ? string.Format("流用元:{0}", ssisrc.小口入金No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して小口現金入金情報を作成：" + (st != null ? string.Format("流用元:{0}", ssisrc.小口入金No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return st;
         }
 
@@ -1279,7 +1279,7 @@ namespace LANDERA.Cms.Control
                 調査年月日 = dt,
             };
 
-            Logger.WriteInfo("新規に小口現金金種情報を作成：" + (st != null ? string.Format("管理所属:{0}", gno) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に小口現金金種情報を作成：" + (st != null ? string.Format("管理所属:{0}", gno) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return st;
         }
@@ -1308,7 +1308,7 @@ namespace LANDERA.Cms.Control
                 調査年月日 = DateTime.Now,
             };
 
-            Logger.WriteInfo("流用して小口現金金種情報を作成 流用元調査年月日：" + sst.調査年月日.ToString(DTFORM), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して小口現金金種情報を作成 流用元調査年月日：" + sst.調査年月日.ToString(DTFORM), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return st;
         }
 
@@ -1328,7 +1328,7 @@ namespace LANDERA.Cms.Control
                 引落年月日 = DateTime.Now,
             };
 
-            Logger.WriteInfo("新規に自動引落情報を作成：" + (at != null ? string.Format("工番:{0} 枝番:{1}", at.工番, at.工番枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に自動引落情報を作成：" + (at != null ? string.Format("工番:{0} 枝番:{1}", at.工番, at.工番枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return at;
         }
@@ -1358,7 +1358,7 @@ namespace LANDERA.Cms.Control
                 自動引落パターンNo = apt.自動引落パターンNo,
             };
 
-            Logger.WriteInfo("流用して自動引落情報を作成：" + (at != null ? string.Format("工番:{0} 枝番:{1} 元自動引落No:{2}", at.工番, at.工番枝番, apt.自動引落No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して自動引落情報を作成：" + (at != null ? string.Format("工番:{0} 枝番:{1} 元自動引落No:{2}", at.工番, at.工番枝番, apt.自動引落No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return at;
         }
 
@@ -1392,7 +1392,7 @@ namespace LANDERA.Cms.Control
                 業務補足 = "",
             };
 
-            Logger.WriteInfo("新規に入札情報を作成：" + (bt != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に入札情報を作成：" + (bt != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return bt;
         }
 
@@ -1431,7 +1431,7 @@ namespace LANDERA.Cms.Control
                 bt.入札No = newWNo;
                 bt.入札No枝番 = newWBrn;
             }
-            Logger.WriteInfo("入札No自動作成：" + (newWNo != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("入札No自動作成：" + (newWNo != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ret;
         }
@@ -1497,7 +1497,7 @@ namespace LANDERA.Cms.Control
                 }
             }
 
-            Logger.WriteInfo("流用して入札情報を作成：" + (bt != null ? string.Format("流用元 入札No:{0} 枝番:{1}", bid.入札No, bid.入札No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して入札情報を作成：" + (bt != null ? string.Format("流用元 入札No:{0} 枝番:{1}", bid.入札No, bid.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return bt;
         }
 
@@ -1543,7 +1543,7 @@ namespace LANDERA.Cms.Control
                 ret = true;
             }
 
-            Logger.WriteInfo("入札No（枝番）自動作成：" + (newWNo != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("入札No（枝番）自動作成：" + (newWNo != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ret;
         }
@@ -1562,7 +1562,7 @@ namespace LANDERA.Cms.Control
                 入札No枝番 = keySub,
             };
 
-            Logger.WriteInfo("新規に入札詳細情報を作成：" + (bdt != null ? string.Format("入札No:{0} 枝番:{1}", bdt.入札No, bdt.入札No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に入札詳細情報を作成：" + (bdt != null ? string.Format("入札No:{0} 枝番:{1}", bdt.入札No, bdt.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return bdt;
         }
 
@@ -1584,7 +1584,7 @@ namespace LANDERA.Cms.Control
                 二回目入札額 = bdt.二回目入札額,
             };
 
-            Logger.WriteInfo("流用して入札詳細情報を作成：" + (bdt != null ? string.Format("入札No:{0} 枝番:{1}", bdt.入札No, bdt.入札No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して入札詳細情報を作成：" + (bdt != null ? string.Format("入札No:{0} 枝番:{1}", bdt.入札No, bdt.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return wt;
         }
 
@@ -1652,7 +1652,7 @@ namespace LANDERA.Cms.Control
                 }
             }
 
-            Logger.WriteInfo("新規に見積情報を作成：" + (et != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に見積情報を作成：" + (et != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return et;
         }
 
@@ -1693,7 +1693,7 @@ namespace LANDERA.Cms.Control
                 et.見積No枝番 = newWBrn;
             }
 
-            Logger.WriteInfo("見積No自動作成：" + (newWNo != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("見積No自動作成：" + (newWNo != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ret;
         }
@@ -1740,7 +1740,7 @@ namespace LANDERA.Cms.Control
                 ret = true;
             }
 
-            Logger.WriteInfo("見積No（枝番）自動作成：" + (newWNo != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("見積No（枝番）自動作成：" + (newWNo != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ret;
         }
@@ -1793,7 +1793,7 @@ namespace LANDERA.Cms.Control
                 }
             }
 
-            Logger.WriteInfo("流用して見積情報を作成：" + (et != null ? string.Format("流用元 見積No:{0} 枝番:{1}", estimate.見積No, estimate.見積No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して見積情報を作成：" + (et != null ? string.Format("流用元 見積No:{0} 枝番:{1}", estimate.見積No, estimate.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return et;
         }
 
@@ -1811,7 +1811,7 @@ namespace LANDERA.Cms.Control
                 見積No枝番 = keySub,
             };
 
-            Logger.WriteInfo("新規に見積詳細情報を作成：" + (edt != null ? string.Format("見積No:{0} 枝番:{1}", edt.見積No, edt.見積No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に見積詳細情報を作成：" + (edt != null ? string.Format("見積No:{0} 枝番:{1}", edt.見積No, edt.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return edt;
         }
 
@@ -1837,7 +1837,7 @@ namespace LANDERA.Cms.Control
                 備考 = edt.備考,
             };
 
-            Logger.WriteInfo("流用して見積詳細情報を作成：" + (wt != null ? string.Format("見積No:{0} 枝番:{1}", edt.見積No, edt.見積No枝番) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して見積詳細情報を作成：" + (wt != null ? string.Format("見積No:{0} 枝番:{1}", edt.見積No, edt.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return wt;
         }
 
@@ -1870,7 +1870,7 @@ namespace LANDERA.Cms.Control
                 登録ユーザNo = LoginUser.ユーザNo,
             };
 
-            Logger.WriteInfo("新規に購入先情報を作成", Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に購入先情報を作成", Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return pm;
         }
@@ -1904,7 +1904,7 @@ namespace LANDERA.Cms.Control
                 登録ユーザNo = LoginUser.ユーザNo,
             };
 
-            Logger.WriteInfo("新規に顧客情報を作成", Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に顧客情報を作成", Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return cm;
         }
@@ -1921,7 +1921,7 @@ namespace LANDERA.Cms.Control
                 利用所属No = LoginUser.所属No,
             };
 
-            Logger.WriteInfo("新規に購入対象情報を作成", Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に購入対象情報を作成", Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return pm;
         }
@@ -1941,7 +1941,7 @@ namespace LANDERA.Cms.Control
                 消費税設定 = -1
             };
 
-            Logger.WriteInfo("新規に原価詳細情報を作成：" + (cdt != null ? string.Format("原価No:{0}", cdt.原価No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に原価詳細情報を作成：" + (cdt != null ? string.Format("原価No:{0}", cdt.原価No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return cdt;
         }
@@ -1974,7 +1974,7 @@ namespace LANDERA.Cms.Control
                 消費税設定 = cdt.消費税設定,
             };
 
-            Logger.WriteInfo("流用して原価詳細情報を作成：" + (cdt != null ? string.Format("原価No:{0}", cdt.原価No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して原価詳細情報を作成：" + (cdt != null ? string.Format("原価No:{0}", cdt.原価No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ct;
         }
@@ -1993,7 +1993,7 @@ namespace LANDERA.Cms.Control
                 費用区分 = 0,
             };
 
-            Logger.WriteInfo("新規にその他費用情報を作成：" + (wgt != null ? string.Format("年月:{0} 費用区分:{1}", wgt.作業年月.ToString("yyyy/MM"), wgt.費用区分) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規にその他費用情報を作成：" + (wgt != null ? string.Format("年月:{0} 費用区分:{1}", wgt.作業年月.ToString("yyyy/MM"), wgt.費用区分) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return wgt;
         }
@@ -2016,7 +2016,7 @@ namespace LANDERA.Cms.Control
                 担当ユーザNo = apt.担当ユーザNo,
             };
 
-            Logger.WriteInfo("流用してその他費用情報を作成：" + (at != null ? string.Format("年月:{0} 費用区分:{1}", at.作業年月.ToString("yyyy/MM"), at.費用区分) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用してその他費用情報を作成：" + (at != null ? string.Format("年月:{0} 費用区分:{1}", at.作業年月.ToString("yyyy/MM"), at.費用区分) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return at;
         }
 
@@ -2034,7 +2034,7 @@ namespace LANDERA.Cms.Control
                 通知方法 = (int)MESSAGEPOST_CODE.VIEW,
             };
 
-            Logger.WriteInfo("新規にメッセージ情報を作成：" + (mes != null ? "" : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規にメッセージ情報を作成：" + (mes != null ? "" : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return mes;
         }
@@ -2063,7 +2063,7 @@ namespace LANDERA.Cms.Control
                 }
             }
 
-            Logger.WriteInfo("流用して見積情報を作成：" + (mes != null ? string.Format("流用元通知ID:{0}", message.通知ID) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して見積情報を作成：" + (mes != null ? string.Format("流用元通知ID:{0}", message.通知ID) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return mes;
         }
 
@@ -2080,7 +2080,7 @@ namespace LANDERA.Cms.Control
                 通知ユーザNo = 0,
             };
 
-            Logger.WriteInfo("新規にメッセージ通知先情報を作成：" + (post != null ? "" : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規にメッセージ通知先情報を作成：" + (post != null ? "" : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return post;
         }
@@ -2098,7 +2098,7 @@ namespace LANDERA.Cms.Control
                 通知ユーザNo = cdt.通知ユーザNo,
             };
 
-            Logger.WriteInfo("メッセージ通知先情報を作成：" + (ct != null ? string.Format("通知No:{0}", cdt.通知No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("メッセージ通知先情報を作成：" + (ct != null ? string.Format("通知No:{0}", cdt.通知No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return ct;
         }
@@ -2121,7 +2121,7 @@ namespace LANDERA.Cms.Control
                 条件終了日 = new DateTime(2999, 12, 31),
             };
 
-            Logger.WriteInfo("新規に権限情報を作成：" + (limt != null ? "" : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に権限情報を作成：" + (limt != null ? "" : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return limt;
         }
@@ -2145,7 +2145,7 @@ namespace LANDERA.Cms.Control
                 条件終了日 = limsrc.条件終了日,
             };
 
-            Logger.WriteInfo("流用して権限情報を作成：" + (limt != null ? string.Format("流用元ID:{0}", limsrc.ID) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して権限情報を作成：" + (limt != null ? string.Format("流用元ID:{0}", limsrc.ID) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
             return limt;
         }
@@ -2161,7 +2161,7 @@ namespace LANDERA.Cms.Control
                 表示フラグ = true,
             };
 
-            Logger.WriteInfo("新規に原価分類情報を作成：" + (ccm != null ? "" : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("新規に原価分類情報を作成：" + (ccm != null ? "" : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return ccm;
         }
 
@@ -2185,7 +2185,7 @@ namespace LANDERA.Cms.Control
                 原価No = ccmsrc.原価No,
             };
 
-            Logger.WriteInfo("流用して原価分類情報を作成：" + (ccm != null ? string.Format("流用元No:{0}", ccmsrc.原価科目分類No) : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("流用して原価分類情報を作成：" + (ccm != null ? string.Format("流用元No:{0}", ccmsrc.原価科目分類No) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
             return ccm;
         }
         #endregion
@@ -2210,12 +2210,12 @@ namespace LANDERA.Cms.Control
 
             if (CostIndivData.LockTable(LoginUser, ek, GetEditUnLockTimer(), out lockUserNo))
             {
-                Logger.WriteInfo("テーブルロック中：" + string.Format("Table:{0} Key:{1} UNo:{2}", ek.EntitySetName, nam, lockUserNo), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+                Logger.WriteInfo("テーブルロック中：" + string.Format("Table:{0} Key:{1} UNo:{2}", ek.EntitySetName, nam, lockUserNo), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
                 ret = true;
             }
             else
             {
-                Logger.WriteInfo("テーブルロック新規：" + string.Format("Table:{0} Key:{1} UNo:{2}", ek.EntitySetName, nam, lockUserNo), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+                Logger.WriteInfo("テーブルロック新規：" + string.Format("Table:{0} Key:{1} UNo:{2}", ek.EntitySetName, nam, lockUserNo), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
                 ret = false;
             }
 
@@ -2244,7 +2244,7 @@ namespace LANDERA.Cms.Control
             }
 
             CostIndivData.UnLockTable(LoginUser, ek, isAll);
-            Logger.WriteInfo("テーブルロック解除：" + string.Format("Table:{0} Key:{1}", ek.EntitySetName, nam), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+            Logger.WriteInfo("テーブルロック解除：" + string.Format("Table:{0} Key:{1}", ek.EntitySetName, nam), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
         }
         #endregion
 
@@ -3321,7 +3321,7 @@ namespace LANDERA.Cms.Control
                     catch
                     {
                     }
-                    Logger.WriteInfo("工番一覧をファイルに出力：" + (isSuccessed ? "成功" : "失敗"), Logger.LOG_TYPE.SYSTEM, Logger.LOG_ID._1);
+                    Logger.WriteInfo("工番一覧をファイルに出力：" + (isSuccessed ? "成功" : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
                 }
             }
             else

@@ -45,9 +45,10 @@ namespace JalvoRia.VBReport7
 
     private IEnumerable<ViewData> Views() { return document.ViewData.Where(v => v.index >= 0 && v.index < book.NumberOfSheets); }
 
+    /// <summary>表示する文字列。式は計算する (計算できなければ式のまま)</summary>
     private string CellText(ICell c)
     {
-      try { return formatter.FormatCellValue(c, new HSSFFormulaEvaluator(book)); }
+      try { return formatter.FormatCellValue(c, c.CellType == CellType.Formula ? new HSSFFormulaEvaluator(book) : null); }
       catch { return c.CellType == CellType.Formula ? "=" + c.CellFormula : c.ToString(); }
     }
 
