@@ -22,7 +22,7 @@ namespace LANDERA.Cms.UI
         /// 印刷アイテムリスト
         /// </summary>
         private List<PrintItem> printList = new List<PrintItem>();
-        List<purchase_mst> purchase_mstOrg;
+        List<Data.purchase_mst> purchase_mstOrg;
 
         /// <summary>
         /// 種別一覧

@@ -618,7 +618,7 @@ namespace LANDERA.Cms.UI {
     /// <param name="e"></param>
     private void 労務費確認_Click(object sender, EventArgs e) {
       this.Cursor = Cursors.WaitCursor;
-      OpenForm( new OtherCostForm( systemManage, null ), FORM_MODE.EDIT );
+      OpenForm( new MasterWorkCostForm( systemManage ), FORM_MODE.EDIT );
     }
 
     /// <summary>

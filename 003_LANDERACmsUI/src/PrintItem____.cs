@@ -123,7 +123,7 @@ namespace LANDERA.Cms.UI
                             {
                                 // Tax is computed on work_priec - work_zei with the 税区分 of the
                                 // group's last record; without 税区分 both results stay zero.
-                                systemManage.CalcCheckTaxTypeValue(3, work_priec - work_zei, w.税区分.Value, ref priecB1, ref priecB2);
+                                systemManage.CalcCheckTaxTypeValue(3, work_priec - work_zei, w.税区分.Value, out priecB1, out priecB2);
                             }
 
                             // priecB1 is added to the amount already in work_zei and the sum

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LANDERA.Base.Data;
 using LANDERA.Cms.Data;
 
 namespace LANDERA.Cms.UI

@@ -5,7 +5,6 @@ using LANDERA.Base.Control;
 using LANDERA.Cms.Data;
 using System.Windows.Forms;
 using LANDERA.Cms.Control;
-using LANDERA.Cms.Util;
 
 namespace LANDERA.Cms.UI
 {

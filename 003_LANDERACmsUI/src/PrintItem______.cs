@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LANDERA.Base.Data;
 using LANDERA.Cms.Data;
 
 namespace LANDERA.Cms.UI

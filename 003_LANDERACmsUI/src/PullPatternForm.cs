@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Entity;
 using System.Windows.Forms;
 
 using LANDERA.Cms.Data;

@@ -1066,7 +1066,7 @@ namespace LANDERA.Cms.UI
         private void 労務費確認_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            this.OpenForm(new OtherCostForm(systemManage, null), FORM_MODE.EDIT);
+            this.OpenForm(new MasterWorkCostForm(systemManage), FORM_MODE.EDIT);
         }
 
         /// <summary>
