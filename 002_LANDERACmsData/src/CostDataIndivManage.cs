@@ -257,6 +257,22 @@ namespace LANDERA.Cms.Data
                 return null;
             }
         }
+
+        /// <summary>
+        /// 期間内の操作ログ（日時順）
+        /// </summary>
+        /// <returns>{日時, 氏名, 操作詳細}のリスト</returns>
+        public List<string[]> GetOperateLog(DateTime st, DateTime ed)
+        {
+            using (costEntities ce = GetNewEntities())
+            {
+                return (from ol in ce.operate_log.Where(tb => tb.操作日時 >= st && tb.操作日時 <= ed).AsEnumerable()
+                        join ut in ce.user_tbl on ol.操作ユーザNo equals ut.ユーザNo into uts
+                        from ut in uts.DefaultIfEmpty()
+                        orderby ol.操作日時, ol.ID
+                        select new string[] { ol.操作日時.ToString("yyyy/MM/dd HH:mm:ss"), ut == null ? "" : ut.氏名, ol.操作詳細 }).ToList();
+            }
+        }
         #endregion
 
         #region 業務・勤怠

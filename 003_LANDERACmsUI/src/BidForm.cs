@@ -228,6 +228,8 @@ namespace LANDERA.Cms.UI {
 
                 bid_tblBindingSource.Add(newBt);
                 bid_tblBindingSource.Position = bid_tblBindingSource.Count - 1;
+                // 一覧が空だった時は位置が変わらないので明細を結び直す
+                ResetBidDetail();
                 SetKeyCreateStatus(selectForm.dateTimeStd.Value, selectForm.txtBaseNo.Text, selectForm.radioBrnState.Checked);
                 return true;
             }

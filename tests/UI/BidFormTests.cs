@@ -18,7 +18,7 @@ namespace LANDERA.Tests.UI
         private bool brn;
 
         [Fact]
-        public void 入札を採番して保存し開き直して枝番・複写・工番作成・削除ができる()
+        public void 入札を採番して保存し開き直して枝番と複写と工番作成と削除ができる()
         {
             SystemManage sm = Login();
             Timer answer = new Timer { Interval = 100 };
@@ -36,9 +36,11 @@ namespace LANDERA.Tests.UI
                 bid_tbl bt = Current(f);
                 SetText(f, "業務件名TextBox", name);
                 SetText(f, "決定金額TextBox", "1000000");
-                biddetail_tbl d = (biddetail_tbl)Find<BindingNavigator>(f, "bindingNavigator2").BindingSource.AddNew();
+                BindingSource details = Find<BindingNavigator>(f, "bindingNavigator2").BindingSource;
+                biddetail_tbl d = (biddetail_tbl)details.AddNew();
                 d.参加業者 = "参加業者Ａ";
                 d.一回目入札額 = 1100000;
+                details.EndEdit();
                 Assert.True(f.FunctionF6());
                 no = bt.入札No;
                 firstBrn = bt.入札No枝番;
@@ -87,6 +89,7 @@ namespace LANDERA.Tests.UI
                     var bids = cd.GetBidDataList(true, DateTime.MinValue, DateTime.MaxValue, 0, name, 0);
                     Assert.Equal(2, bids.Count);
                     Assert.DoesNotContain(bids, b => b.入札No == no && b.入札No枝番 == branch.入札No枝番);
+                    Assert.False(cd.GetCostDB().biddetail_tbl.Any(x => x.入札No == no && x.入札No枝番 == branch.入札No枝番));
                     Assert.Equal(copy.入札No, cd.GetBidDataWorkNo(wno).入札No);
                     work_tbl wt = cd.GetWorkList(DateTime.MinValue, DateTime.MaxValue, wno, 0).Single();
                     Assert.Equal(name, wt.業務名称);
