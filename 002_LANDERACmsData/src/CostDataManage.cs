@@ -170,15 +170,7 @@ namespace LANDERA.Cms.Data
             return w => all || InRange(w.売上年月, st, ed) || InRange(w.売上予定年月, st, ed);
         }
 
-        /// <summary>
-        /// 年度内の連番（同じ頭文字の番号の中での順位）
-        /// </summary>
-        private static int RecordNo(IEnumerable<string[]> keys, string no, int brn)
-        {
-            return keys.Count(k => string.CompareOrdinal(k[0], no) < 0 || (k[0] == no && Convert.ToInt32(k[1]) < brn)) + 1;
-        }
-
-        private string ConvWorkForm(string wno, int brn)
+        private static string ConvWorkForm(string wno, int brn)
         {
             return string.Format(WORK_CONN_FORM, wno, brn);
         }
@@ -598,12 +590,13 @@ namespace LANDERA.Cms.Data
         }
 
         /// <summary>
-        /// 業務の年度内連番
+        /// 業務の年度内連番（工番の年度部が同じ業務の中での工番・枝番順の順位）
         /// </summary>
         public int GetWorkRecordNo(work_tbl wt)
         {
             string head = wt.工番.Substring(0, 2);
-            return RecordNo(ce.work_tbl.Where(w => w.工番.StartsWith(head)).ToList().Select(w => new string[] { w.工番, w.工番枝番.ToString() }), wt.工番, wt.工番枝番);
+            return ce.work_tbl.Where(w => w.工番.StartsWith(head)).ToList()
+                .Count(w => string.CompareOrdinal(w.工番, wt.工番) < 0 || (w.工番 == wt.工番 && w.工番枝番 < wt.工番枝番)) + 1;
         }
 
         /// <summary>
@@ -716,12 +709,13 @@ namespace LANDERA.Cms.Data
         }
 
         /// <summary>
-        /// 入札の年度内連番
+        /// 入札の年度内連番（入札Noの頭文字・年度部が同じ入札の中での入札No・枝番順の順位）
         /// </summary>
         public int GetBidRecordNo(bid_tbl bt)
         {
             string head = bt.入札No.Substring(0, 3);
-            return RecordNo(ce.bid_tbl.Where(b => b.入札No.StartsWith(head)).ToList().Select(b => new string[] { b.入札No, b.入札No枝番.ToString() }), bt.入札No, bt.入札No枝番);
+            return ce.bid_tbl.Where(b => b.入札No.StartsWith(head)).ToList()
+                .Count(b => string.CompareOrdinal(b.入札No, bt.入札No) < 0 || (b.入札No == bt.入札No && b.入札No枝番 < bt.入札No枝番)) + 1;
         }
         #endregion
 

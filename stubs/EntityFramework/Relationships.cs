@@ -146,7 +146,7 @@ namespace System.Data.Objects.DataClasses
             for (int i = 0; i < pk.Length; i++)
             {
                 PropertyInfo p = dep.Property(a.DependentProps[i]);
-                bool settable = pk[i] != null || !p.PropertyType.IsValueType || Nullable.GetUnderlyingType(p.PropertyType) != null;
+                bool settable = pk[i] != null || (Attribute.GetCustomAttribute(p, typeof(EdmScalarPropertyAttribute)) as EdmScalarPropertyAttribute)?.IsNullable == true;
                 if (settable && !Equals(p.GetValue(Owner), pk[i])) p.SetValue(Owner, pk[i]);
             }
             LoadedFor = dep.Values(Owner, a.DependentProps);

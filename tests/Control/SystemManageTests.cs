@@ -109,10 +109,7 @@ namespace LANDERA.Tests.Control
                 d.金額 = details[i].amount;
                 d.原価チェック = details[i].check;
                 d.原価科目分類No = details[i].cls;
-                if (i > 0)
-                {
-                    c.costdetail_tbl.Add(d);
-                }
+                c.costdetail_tbl.Add(d);   // 作成時の明細は既に入っている
             }
             sm.CostData.AddCostTbl(c);
             return c;
@@ -255,8 +252,9 @@ namespace LANDERA.Tests.Control
             Assert.Equal("保存", sm.CostData.GetWork(tag + "A", 1).業務名称);
             Assert.Same(og, w.order_group_tbl.Single());
             Save();
-            Assert.Equal(new[] { "A:保存:1", "B" }, Fresh(ce => ce.work_tbl.Where(x => x.工番.StartsWith(tag)).OrderBy(x => x.工番).ToList()
-                .Select(x => x.工番.Substring(tag.Length) + (x.工番 == tag + "A" ? ":" + x.業務名称 + ":" + x.order_group_tbl.Count : "")).ToArray()));
+            // DB：名称、受注部署の数、削除を取り消した行、追加を取り消した行
+            Assert.Equal(("保存", 1, true, false), Fresh(ce => (ce.work_tbl.Single(x => x.工番 == tag + "A").業務名称,
+                ce.order_group_tbl.Count(o => o.工番 == tag + "A"), ce.work_tbl.Any(x => x.工番 == tag + "B"), ce.work_tbl.Any(x => x.工番 == tag + "C"))));
 
             // 保存の失敗は例外にせず理由を返し、変更を残す
             work_tbl dup = AddWork(tag + "A", 0);
