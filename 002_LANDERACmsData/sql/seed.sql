@@ -44,7 +44,14 @@ INSERT INTO "user_tbl" ("ユーザNo", "氏名", "ユーザID", "パスワード
   (1, '管理者', 'admin', 'admin', 1, NULL, '2000-04-01', '2099-03-31', 1, 1, 2, 'admin@localhost')
 ON CONFLICT DO NOTHING;
 
+-- 工番種別 (業務の登録で必須) には登録画面がない。
+INSERT INTO "worktype_mst" ("工番種別No", "工番種別名称", "並び順", "表示フラグ") VALUES
+  (1, '受注', 1, true),
+  (2, '社内', 2, true)
+ON CONFLICT DO NOTHING;
+
 -- 番号を指定して入れた表の自動採番を、その先から続ける
 SELECT setval(pg_get_serial_sequence('setting_tbl', 'ID'), (SELECT max("ID") FROM "setting_tbl"));
 SELECT setval(pg_get_serial_sequence('group_tbl', '所属No'), (SELECT max("所属No") FROM "group_tbl"));
 SELECT setval(pg_get_serial_sequence('user_tbl', 'ユーザNo'), (SELECT max("ユーザNo") FROM "user_tbl"));
+SELECT setval(pg_get_serial_sequence('worktype_mst', '工番種別No'), (SELECT max("工番種別No") FROM "worktype_mst"));

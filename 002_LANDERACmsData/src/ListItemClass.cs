@@ -585,13 +585,13 @@ namespace LANDERA.Cms.Data
 			{
 				// With isInner, aBase already includes tax, and the tax part is extracted as
 				// aBase×rate/(100+rate). Example: 1,080 at 8 gives 80.
-				ret = Convert.ToInt32((isCut ? Math.Floor((aBase * ((double)aTaxRate * 0.01)) / ((100 + (double)aTaxRate) * 0.01)) : Math.Ceiling((aBase * ((double)aTaxRate * 0.01)) / ((100 + (double)aTaxRate) * 0.01))));
+				ret = Convert.ToInt32((isCut ? Math.Floor((double)aBase * aTaxRate / (100 + aTaxRate)) : Math.Ceiling((double)aBase * aTaxRate / (100 + aTaxRate))));
 			}
 			else
 			{
 				// Otherwise the tax is simply aBase×rate/100, rounded down when isCut and up
 				// otherwise.
-				ret = Convert.ToInt32((isCut ? Math.Floor(aBase * ((double)aTaxRate * 0.01)) : Math.Ceiling(aBase * (aTaxRate * 0.01))));
+				ret = Convert.ToInt32((isCut ? Math.Floor((double)aBase * aTaxRate / 100) : Math.Ceiling((double)aBase * aTaxRate / 100)));
 			}
 
 			return ret;

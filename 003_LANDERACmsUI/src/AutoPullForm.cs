@@ -935,6 +935,9 @@ namespace LANDERA.Cms.UI
             }
             SetSelectItemStatus(false);
             autopull_tbl data = (autopull_tbl)autopull_tblBindingSource.AddNew();
+            // Mono の AddNew は追加行へ移動せず、空の一覧への追加では CurrentChanged も出さない
+            autopull_tblBindingSource.Position = autopull_tblBindingSource.IndexOf(data);
+            if (autopull_tblBindingSource.Count == 1) autopull_tblBindingSource_CurrentChanged(this, EventArgs.Empty);
             return data != null;
         }
 
@@ -954,6 +957,8 @@ namespace LANDERA.Cms.UI
                 // Exclusive calculation adds the tax onto the amount, so pressing the exclusive
                 // button twice adds tax twice; the inclusive path leaves the amount as it is.
                 data.金額税込 = anIn ? data.金額税込 : data.金額税込 + data.消費税;
+                // Mono の BindingSource は値の変化を画面に伝えないので読み直す
+                foreach (Binding b in autopull_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
             }
         }
 

@@ -24,6 +24,10 @@ namespace LANDERA.Cms.UI {
         /// 新規作成時の採番方法（true:選択中の入札Noの枝番 false:新規入札No）
         /// </summary>
         private bool isBrnCreate = false;
+        /// <summary>
+        /// 値の変化を画面に伝えている入札
+        /// </summary>
+        private bid_tbl viewBid;
 
         /**
          * @brief  コンストラクタ<br>
@@ -169,7 +173,10 @@ namespace LANDERA.Cms.UI {
             }
             systemManage.CostData.RemoveTbl(systemManage.CostData.GetCostDB(), bid);
             //表示から削除
+            int pos = bid_tblBindingSource.Position;
             bid_tblBindingSource.Remove(bid);
+            // Mono は削除後に一覧の行と別の位置へ移るので、削除した位置に戻す
+            bid_tblBindingSource.Position = pos;
 
             MessageBoxResult(MESSAGE_RESULT_DELETE);
             return true;
@@ -274,7 +281,17 @@ namespace LANDERA.Cms.UI {
          *        参加業者明細再表示<br>
          */
         private void bid_tblBindingSource_CurrentChanged(object sender, EventArgs e) {
+            if (viewBid != null) viewBid.PropertyChanged -= viewBid_PropertyChanged;
+            viewBid = (bid_tbl)bid_tblBindingSource.Current;
+            if (viewBid != null) viewBid.PropertyChanged += viewBid_PropertyChanged;
             ResetBidDetail();
+        }
+
+        /**
+         * @brief 表示中の入札の値がコードで変わった時、画面に読み直す（Mono の BindingSource は伝えない）<br>
+         */
+        private void viewBid_PropertyChanged(object sender, PropertyChangedEventArgs e) {
+            foreach (Binding b in bid_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
         }
 
         private void ResetBidDetail() {

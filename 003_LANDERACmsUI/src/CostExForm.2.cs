@@ -164,6 +164,8 @@ namespace LANDERA.Cms.UI
         {
             //マスターの読み込みエラー発生でうまく動作しない
             this.Cursor = Cursors.WaitCursor;
+            // Mono は BindingContext を読んだ後のパネルへ加えたコンボを一覧に繋がないので繋ぎ直す
+            comboBox2.BindingContext = BindingContext;
 
             // Opened for a specific job, the form loads that job's costs and locks the job list.
             if (initKey != null)
@@ -551,6 +553,9 @@ namespace LANDERA.Cms.UI
             }
 
             Data.cost_tbl tbl = (Data.cost_tbl)cost_tblBindingSource.AddNew();
+            // Mono の AddNew は追加行へ移動せず、空の一覧への追加では CurrentChanged も出さない
+            cost_tblBindingSource.Position = cost_tblBindingSource.IndexOf(tbl);
+            if (cost_tblBindingSource.Count == 1) cost_tblBindingSource_CurrentChanged(this, EventArgs.Empty);
             SetEditEnable(tbl != null, true);
 
             return tbl != null;

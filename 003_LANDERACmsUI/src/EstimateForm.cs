@@ -15,6 +15,11 @@ namespace LANDERA.Cms.UI {
      */
     public partial class EstimateForm : EditCostTableDataForm {
 
+        /// <summary>
+        /// 値の変化を画面に伝えている見積
+        /// </summary>
+        private estimate_tbl viewEstimate;
+
         /**
          * @brief  int コンストラクタ<br>
          *         フォーム初期化<br>
@@ -249,7 +254,10 @@ namespace LANDERA.Cms.UI {
             estimate_tbl etm = (estimate_tbl)estimate_tblBindingSource.Current;
             systemManage.CostData.RemoveEstimateTbl(etm);
             //表示から削除
+            int pos = estimate_tblBindingSource.Position;
             estimate_tblBindingSource.Remove(etm);
+            // Mono は削除後に一覧の行と別の位置へ移るので、削除した位置に戻す
+            estimate_tblBindingSource.Position = pos;
 
             MessageBoxResult(MESSAGE_RESULT_DELETE);
             return ret;
@@ -400,6 +408,9 @@ namespace LANDERA.Cms.UI {
          */
         private void estimate_tblBindingSource_CurrentChanged(object sender, EventArgs e) {
             estimate_tbl estimate = (estimate_tbl)estimate_tblBindingSource.Current;
+            if (viewEstimate != null) viewEstimate.PropertyChanged -= viewEstimate_PropertyChanged;
+            viewEstimate = estimate;
+            if (estimate != null) estimate.PropertyChanged += viewEstimate_PropertyChanged;
             if (estimate != null) {
                 // Binary data is passed only when the file is stored in the database. Otherwise
                 // only the name, used as a link, is shown.
@@ -408,6 +419,13 @@ namespace LANDERA.Cms.UI {
 
             ResetEstimateDetail();
             this.estimatedetail_tblDataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        }
+
+        /**
+         * @brief 表示中の見積の値がコードで変わった時、画面に読み直す（Mono の BindingSource は伝えない）<br>
+         */
+        private void viewEstimate_PropertyChanged(object sender, PropertyChangedEventArgs e) {
+            foreach (Binding b in estimate_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
         }
 
         private void ResetEstimateDetail() {

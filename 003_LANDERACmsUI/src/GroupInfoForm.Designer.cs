@@ -384,7 +384,7 @@ namespace LANDERA.Cms.UI
             // 作業部署フラグCheckBox
             // 
             this.作業部署フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.作業部署フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.group_tblBindingSource, "作業部署フラグ", true));
+            this.作業部署フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.group_tblBindingSource, "作業部署フラグ", true));
             this.作業部署フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.作業部署フラグCheckBox.Location = new System.Drawing.Point(320, 122);
             this.作業部署フラグCheckBox.Name = "作業部署フラグCheckBox";
@@ -395,7 +395,7 @@ namespace LANDERA.Cms.UI
             // 担当部署フラグCheckBox
             // 
             this.担当部署フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.担当部署フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.group_tblBindingSource, "担当部署フラグ", true));
+            this.担当部署フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.group_tblBindingSource, "担当部署フラグ", true));
             this.担当部署フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.担当部署フラグCheckBox.Location = new System.Drawing.Point(143, 121);
             this.担当部署フラグCheckBox.Name = "担当部署フラグCheckBox";

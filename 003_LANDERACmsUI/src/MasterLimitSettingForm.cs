@@ -181,7 +181,8 @@ namespace LANDERA.Cms.UI
             // mid-edit would drop the pending row.
             this.SetSearchStatus(false);
             bool bRtn = base.FunctionNewImpl();
-            this.SetGroupUserText(this.dataGridView1, this.dataGridView1.SelectedCells[0].RowIndex);    //SelectedCells[0]がいないとエラー
+            // Mono の DataGridView は空の一覧に追加した行を選択しないので、追加した行の位置を使う
+            this.SetGroupUserText(this.dataGridView1, this.limittblBindingSource.Position);
             return bRtn;
         }
 
@@ -242,6 +243,8 @@ namespace LANDERA.Cms.UI
 
         private void ExecFilter()
         {
+            // Mono は一覧を短いものに差し替えても位置を詰めずに表が失敗するので、先頭に戻してから差し替える
+            limittblBindingSource.Position = 0;
             if (radioButton2.Checked)
             {
                 //フィルタ条件を設定

@@ -394,7 +394,7 @@ namespace LANDERA.Cms.UI {
             // 
             this.支払状況CheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.支払状況CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.支払状況CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.smallsum_tblBindingSource, "支払状況", true));
+            this.支払状況CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.smallsum_tblBindingSource, "支払状況", true));
             this.支払状況CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.支払状況CheckBox.Location = new System.Drawing.Point(545, 233);
             this.支払状況CheckBox.Name = "支払状況CheckBox";

@@ -418,6 +418,9 @@ namespace LANDERA.Cms.UI {
 
                 // AddNew raises AddingNew, which fills in the order and department keys.
                 smallsum_tbl fs = (smallsum_tbl)smallsum_tblBindingSource.AddNew();
+                // Mono の AddNew は追加行へ移動せず、空の一覧への追加では CurrentChanged も出さない
+                smallsum_tblBindingSource.Position = smallsum_tblBindingSource.IndexOf(fs);
+                if (smallsum_tblBindingSource.Count == 1) smallsum_tblBindingSource_CurrentChanged(this, EventArgs.Empty);
 
                 if (fs == null) {
                     return false;
@@ -446,6 +449,8 @@ namespace LANDERA.Cms.UI {
                 // 1000, the amount becomes 1080. Pressing external tax a second time adds tax
                 // again on the new total.
                 ss.金額税込 = (anIn) ? ss.金額税込 : (ss.金額税込 + ss.消費税);
+                // Mono の BindingSource は値の変化を画面に伝えないので読み直す
+                foreach (Binding b in smallsum_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
             }
         }
 

@@ -1072,7 +1072,7 @@ namespace LANDERA.Cms.UI
             // 
             this.完了フラグCheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.完了フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.完了フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "完了フラグ", true));
+            this.完了フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "完了フラグ", true));
             this.完了フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
             this.完了フラグCheckBox.Location = new System.Drawing.Point(154, 7);
             this.完了フラグCheckBox.Name = "完了フラグCheckBox";
@@ -1099,7 +1099,7 @@ namespace LANDERA.Cms.UI
             // 
             this.共通工番フラグCheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.共通工番フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.共通工番フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "共通工番フラグ", true));
+            this.共通工番フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "共通工番フラグ", true));
             this.共通工番フラグCheckBox.Enabled = false;
             this.共通工番フラグCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.共通工番フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
@@ -1187,7 +1187,7 @@ namespace LANDERA.Cms.UI
             // 
             this.取消フラグCheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.取消フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "取消フラグ", true));
+            this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "取消フラグ", true));
             this.取消フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
             this.取消フラグCheckBox.Location = new System.Drawing.Point(156, 258);
             this.取消フラグCheckBox.Name = "取消フラグCheckBox";
@@ -2041,7 +2041,7 @@ namespace LANDERA.Cms.UI
             // 
             this.添付資料有無CheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.添付資料有無CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.添付資料有無CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "添付資料有無", true));
+            this.添付資料有無CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "添付資料有無", true));
             this.添付資料有無CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
             this.添付資料有無CheckBox.Location = new System.Drawing.Point(159, 269);
             this.添付資料有無CheckBox.Name = "添付資料有無CheckBox";
@@ -2081,7 +2081,7 @@ namespace LANDERA.Cms.UI
             // 
             this.顧客検査結果CheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.顧客検査結果CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.顧客検査結果CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "顧客検査結果", true));
+            this.顧客検査結果CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "顧客検査結果", true));
             this.顧客検査結果CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
             this.顧客検査結果CheckBox.Location = new System.Drawing.Point(159, 299);
             this.顧客検査結果CheckBox.Name = "顧客検査結果CheckBox";

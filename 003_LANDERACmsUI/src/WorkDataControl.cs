@@ -52,6 +52,10 @@ namespace LANDERA.Cms.UI {
 		/// チェックボックス改変時のイベントハンドラの定義を抑止・解除する定義フラグです。
 		/// </summary>
 		private bool isCheckValid = true;
+		/// <summary>
+		/// 値の変化を画面に伝えている工番情報
+		/// </summary>
+		private work_tbl viewWork;
 
 		/// <summary>
 		/// 工番情報表示コントローラ コンストラクタ
@@ -224,6 +228,8 @@ namespace LANDERA.Cms.UI {
 		/// </summary>
 		/// <param name="bds">工番情報表示コントローラのデータソース</param>
 		public void SetDataSource(object bds) {
+			// Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+			work_tblBindingSource.Position = 0;
 			work_tblBindingSource.DataSource = bds;
 		}
 
@@ -264,7 +270,10 @@ namespace LANDERA.Cms.UI {
 				checkedListBox1.SetItemChecked(cnt, false);
 			}
 			work_tbl wt = (work_tbl)work_tblBindingSource.Current;
+			if ( viewWork != null ) viewWork.PropertyChanged -= viewWork_PropertyChanged;
+			viewWork = wt;
 			if ( wt != null ) {
+				wt.PropertyChanged += viewWork_PropertyChanged;
 				int num = 0;
 				// Tag holds the same group list the items were built from in SetBindingSource, so
 				// list index and item index always match.
@@ -290,7 +299,7 @@ namespace LANDERA.Cms.UI {
                 // 当該工事の入札情報を画面に表示するとともに、契約期間情報の初期値を設定する入札情報から表示する。
                 ViewHasBidNo(wt.工番);
 				ViewHasEstimateNo(wt.工番);
-				SetBidStatus(wt.工番);
+				SetBidStatus(wt.工番 ?? "");
 				// Set only after all programmatic ticks, so later ticks are treated as user edits.
 				validItemCheck = true;
 			} else {
@@ -298,6 +307,13 @@ namespace LANDERA.Cms.UI {
 				ViewHasEstimateNo("");
 			}
 			checkedListBox1.EndUpdate();
+		}
+
+		/// <summary>
+		/// 表示中の工番情報の値がコードで変わった時、画面に読み直す（Mono の BindingSource は伝えない）
+		/// </summary>
+		private void viewWork_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
+			foreach (Binding b in work_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
 		}
 
 		/// <summary>
@@ -707,7 +723,7 @@ namespace LANDERA.Cms.UI {
                     checkedListBox1.SelectionMode = SelectionMode.None;
                 }
                 if (wt != null) {
-                    SetBidStatus(wt.工番);
+                    SetBidStatus(wt.工番 ?? "");
                 }
             }
         }

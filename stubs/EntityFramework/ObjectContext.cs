@@ -283,6 +283,7 @@ namespace System.Data.Objects
                     }
                 }
                 e._state = refreshMode == RefreshMode.StoreWins ? EntityState.Unchanged : EntityState.Modified;
+                foreach (EntityReference r in e.Relationships.Ends.OfType<EntityReference>().ToList()) r.Refix();
             }
         }
         #endregion

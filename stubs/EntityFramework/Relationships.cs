@@ -94,6 +94,8 @@ namespace System.Data.Objects.DataClasses
         internal bool Pending;
 
         internal abstract EntityObject Principal { get; set; }
+        /// <summary>外部キーの値が指す追跡中の主エンティティと結び直す（Refresh で戻した行を主の集合へ戻す）</summary>
+        internal abstract void Refix();
 
         /// <summary>遅延読込：外部キー値が変わっていれば主エンティティを探し直す</summary>
         internal EntityObject Get(Type type)
@@ -169,6 +171,12 @@ namespace System.Data.Objects.DataClasses
         {
             get => (T)(object)Get(typeof(T));
             set => Set((EntityObject)(object)value, typeof(T));
+        }
+
+        internal override void Refix()
+        {
+            LoadedFor = null;
+            if (Get(typeof(T)) is EntityObject p) Set(p, typeof(T));
         }
     }
 

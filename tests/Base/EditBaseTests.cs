@@ -13,6 +13,7 @@ namespace LANDERA.Tests.Base
     /// <summary>
     /// 編集画面ベース（ファンクションキーと編集状態）と基本部品
     /// </summary>
+    [Collection("画面")]
     public class EditBaseTests
     {
         /// <summary>

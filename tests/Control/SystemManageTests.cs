@@ -10,12 +10,13 @@ using Xunit;
 using LOGIN = LANDERA.Cms.Control.SystemManage.RESULT_LOGIN;
 using STATUS = LANDERA.Cms.Control.SystemManage.DATA_STATUS;
 
-namespace LANDERA.Tests.Control
+namespace LANDERA.Tests.CmsControl
 {
     /// <summary>
     /// SystemManage を画面と同じ手順で使う（設定読込→画面のCostDataManageを開く→admin でログイン）。
     /// 初期データの上で試し、加えた行は実行ごとの印（tag）を付けて後で消す
     /// </summary>
+    [Collection("画面")]
     public class SystemManageTests : IDisposable
     {
         private static readonly DateTime DT = new DateTime(2077, 6, 1);   // 実データと重ならない年度（DBの日付上限 2079/6/6 の内）

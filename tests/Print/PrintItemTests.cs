@@ -17,6 +17,7 @@ namespace LANDERA.Tests.Print
     /// <summary>
     /// PrintItem による帳票の組み立て: テンプレート .xls に値を流し込み、プレビュー画面から保存したブックを読み直す
     /// </summary>
+    [Collection("画面")]
     public class PrintItemTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "print" + Guid.NewGuid().ToString("N"));

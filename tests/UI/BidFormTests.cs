@@ -12,6 +12,7 @@ namespace LANDERA.Tests.UI
     /// <summary>
     /// 入札・受注画面をファンクションキーの操作で動かす（確認は「はい」、採番方法選択は OK で答える）
     /// </summary>
+    [Collection("画面")]
     public class BidFormTests
     {
         // 次の採番方法選択で枝番を選ぶか

@@ -87,6 +87,7 @@ namespace LANDERA.Tests.UI
     /// <summary>
     /// 集計閲覧の画面が呼ぶ帳票（画面と同じ引数）と業務管理の一覧
     /// </summary>
+    [Collection("画面")]
     public class SummaryScreensTests : IClassFixture<SummaryData>
     {
         private readonly SystemManage sm;

@@ -18,6 +18,7 @@ namespace LANDERA.Tests.UI
     /// <summary>
     /// 管理ツール：メッセージ登録・通知（メール送信）・動作ログ
     /// </summary>
+    [Collection("画面")]
     public class ToolScreensTests : IDisposable
     {
         private readonly Form owner = new Form();

@@ -178,6 +178,8 @@ namespace LANDERA.Cms.UI.BaseForm {
             // elsewhere on the same context.
             isSave = systemManage.CostData.SaveChanges(out errMessage);
             if (isSave) {
+                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番されたキーを画面に出し直す
+                bindingSource.ResetBindings(false);
                 MessageBoxResult(GetSaveOKMessage());
                 ret = true;
             } else {
@@ -199,6 +201,8 @@ namespace LANDERA.Cms.UI.BaseForm {
         protected override bool FunctionNewImpl() {
             System.Data.Objects.DataClasses.EntityObject obj =
                 (System.Data.Objects.DataClasses.EntityObject)bindingSource.AddNew();
+            // Mono の AddNew は追加行へ移動しない
+            bindingSource.Position = bindingSource.IndexOf(obj);
             return (obj != null);
         }
 

@@ -430,6 +430,11 @@ namespace LANDERA.Cms.UI.BaseForm
 
         private void MainBindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Mono は結び付けた項目より先にこのイベントを出すので、表示用ラベルを写す前に項目を読み直す
+            foreach (Binding b in ((BindingSource)sender).CurrencyManager.Bindings)
+            {
+                b.ReadValue();
+            }
             SetAllItemsEditStatus((BindingSource)sender);
             MainBindingSource_PositionChangedLast((BindingSource)sender);
         }
@@ -925,6 +930,7 @@ namespace LANDERA.Cms.UI.BaseForm
                 else if (aCtl is NumericUpDown)
                 {
                     ((NumericUpDown)aCtl).ImeMode = ImeMode.Off;
+                    ((NumericUpDown)aCtl).Leave += NumericUpDown_Leave;
                     SetToolTipMessageNotOverwrite(aCtl, String.Format(TOOLTIP_NOMERICUD_FORM, ((NumericUpDown)aCtl).Minimum, ((NumericUpDown)aCtl).Maximum));
                 }
                 else if (aCtl is TabControl)
@@ -1103,6 +1109,17 @@ namespace LANDERA.Cms.UI.BaseForm
             }
 
             SetStatusMessage("");
+        }
+
+        // Mono は値を書き直した直後の最初の入力を値に反映しないので、離れる時（保存値の読み取り前）に入力を値にする
+        private static void NumericUpDown_Leave(object sender, EventArgs e)
+        {
+            NumericUpDown nud = (NumericUpDown)sender;
+            decimal val;
+            if (decimal.TryParse(nud.Text, out val))
+            {
+                nud.Value = Math.Max(nud.Minimum, Math.Min(nud.Maximum, val));
+            }
         }
 
         private void TextBox_Validating(object sender, CancelEventArgs e)

@@ -145,6 +145,19 @@ namespace LANDERA.Base.Control
       }
     }
 
+    // Mono はチェックボックスの切り替えで ValueChanged を出さないので、マウス・キー操作の後に出す
+    protected override void OnMouseDown(MouseEventArgs e)
+    {
+      base.OnMouseDown(e);
+      if (this.Checked != this._oldCheckStatus) this.OnValueChanged(EventArgs.Empty);
+    }
+
+    protected override void OnKeyUp(KeyEventArgs e)
+    {
+      base.OnKeyUp(e);
+      if (this.Checked != this._oldCheckStatus) this.OnValueChanged(EventArgs.Empty);
+    }
+
     private void NullableDateTimePicker_KeyUp(object sender, KeyEventArgs e)
     {
       if (e.KeyCode == Keys.Delete)

@@ -148,6 +148,8 @@ namespace LANDERA.Base.Forms
         protected void SetDataGridViewDefault(DataGridView aDgv )
         {
             aDgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(dataGridView1_DataError);
+            // Mono のコンボボックス列は ValueMember・DisplayMember で変換しないので、変換するセルにする
+            LANDERA.Base.Control.ComboBoxMemberCell.SetColumns(aDgv);
 
             aDgv.CellClick += new DataGridViewCellEventHandler(this.dataGridView1_CellClick);
         }

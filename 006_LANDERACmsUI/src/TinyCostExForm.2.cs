@@ -1,0 +1,69 @@
+using LANDERA.Cms.Data;
+using System.Collections.Generic;
+
+namespace LANDERA.Cms.UI
+{
+    public partial class TinyCostExForm
+    {
+        private long stticks;
+
+        List<purchase_mst> purchase_mstOrg;
+
+        /// <summary>
+        /// 原価科目コンボボックスの作成
+        /// </summary>
+        private void SetViewCostClass()
+        {
+            //コスト科目分類ー共通
+            List<ComboItem> ComboList1 = new List<ComboItem>();
+            foreach (costclass_mst obj in this.allCostclass)
+            {
+                ComboList1.Add(new ComboItem(obj.原価科目分類No, obj.原価名称 + " - " + obj.原価分類名称));
+            }
+            原価科目分類DataGridViewTextBoxColumn.DataSource = null;
+            原価科目分類DataGridViewTextBoxColumn.ValueMember = "ItemKey";
+            原価科目分類DataGridViewTextBoxColumn.DisplayMember = "ItemValue";
+            原価科目分類DataGridViewTextBoxColumn.DataSource = ComboList1;
+
+            //消費税設定ー明細用
+            List<TaxTypeItem> TaxList1 = systemManage.CostData.GetDetailTaxTypeList();
+            List<ComboItem> ComboList2 = new List<ComboItem>();
+            foreach (TaxTypeItem obj in TaxList1)
+            {
+                ComboList2.Add(new ComboItem(obj.Key, obj.Title));
+            }
+            明細消費税設定DataGridViewComboBox.DataSource = null;
+            明細消費税設定DataGridViewComboBox.ValueMember = "ItemKey";
+            明細消費税設定DataGridViewComboBox.DisplayMember = "ItemValue";
+            明細消費税設定DataGridViewComboBox.DataSource = ComboList2;
+        }
+
+        /// <summary>
+        /// 金額表示欄更新
+        /// </summary>
+        private void SetTaxViewText()
+        {
+            予定金額TextBox.Text = "";
+            予定税込TextBox.Text = "";
+            予定消費税TextBox.Text = "";
+            金額TextBox.Text = "";
+            税込みTextBox.Text = "";
+            消費税TextBox.Text = "";
+            cost_tbl obj = (cost_tbl)cost_tblBindingSource.Current;
+            int total, tax, totalEx, taxEx;
+            systemManage.GetCostDetailTotal(obj, false, out total, out tax, out totalEx, out taxEx);
+            if (total > 0)
+            {
+                金額TextBox.Text = string.Format("{0:C}", total - tax);
+                税込みTextBox.Text = string.Format("{0:C}", total);
+                消費税TextBox.Text = string.Format("{0:C}", tax);
+            }
+            if (totalEx > 0)
+            {
+                予定金額TextBox.Text = string.Format("{0:C}", totalEx - taxEx);
+                予定税込TextBox.Text = string.Format("{0:C}", totalEx);
+                予定消費税TextBox.Text = string.Format("{0:C}", taxEx);
+            }
+        }
+    }
+}
