@@ -754,6 +754,8 @@ namespace LANDERA.Cms.UI
                 purchase_mstBindingSource
             });
 
+            // Mono は右寄せの数をボタンの下に描くので左寄せにする
+            表示年NumericUpDown.TextAlign = 表示月NumericUpDown.TextAlign = HorizontalAlignment.Left;
             // Setting these raises ValueChanged, which can reload data; it starts from the current
             // month.
             表示年NumericUpDown.Value = DateTime.Now.Year;

@@ -235,8 +235,8 @@ namespace LANDERA.Cms.UI {
 
                 bid_tblBindingSource.Add(newBt);
                 bid_tblBindingSource.Position = bid_tblBindingSource.Count - 1;
-                // 一覧が空だった時は位置が変わらないので明細を結び直す
-                ResetBidDetail();
+                // 一覧が空だった時は位置が変わらず、Mono では CurrentChanged も出ないので明細を結び直す
+                bid_tblBindingSource_CurrentChanged(this, EventArgs.Empty);
                 SetKeyCreateStatus(selectForm.dateTimeStd.Value, selectForm.txtBaseNo.Text, selectForm.radioBrnState.Checked);
                 return true;
             }

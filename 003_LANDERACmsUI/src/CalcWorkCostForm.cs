@@ -55,7 +55,8 @@ namespace LANDERA.Cms.UI
                 : radioLower.Checked ? PrintItem売上原価集計.PRINT_RANGE.LOWER : PrintItem売上原価集計.PRINT_RANGE.ALL;
 
             PrintItem売上原価集計 pi = new PrintItem売上原価集計(systemManage) { defaultPrinterName = printerName };
-            if (pi.PrintWorkCost(forExcel, period[0], period[1], range, groups, 原価区分別CheckBox.Checked, 変動費0CheckBox.Checked, 変動費明細CheckBox.Checked, title, this) != PrintItem.RESULT.OK)
+            // Excel の合計式は明細行を足すので、Excel 保存は明細付きで出す
+            if (pi.PrintWorkCost(forExcel, period[0], period[1], range, groups, 原価区分別CheckBox.Checked, 変動費0CheckBox.Checked, 変動費明細CheckBox.Checked || forExcel, title, this) != PrintItem.RESULT.OK)
             {
                 MessageBoxWarning("出力できませんでした");
             }

@@ -39,6 +39,19 @@ namespace LANDERA.Cms.UI
         {
             InitializeComponent();
 
+            // Mono の NumericUpDown は右寄せの数をボタンの下に描き、入力した数を離れても値にしないので、
+            // 左寄せにし、離れる時に入力を値にする
+            foreach ( NumericUpDown nud in new NumericUpDown[] { 万券枚数NumericUpDown, 五千券枚数NumericUpDown, 二千券枚数NumericUpDown, 千券枚数NumericUpDown, 五百円枚数NumericUpDown,
+                                                                 百円枚数NumericUpDown, 五十円枚数NumericUpDown, 十円枚数NumericUpDown, 五円枚数NumericUpDown, 一円枚数NumericUpDown } )
+            {
+                nud.TextAlign = HorizontalAlignment.Left;
+                nud.Leave += ( s, e ) =>
+                {
+                    decimal val;
+                    if ( decimal.TryParse( nud.Text, out val ) ) nud.Value = Math.Max( nud.Minimum, Math.Min( nud.Maximum, val ) );
+                };
+            }
+
             //ヘルプ
             toolTip1.SetToolTip(保存情報取得Button, "指定した保存年月日の保存金種情報を取得します。（取得した場合は(*)表示）"
                                               + System.Environment.NewLine

@@ -164,8 +164,8 @@ namespace LANDERA.Cms.UI
         {
             //マスターの読み込みエラー発生でうまく動作しない
             this.Cursor = Cursors.WaitCursor;
-            // Mono は BindingContext を読んだ後のパネルへ加えたコンボを一覧に繋がないので繋ぎ直す
-            comboBox2.BindingContext = BindingContext;
+            // Mono は BindingContext を読んだ後のパネルへ加えた項目を結び付けないので結び直す
+            BindControls(splitBody.Panel2);
 
             // Opened for a specific job, the form loads that job's costs and locks the job list.
             if (initKey != null)
@@ -175,6 +175,18 @@ namespace LANDERA.Cms.UI
             }
             Base.Logger.WriteDebugInfo(string.Format("Costロード完了時間:{0}ミリ秒", (DateTime.Now.Ticks - stticks) / 10000));
             this.Cursor = Cursors.Default;
+        }
+
+        private void BindControls(System.Windows.Forms.Control parent)
+        {
+            foreach (System.Windows.Forms.Control c in parent.Controls)
+            {
+                if (c.DataBindings.Count > 0 || c is ListControl)
+                {
+                    c.BindingContext = BindingContext;
+                }
+                BindControls(c);
+            }
         }
 
         /// <summary>
@@ -341,6 +353,11 @@ namespace LANDERA.Cms.UI
             string message;
             if (systemManage.CostData.SaveChanges(out message))
             {
+                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番された原価No・伝票Noを画面に出し直す
+                foreach (Binding b in cost_tblBindingSource.CurrencyManager.Bindings)
+                {
+                    b.ReadValue();
+                }
                 //納入済みになったレコードがあったら通知
                 string addMsg = "";
                 // The notice is attempted only after a successful commit and only when the list is

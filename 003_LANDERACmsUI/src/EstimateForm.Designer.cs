@@ -279,7 +279,7 @@ namespace LANDERA.Cms.UI {
             // 
             this.見積採用CheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.見積採用CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.見積採用CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.estimate_tblBindingSource, "見積採用", true));
+            this.見積採用CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.estimate_tblBindingSource, "見積採用", true));
             this.見積採用CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.見積採用CheckBox.Location = new System.Drawing.Point(567, 204);
             this.見積採用CheckBox.Name = "見積採用CheckBox";
@@ -317,7 +317,7 @@ namespace LANDERA.Cms.UI {
             // 取消フラグCheckBox
             // 
             this.取消フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.estimate_tblBindingSource, "取消フラグ", true));
+            this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.estimate_tblBindingSource, "取消フラグ", true));
             this.取消フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.取消フラグCheckBox.Location = new System.Drawing.Point(149, 361);
             this.取消フラグCheckBox.Name = "取消フラグCheckBox";
@@ -1309,7 +1309,7 @@ namespace LANDERA.Cms.UI {
             // 見積書ファイル保存CheckBox
             // 
             this.見積書ファイル保存CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.見積書ファイル保存CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.estimate_tblBindingSource, "見積書モードフラグ", true));
+            this.見積書ファイル保存CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.estimate_tblBindingSource, "見積書モードフラグ", true));
             this.見積書ファイル保存CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.見積書ファイル保存CheckBox.Location = new System.Drawing.Point(150, 13);
             this.見積書ファイル保存CheckBox.Name = "見積書ファイル保存CheckBox";

@@ -29,6 +29,10 @@ namespace LANDERA.Cms.UI {
 
             //画面項目初期化
             InitializeComponent();
+            // Mono はタブに置く前に結び付けた項目を結び付けないままにするので、タブごとに結び付け直させる
+            foreach (TabPage tp in tabControl1.TabPages) {
+                tp.BindingContext = new BindingContext();
+            }
 
             //画面独自の帳票一覧を作成
             printList = new List<PrintItem>();
@@ -64,6 +68,8 @@ namespace LANDERA.Cms.UI {
             SetDataGridViewAlternatingRowsColor(estimatedetail_tblDataGridView, DGV_ROWEVEN_COLOR, DGV_ROWODDS_COLOR);
             //列固定等
             SetDataGridViewDefault(estimatedetail_tblDataGridView);
+            // Mono は CellValidated を入力値の確定より前に出すので、値が確定した時にも金額を計算する
+            estimatedetail_tblDataGridView.CellValueChanged += estimatedetail_tblDataGridView_CellValidated;
 
             List<customer_mst> customerList = systemManage.CostData.GetCustomerList();
             List<group_tbl> groupList = systemManage.CostData.GetGroupList(true, true, false);
@@ -323,6 +329,8 @@ namespace LANDERA.Cms.UI {
                     // Moving to the added row raises CurrentChanged, which rebinds the details and
                     // totals to the new quote.
                     estimate_tblBindingSource.Position = estimate_tblBindingSource.Count - 1;
+                    // 一覧が空だった時は位置が変わらず、Mono では CurrentChanged も出ないので明細を結び直す
+                    estimate_tblBindingSource_CurrentChanged(this, EventArgs.Empty);
                     SetKeyCreateStatus(selectForm.dateTimeStd.Value, selectForm.txtBaseNo.Text, selectForm.radioBrnState.Checked);
                 }
 

@@ -286,6 +286,12 @@ namespace LANDERA.Cms.UI
                     {
                         // Adding the typed value to the column items first stops the grid from
                         // raising a DataError for a value outside the list.
+                        // Mono は編集中のコンボボックスに選択が無いと列の項目の追加に失敗するので、入力した値を選んでおく
+                        if (dg.EditingControl is ComboBox cbo)
+                        {
+                            cbo.Items.Add(e.FormattedValue);
+                            cbo.SelectedItem = e.FormattedValue;
+                        }
                         col.Items.Add(e.FormattedValue);
                     }
 

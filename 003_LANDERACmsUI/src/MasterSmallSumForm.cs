@@ -28,6 +28,8 @@ namespace LANDERA.Cms.UI
             SetDataGridView(dataGridView1, smallsumintblBindingSource, true);
             usertblBindingSource.DataSource = systemManage.CostData.GetUserList(true);
             group_tblBindingSource.DataSource = systemManage.CostData.GetGroupSmallSumList();
+            // Mono は BindingContext を読んだ後のパネルへ加えたコンボを一覧に繋がないので繋ぎ直す
+            所属表示名ComboBox.BindingContext = BindingContext;
         }
 
         /// <summary>

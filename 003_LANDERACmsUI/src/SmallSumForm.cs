@@ -98,6 +98,8 @@ namespace LANDERA.Cms.UI {
                 workclasstblBindingSource,      // 6
             });
 
+            // Mono は右寄せの数をボタンの下に描くので左寄せにする
+            表示年NumericUpDown.TextAlign = 表示月NumericUpDown.TextAlign = HorizontalAlignment.Left;
             // 年月
             表示年NumericUpDown.Value = (decimal)DateTime.Now.Year;
             // Setting these values fires ValueChanged, and the handler ignores it while no order

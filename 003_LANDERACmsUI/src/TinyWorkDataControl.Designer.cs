@@ -615,7 +615,7 @@ namespace LANDERA.Cms.UI
 			// 
 			this.共通工番フラグCheckBox.BackColor = System.Drawing.SystemColors.Control;
 			this.共通工番フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.共通工番フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "共通工番フラグ", true));
+			this.共通工番フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "共通工番フラグ", true));
 			this.共通工番フラグCheckBox.Enabled = false;
 			this.共通工番フラグCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
 			this.共通工番フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -694,7 +694,7 @@ namespace LANDERA.Cms.UI
 			// 
 			this.取消フラグCheckBox.BackColor = System.Drawing.SystemColors.Control;
 			this.取消フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "取消フラグ", true));
+			this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "取消フラグ", true));
 			this.取消フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.取消フラグCheckBox.Location = new System.Drawing.Point(156, 147);
 			this.取消フラグCheckBox.Name = "取消フラグCheckBox";
@@ -1081,7 +1081,7 @@ namespace LANDERA.Cms.UI
 			// 
 			this.完了フラグCheckBox.BackColor = System.Drawing.SystemColors.Control;
 			this.完了フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.完了フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.work_tblBindingSource, "完了フラグ", true));
+			this.完了フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.work_tblBindingSource, "完了フラグ", true));
 			this.完了フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.完了フラグCheckBox.Location = new System.Drawing.Point(154, 7);
 			this.完了フラグCheckBox.Name = "完了フラグCheckBox";

@@ -158,6 +158,8 @@ namespace LANDERA.Cms.UI
 
 		public void SetDataSource(object bds)
 		{
+			// Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+			work_tblBindingSource.Position = 0;
 			work_tblBindingSource.DataSource = bds;
 		}
 

@@ -1243,7 +1243,7 @@ namespace LANDERA.Cms.UI {
             // 取消フラグCheckBox
             // 
             this.取消フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "取消フラグ", true));
+            this.取消フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "取消フラグ", true));
             this.取消フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.取消フラグCheckBox.Location = new System.Drawing.Point(193, 60);
             this.取消フラグCheckBox.Name = "取消フラグCheckBox";
@@ -1254,7 +1254,7 @@ namespace LANDERA.Cms.UI {
             // 完了フラグCheckBox
             // 
             this.完了フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.完了フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "完了フラグ", true));
+            this.完了フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "完了フラグ", true));
             this.完了フラグCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.完了フラグCheckBox.Location = new System.Drawing.Point(193, 6);
             this.完了フラグCheckBox.Name = "完了フラグCheckBox";
@@ -1413,7 +1413,7 @@ namespace LANDERA.Cms.UI {
             // 
             this.価格ネゴ済CheckBox.BackColor = System.Drawing.SystemColors.Control;
             this.価格ネゴ済CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.価格ネゴ済CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "価格ネゴ済", true));
+            this.価格ネゴ済CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "価格ネゴ済", true));
             this.価格ネゴ済CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.価格ネゴ済CheckBox.Location = new System.Drawing.Point(580, 6);
             this.価格ネゴ済CheckBox.Name = "価格ネゴ済CheckBox";
@@ -2344,7 +2344,7 @@ namespace LANDERA.Cms.UI {
             // 承認済フラグCheckBox
             // 
             this.承認済フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.承認済フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "承認済フラグ", true));
+            this.承認済フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "承認済フラグ", true));
             this.承認済フラグCheckBox.Location = new System.Drawing.Point(193, 7);
             this.承認済フラグCheckBox.Name = "承認済フラグCheckBox";
             this.承認済フラグCheckBox.Size = new System.Drawing.Size(22, 24);
@@ -2459,7 +2459,7 @@ namespace LANDERA.Cms.UI {
             // 納入済CheckBox
             // 
             this.納入済CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.納入済CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "納入済フラグ", true));
+            this.納入済CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "納入済フラグ", true));
             this.納入済CheckBox.Location = new System.Drawing.Point(193, 4);
             this.納入済CheckBox.Name = "納入済CheckBox";
             this.納入済CheckBox.Size = new System.Drawing.Size(22, 24);
@@ -2522,7 +2522,7 @@ namespace LANDERA.Cms.UI {
             // 発注済フラグCheckBox
             // 
             this.発注済フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.発注済フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "発注済フラグ", true));
+            this.発注済フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "発注済フラグ", true));
             this.発注済フラグCheckBox.Location = new System.Drawing.Point(193, 4);
             this.発注済フラグCheckBox.Name = "発注済フラグCheckBox";
             this.発注済フラグCheckBox.Size = new System.Drawing.Size(22, 24);
@@ -2622,7 +2622,7 @@ namespace LANDERA.Cms.UI {
             // 添付ファイル保存CheckBox
             // 
             this.添付ファイル保存CheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.添付ファイル保存CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "添付モードフラグ", true));
+            this.添付ファイル保存CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "添付モードフラグ", true));
             this.添付ファイル保存CheckBox.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.添付ファイル保存CheckBox.Location = new System.Drawing.Point(130, 39);
             this.添付ファイル保存CheckBox.Name = "添付ファイル保存CheckBox";
@@ -3122,7 +3122,7 @@ namespace LANDERA.Cms.UI {
             // 集計対象外フラグCheckBox
             // 
             this.集計対象外フラグCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.集計対象外フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.cost_tblBindingSource, "集計対象外フラグ", true));
+            this.集計対象外フラグCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.cost_tblBindingSource, "集計対象外フラグ", true));
             this.集計対象外フラグCheckBox.Location = new System.Drawing.Point(505, 31);
             this.集計対象外フラグCheckBox.Name = "集計対象外フラグCheckBox";
             this.集計対象外フラグCheckBox.Size = new System.Drawing.Size(22, 24);

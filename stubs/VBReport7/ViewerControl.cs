@@ -104,6 +104,8 @@ namespace JalvoRia.VBReport7
           List<PageArea> pages = Views().SelectMany(v => Paginate(v, pd.DefaultPageSettings)).ToList();
           if (pages.Count == 0) return ErrorNo.NoError;
           int next = 0;
+          // Mono はページごとの向き (QueryPageSettings) を用紙に反映しないので、最初のページの向きを文書の既定にする
+          pd.DefaultPageSettings.Landscape = pages[0].landscape;
           pd.QueryPageSettings += (o, e) => e.PageSettings.Landscape = pages[next].landscape;
           pd.PrintPage += (o, e) =>
           {

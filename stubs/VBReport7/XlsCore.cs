@@ -242,6 +242,8 @@ namespace JalvoRia.VBReport7.Xls.IO
       {
         foreach (ICell c in Selected())
         {
+          // 値は式を置き換える (NPOI は式のセルに書いた値を式の結果にしてしまう)
+          if (c.CellType == CellType.Formula) c.SetCellType(CellType.Blank);
           if (value == null || "".Equals(value)) c.SetCellType(CellType.Blank);
           else if (value is string) c.SetCellValue((string)value);
           else if (value is DateTime) c.SetCellValue((DateTime)value);

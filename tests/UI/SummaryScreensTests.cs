@@ -22,7 +22,7 @@ namespace LANDERA.Tests.UI
     public class SummaryData : IDisposable
     {
         public const string WNO = "70T901", WNO_OUT = "70T902", NAME = "集計試験";
-        public const int CUSTOMER = 97001, CUSTOMER_NONE = 97002, PURCHASE = 97001;
+        public const int CUSTOMER = 97001, CUSTOMER_NONE = 97002, PURCHASE = 97001, COSTCLASS = 97001;
         public static readonly DateTime ST = new DateTime(2070, 4, 1), ED = new DateTime(2071, 3, 31, 23, 59, 59);
         public readonly SystemManage Sm = new SystemManage();
         private readonly Form owner = new Form();
@@ -43,13 +43,14 @@ namespace LANDERA.Tests.UI
             ce.customer_mst.AddObject(new customer_mst { 顧客No = CUSTOMER, 顧客名称 = NAME + "顧客", 税区分 = "0", 並び順 = 9998, 登録日時 = now, 更新日時 = now, 表示フラグ = true });
             ce.customer_mst.AddObject(new customer_mst { 顧客No = CUSTOMER_NONE, 顧客名称 = NAME + "顧客（取引無）", 税区分 = "0", 並び順 = 9999, 登録日時 = now, 更新日時 = now, 表示フラグ = true });
             ce.purchase_mst.AddObject(new purchase_mst { 購入先No = PURCHASE, 購入先名称 = NAME + "購入先", 並び順 = 9999, 表示フラグ = true });
+            ce.costclass_mst.AddObject(new costclass_mst { 原価科目分類No = COSTCLASS, 原価分類名称 = NAME + "分類", 原価名称 = NAME + "原価", 並び順 = 9999, 表示フラグ = true });
             Save();
             Sm.CostData.AddWorkTbl(Work(WNO, pt, ot, new DateTime(2070, 4, 1)));
             Sm.CostData.AddWorkTbl(Work(WNO_OUT, pt, ot, new DateTime(2072, 4, 1)));
             cost_tbl c = new cost_tbl { 工番 = WNO, 工番枝番 = 1, 購入先No = PURCHASE, 原価区分No = ct.原価区分No, 品名 = NAME + "品", 購入年月 = new DateTime(2070, 5, 1), 登録日 = now, 更新日 = now, 原価チェック = true };
             Sm.CostData.AddCostTbl(c);
             Save();
-            Sm.CostData.AddCostDetailTbl(new costdetail_tbl { 原価No = c.原価No, 金額 = 300, 予定金額 = 400, 原価チェック = true });
+            Sm.CostData.AddCostDetailTbl(new costdetail_tbl { 原価No = c.原価No, 原価科目分類No = COSTCLASS, 金額 = 300, 予定金額 = 400, 原価チェック = true });
             Save();
             // 集計は保存したデータを読み直して行う
             Sm.CloseCostDataManage(owner);
@@ -75,6 +76,7 @@ namespace LANDERA.Tests.UI
             foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == WNO || w.工番 == WNO_OUT).ToList()) Sm.CostData.RemoveWorkTbl(w);
             foreach (customer_mst m in ce.customer_mst.Where(m => m.顧客No == CUSTOMER || m.顧客No == CUSTOMER_NONE).ToList()) ce.DeleteObject(m);
             foreach (purchase_mst m in ce.purchase_mst.Where(m => m.購入先No == PURCHASE).ToList()) ce.DeleteObject(m);
+            foreach (costclass_mst m in ce.costclass_mst.Where(m => m.原価科目分類No == COSTCLASS).ToList()) ce.DeleteObject(m);
             foreach (producttype_mst m in ce.producttype_mst.Where(m => m.製品種別名称 == NAME + "種別").ToList()) ce.DeleteObject(m);
             foreach (ordertype_mst m in ce.ordertype_mst.Where(m => m.種別名称 == NAME + "業務種別").ToList()) ce.DeleteObject(m);
             foreach (costtype_mst m in ce.costtype_mst.Where(m => m.原価区分名称 == NAME + "区分").ToList()) ce.DeleteObject(m);
