@@ -850,6 +850,8 @@ namespace LANDERA.Cms.UI
             string errorMessage;
             if (systemManage.CostData.SaveChanges(out errorMessage))
             {
+                // Mono の BindingSource は採番されたキーを画面に伝えないので読み直す
+                foreach (Binding b in autopull_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
                 MessageBoxResult(MESSAGE_RESULT_SAVE);
                 SetSelectItemStatus(true);
                 SetTotal();

@@ -353,11 +353,6 @@ namespace LANDERA.Cms.UI
             string message;
             if (systemManage.CostData.SaveChanges(out message))
             {
-                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番された原価No・伝票Noを画面に出し直す
-                foreach (Binding b in cost_tblBindingSource.CurrencyManager.Bindings)
-                {
-                    b.ReadValue();
-                }
                 //納入済みになったレコードがあったら通知
                 string addMsg = "";
                 // The notice is attempted only after a successful commit and only when the list is
@@ -707,6 +702,11 @@ namespace LANDERA.Cms.UI
         {
             Data.cost_tbl tbl = (Data.cost_tbl)cost_tblBindingSource.Current;
 
+            // Mono の BindingSource は項目の PropertyChanged を伝えないので、現在の原価の変更は自分で画面に出す
+            if (viewCost != null) viewCost.PropertyChanged -= viewCost_PropertyChanged;
+            viewCost = tbl;
+            if (viewCost != null) viewCost.PropertyChanged += viewCost_PropertyChanged;
+
             // システム情報の表示
             if (tbl != null)
             {
@@ -781,6 +781,16 @@ namespace LANDERA.Cms.UI
             // 消費税合計の表示カラムの設定
             SetTaxViewText();
             costdetail_tblDataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        }
+
+        private Data.cost_tbl viewCost;
+
+        private void viewCost_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            foreach (Binding b in cost_tblBindingSource.CurrencyManager.Bindings)
+            {
+                if (b.BindingMemberInfo.BindingField == e.PropertyName) b.ReadValue();
+            }
         }
 
         /// <summary>

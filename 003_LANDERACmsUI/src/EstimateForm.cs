@@ -634,7 +634,7 @@ namespace LANDERA.Cms.UI {
                         current.見積書モードフラグ = cb.Checked;
                     }
                     //ファイル情報(Binaryで判定の為不要だが一応クリア)
-                    if (!current.見積書ファイル名.Equals("")) {
+                    if (current.見積書ファイル名 != "") {
                         current.見積書ファイル名 = "";
                     }
                     //Binaryクリア

@@ -66,7 +66,7 @@ namespace LANDERA.Cms.UI
             0,
             0});
             this.年度NumericUpDown.Name = "年度NumericUpDown";
-            this.年度NumericUpDown.Size = new System.Drawing.Size(80, 22);
+            this.年度NumericUpDown.Size = new System.Drawing.Size(100, 22);
             this.年度NumericUpDown.TabIndex = 1;
             this.年度NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.年度NumericUpDown.Value = new decimal(new int[] {

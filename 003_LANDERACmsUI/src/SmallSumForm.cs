@@ -253,6 +253,8 @@ namespace LANDERA.Cms.UI {
             // The totals and the unlocked selection controls are refreshed only after a successful
             // save. On failure the form stays in its editing state.
             if (systemManage.CostData.SaveChanges(out message)) {
+                // Mono の BindingSource は採番されたキーを画面に伝えないので読み直す
+                foreach (Binding b in smallsum_tblBindingSource.CurrencyManager.Bindings) b.ReadValue();
                 MessageBoxResult(MESSAGE_RESULT_SAVE);
                 SetSelectItemStatus(true);
                 SetTotal();

@@ -30,9 +30,26 @@ namespace LANDERA.Cms.UI
 
 		private bool isCheckValid = true;
 
+		private INotifyPropertyChanged shownItem;
+
 		public TinyWorkDataControl()
 		{
 			InitializeComponent();
+			// Mono の BindingSource は項目の PropertyChanged を伝えないので、表示中の項目が変わったら結び付けを読み直す
+			work_tblBindingSource.CurrentChanged += delegate
+			{
+				if (shownItem != null) shownItem.PropertyChanged -= ShownItem_PropertyChanged;
+				shownItem = work_tblBindingSource.Current as INotifyPropertyChanged;
+				if (shownItem != null) shownItem.PropertyChanged += ShownItem_PropertyChanged;
+			};
+		}
+
+		private void ShownItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			foreach (Binding b in work_tblBindingSource.CurrencyManager.Bindings)
+			{
+				b.ReadValue();
+			}
 		}
 
 		public void SetIsEditCheck(IsEditCheck iec)

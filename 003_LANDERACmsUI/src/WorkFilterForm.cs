@@ -87,6 +87,15 @@ namespace LANDERA.Cms.UI
         }
 
         /// <summary>
+        /// Mono は ShowDialog の間、一度表示して隠したフォームも使えなくするので、表示したら使えるようにする
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible) Enabled = true;
+            base.OnVisibleChanged(e);
+        }
+
+        /// <summary>
         /// This runs for keys pressed in any child control because KeyPreview is true in the
         /// designer.
         /// </summary>

@@ -9,6 +9,18 @@ namespace LANDERA.Cms.UI
 
         List<purchase_mst> purchase_mstOrg;
 
+        private void BindControls(System.Windows.Forms.Control parent)
+        {
+            foreach (System.Windows.Forms.Control c in parent.Controls)
+            {
+                if (c.DataBindings.Count > 0 || c is System.Windows.Forms.ListControl)
+                {
+                    c.BindingContext = BindingContext;
+                }
+                BindControls(c);
+            }
+        }
+
         /// <summary>
         /// 原価科目コンボボックスの作成
         /// </summary>

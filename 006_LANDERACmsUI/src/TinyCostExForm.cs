@@ -145,6 +145,8 @@ namespace LANDERA.Cms.UI
         private void CostForm_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
+            // Mono は BindingContext を読んだ後のパネルへ加えた項目を結び付けないので結び直す
+            BindControls(splitBody.Panel2);
 
             if (initKey != null)
             {
@@ -323,6 +325,11 @@ namespace LANDERA.Cms.UI
             string message;
             if (systemManage.CostData.SaveChanges(out message))
             {
+                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番された原価No・伝票Noを画面に出し直す
+                foreach (Binding b in cost_tblBindingSource.CurrencyManager.Bindings)
+                {
+                    b.ReadValue();
+                }
                 string meesageMt = "";
 
                 if (deliverList.Count>0 && systemManage.SetReportMessage(SystemManage.REPORT_MODE.STATUS, SystemManage.REPORT_ID.COST_DELIVER_COMP, deliverList))

@@ -326,11 +326,6 @@ namespace LANDERA.Cms.UI
             }
             if (retValue)
             {
-                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番された工番を画面に出し直す
-                foreach (Binding b in bs.CurrencyManager.Bindings)
-                {
-                    b.ReadValue();
-                }
                 // After any successful save, the whole work list for the full date range is read
                 // again and written out. If that write fails, the save is not undone; only the
                 // message changes and the user is asked to save again.
