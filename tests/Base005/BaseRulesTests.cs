@@ -9,6 +9,7 @@ namespace LANDERA.Tests.Base005
     /// <summary>
     /// 005 の採番・文字列チェック・変換・ログの規則
     /// </summary>
+    [Collection("画面")]
     public class BaseRulesTests
     {
         [Fact]

@@ -10,6 +10,7 @@ namespace LANDERA.Tests.Data
     /// <summary>
     /// costEntities を通した PostgreSQL への保存・読込・遅延読込・再読込（見積と見積明細で確かめる）
     /// </summary>
+    [Collection("画面")]
     public class EntityTests : IDisposable
     {
         private class Db : CostDataBase

@@ -114,7 +114,7 @@ namespace LANDERA.Tests.UI
             }
         }
 
-        private static SystemManage Login()
+        internal static SystemManage Login()
         {
             Form owner = new Form();
             SystemManage sm = new SystemManage();
@@ -141,7 +141,7 @@ namespace LANDERA.Tests.UI
             f.Dispose();
         }
 
-        private static T Find<T>(Form f, string name) where T : System.Windows.Forms.Control
+        internal static T Find<T>(Form f, string name) where T : System.Windows.Forms.Control
         {
             return (T)f.Controls.Find(name, true).Single();
         }
@@ -165,7 +165,7 @@ namespace LANDERA.Tests.UI
             return Current(f);
         }
 
-        private static void SetText(Form f, string name, string text)
+        internal static void SetText(Form f, string name, string text)
         {
             TextBox tb = Find<TextBox>(f, name);
             tb.Text = text;

@@ -20,6 +20,7 @@ namespace LANDERA.Tests.UI
     /// 小口現金（登録・編集、残高登録、金種チェック）、自動引落、労務費等の画面をファンクションキーとボタンで動かす
     /// （確認は「はい」で答える）。試験用の工番・原価分類を作り、終わりに試験のデータごと消す
     /// </summary>
+    [Collection("画面")]
     public class PettyCashFormsTests : IDisposable
     {
         private const string WNO = "70P901", NAME = "小口試験";

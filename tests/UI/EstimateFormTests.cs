@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LANDERA.Cms.Control;
+using LANDERA.Cms.Data;
+using LANDERA.Cms.UI;
+using Xunit;
+using static LANDERA.Tests.UI.BidFormTests;
+
+namespace LANDERA.Tests.UI
+{
+    /// <summary>
+    /// 見積画面をファンクションキーの操作で動かす（確認は「はい」、採番方法選択は OK で答える）
+    /// </summary>
+    [Collection("画面")]
+    public class EstimateFormTests
+    {
+        [Fact]
+        public void 見積を採番して明細の金額と再計算で保存し複写と削除ができる()
+        {
+            SystemManage sm = Login();
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
+                {
+                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
+                }
+            };
+            answer.Start();
+            try
+            {
+                string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                EstimateForm f = new EstimateForm(sm);
+                f.Show();
+                Application.DoEvents();
+                BindingSource estimates = (BindingSource)Find<TextBox>(f, "見積名称TextBox").DataBindings["Text"].DataSource;
+
+                // 新規：明細の数量・単価から金額と見積金額が出て、再計算は入力した一般管理費を残す
+                Assert.True(f.FunctionF3());
+                estimate_tbl et = (estimate_tbl)estimates.Current;
+                SetText(f, "見積名称TextBox", name);
+                BindingSource details = Find<BindingNavigator>(f, "bindingNavigator2").BindingSource;
+                DataGridView dgv = Find<DataGridView>(f, "estimatedetail_tblDataGridView");
+                foreach (int[] row in new[] { new[] { 3, 150000 }, new[] { 4, 25000 } })
+                {
+                    details.AddNew();
+                    details.EndEdit();
+                    dgv["数量DataGridViewTextBoxColumn", details.Count - 1].Value = row[0];
+                    dgv["単価DataGridViewTextBoxColumn", details.Count - 1].Value = row[1];
+                }
+                Assert.Equal(550000, et.見積金額);
+                et.一般管理費 = 70000;
+                Find<Button>(f, "button4").PerformClick();
+                Assert.Equal(70000, et.一般管理費);
+                Assert.Equal(sm.CalcTax(620000), et.消費税);
+                Assert.True(f.FunctionF6());
+                string no = et.見積No;
+                Assert.Matches("^A[0-9]{5}$", no);
+
+                // 複写は新しい見積Noで明細ごと作られ、削除は明細ごと消える
+                Assert.True(f.FunctionF4());
+                Assert.True(f.FunctionF6());
+                estimate_tbl copy = (estimate_tbl)estimates.Current;
+                Assert.NotEqual(no, copy.見積No);
+                estimates.Position = estimates.IndexOf(et);
+                Assert.True(f.FunctionF2());
+                Assert.True(f.FunctionF5());
+                Assert.True(f.FunctionF6());
+                f.Close();
+                f.Dispose();
+
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    costEntities ce = cd.GetCostDB();
+                    Assert.Equal(copy.見積No, ce.estimate_tbl.Single(x => x.見積名称 == name).見積No);
+                    Assert.False(ce.estimatedetail_tbl.Any(x => x.見積No == no));
+                    Assert.Equal(new int?[] { 100000, 450000 }, ce.estimatedetail_tbl.Where(x => x.見積No == copy.見積No).Select(x => x.金額).OrderBy(x => x).ToArray());
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+        }
+    }
+}
