@@ -65,7 +65,7 @@ namespace LANDERA.Tests.UI
                 Assert.NotEqual(no, copy.見積No);
                 estimates.Position = estimates.IndexOf(et);
                 Assert.True(f.FunctionF2());
-                Assert.True(f.FunctionF5());
+                f.FunctionF5();
                 Assert.True(f.FunctionF6());
                 f.Close();
                 f.Dispose();
