@@ -11,7 +11,7 @@ else
 fi
 [ -f "$EXE" ] || dotnet build "$PROJ" -nologo -v q
 cd "$(dirname "$EXE")"
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=ja_JP.UTF-8
 if [ -n "${DISPLAY:-}" ]; then
   exec mono "$(basename "$EXE")"
 else

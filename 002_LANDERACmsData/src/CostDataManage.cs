@@ -585,7 +585,7 @@ namespace LANDERA.Cms.Data
             ret.AddRange(ce.workclass_tbl.Where(c => c.工番 == wno && c.工番枝番 == brn).ToList().Select(c => string.Format("工種 {0} {1} {2}", wf, c.工種コード, c.工種内容)));
             ret.AddRange(ce.bid_tbl.Where(b => b.工番 == wno && (b.工番枝番 ?? brn) == brn).ToList().Select(b => string.Format("入札 {0}-{1} {2}", b.入札No, b.入札No枝番, b.業務件名)));
             ret.AddRange(ce.estimate_tbl.Where(e => e.工番 == wno && (e.工番枝番 ?? brn) == brn).ToList().Select(e => string.Format("見積 {0}-{1} {2}", e.見積No, e.見積No枝番, e.見積名称)));
-            ret.AddRange(ce.work_tbl.Where(w => w.親工番 == wno && (w.親工番枝番 ?? brn) == brn).ToList().Select(w => string.Format("子工番 {0} {1}", ConvWorkForm(w.工番, w.工番枝番), w.業務名称)));
+            ret.AddRange(ce.work_tbl.Where(w => w.親工番 == wno && ((w.親工番枝番 ?? 0) <= 0 || w.親工番枝番 == brn)).ToList().Select(w => string.Format("子工番 {0} {1}", ConvWorkForm(w.工番, w.工番枝番), w.業務名称)));
             return ret;
         }
 

@@ -48,7 +48,7 @@ namespace LANDERA.Cms.UI
 		{
 			foreach (Binding b in work_tblBindingSource.CurrencyManager.Bindings)
 			{
-				b.ReadValue();
+				if (b.BindingMemberInfo.BindingField == e.PropertyName) b.ReadValue();
 			}
 		}
 

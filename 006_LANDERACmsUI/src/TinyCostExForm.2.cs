@@ -9,6 +9,16 @@ namespace LANDERA.Cms.UI
 
         List<purchase_mst> purchase_mstOrg;
 
+        private cost_tbl viewCost;
+
+        private void viewCost_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            foreach (System.Windows.Forms.Binding b in cost_tblBindingSource.CurrencyManager.Bindings)
+            {
+                if (b.BindingMemberInfo.BindingField == e.PropertyName) b.ReadValue();
+            }
+        }
+
         private void BindControls(System.Windows.Forms.Control parent)
         {
             foreach (System.Windows.Forms.Control c in parent.Controls)

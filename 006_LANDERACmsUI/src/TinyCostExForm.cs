@@ -325,11 +325,6 @@ namespace LANDERA.Cms.UI
             string message;
             if (systemManage.CostData.SaveChanges(out message))
             {
-                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番された原価No・伝票Noを画面に出し直す
-                foreach (Binding b in cost_tblBindingSource.CurrencyManager.Bindings)
-                {
-                    b.ReadValue();
-                }
                 string meesageMt = "";
 
                 if (deliverList.Count>0 && systemManage.SetReportMessage(SystemManage.REPORT_MODE.STATUS, SystemManage.REPORT_ID.COST_DELIVER_COMP, deliverList))
@@ -536,6 +531,9 @@ namespace LANDERA.Cms.UI
             // AddNew raises cost_tblBindingSource_AddingNew, which seeds the record from the
             // selected filter item; that is why a selected 工番 is needed first.
             cost_tbl ct = (cost_tbl)cost_tblBindingSource.AddNew();
+            // Mono の AddNew は追加行へ移動せず、空の一覧への追加では CurrentChanged も出さない
+            cost_tblBindingSource.Position = cost_tblBindingSource.IndexOf(ct);
+            if (cost_tblBindingSource.Count == 1) cost_tblBindingSource_CurrentChanged(this, EventArgs.Empty);
             SetEditEnable(ct != null, true);
             return (ct != null);
         }
@@ -667,6 +665,11 @@ namespace LANDERA.Cms.UI
             // 編集可能してコスト明細を読み出し
 
             cost_tbl ct = ((cost_tbl)cost_tblBindingSource.Current);
+
+            // Mono の BindingSource は項目の PropertyChanged を伝えないので、現在の原価の変更は自分で画面に出す
+            if (viewCost != null) viewCost.PropertyChanged -= viewCost_PropertyChanged;
+            viewCost = ct;
+            if (viewCost != null) viewCost.PropertyChanged += viewCost_PropertyChanged;
 
             if (ct != null)
             {
