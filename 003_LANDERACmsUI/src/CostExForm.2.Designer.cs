@@ -3151,7 +3151,8 @@ namespace LANDERA.Cms.UI {
             this.業務選択ComboBox.Name = "業務選択ComboBox";
             this.業務選択ComboBox.Size = new System.Drawing.Size(779, 23);
             this.業務選択ComboBox.TabIndex = 0;
-            this.業務選択ComboBox.SelectedIndexChanged += new System.EventHandler(this.業務選択ComboBox_SelectedIndexChanged);
+            // 利用者が選んだ時だけ原価の工番を替える（一覧の作り直しで編集中の原価の工番を書き換えない）
+            this.業務選択ComboBox.SelectionChangeCommitted += new System.EventHandler(this.業務選択ComboBox_SelectedIndexChanged);
             // 
             // costclass_mstBindingSource
             // 

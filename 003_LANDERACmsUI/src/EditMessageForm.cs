@@ -35,6 +35,7 @@ namespace LANDERA.Cms.UI
 
             // グリッドビュー設定
             this.SetDataGridView(this.dataGridView1, this.message_tblBindingSource, false);
+            SetDataGridViewDefault(this.dataGridView2);
 
             // 編集用コントロールを設定
             this.SetDataPanel(this.splitBody.Panel2);

@@ -38,6 +38,7 @@ namespace LANDERA.Cms.UI
             this.メーカ名DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.purchasesuitetblBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.登録Button = new System.Windows.Forms.Button();
+            this.追加Button = new System.Windows.Forms.Button();
             this.決定Button = new System.Windows.Forms.Button();
             this.キャンセルButton = new System.Windows.Forms.Button();
             label1 = new System.Windows.Forms.Label();
@@ -52,10 +53,12 @@ namespace LANDERA.Cms.UI
             label1.Name = "label1";
             label1.Size = new System.Drawing.Size(460, 15);
             label1.TabIndex = 0;
-            label1.Text = "一覧から選択し決定を押して下さい（最終行に入力し登録で追加）";
+            label1.Text = "一覧から選択し決定を押して下さい（追加した行に入力し登録）";
             // 
             // dataGridView1
             // 
+            // Mono の表は新しい行（最終行）への入力で落ちるので、行は追加ボタンで加える
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
@@ -113,6 +116,8 @@ namespace LANDERA.Cms.UI
             // 
             // purchasesuitetblBindingSource
             // 
+            // 型を決めておかないと、Mono の表は後から結んだ一覧へ入力を書き戻さない
+            this.purchasesuitetblBindingSource.DataSource = typeof(LANDERA.Cms.Data.purchase_suite_tbl);
             this.purchasesuitetblBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.purchasesuitetblBindingSource_AddingNew);
             // 
             // 登録Button
@@ -125,6 +130,17 @@ namespace LANDERA.Cms.UI
             this.登録Button.Text = "登録";
             this.登録Button.UseVisualStyleBackColor = true;
             this.登録Button.Click += new System.EventHandler(this.登録Button_Click);
+            // 
+            // 追加Button
+            // 
+            this.追加Button.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.追加Button.Location = new System.Drawing.Point(113, 424);
+            this.追加Button.Name = "追加Button";
+            this.追加Button.Size = new System.Drawing.Size(95, 30);
+            this.追加Button.TabIndex = 5;
+            this.追加Button.Text = "追加";
+            this.追加Button.UseVisualStyleBackColor = true;
+            this.追加Button.Click += new System.EventHandler(this.追加Button_Click);
             // 
             // 決定Button
             // 
@@ -155,6 +171,7 @@ namespace LANDERA.Cms.UI
             this.Controls.Add(this.キャンセルButton);
             this.Controls.Add(this.決定Button);
             this.Controls.Add(this.登録Button);
+            this.Controls.Add(this.追加Button);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(label1);
             this.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -180,6 +197,7 @@ namespace LANDERA.Cms.UI
         private System.Windows.Forms.DataGridViewTextBoxColumn メーカ名DataGridViewTextBoxColumn;
         private System.Windows.Forms.BindingSource purchasesuitetblBindingSource;
         private System.Windows.Forms.Button 登録Button;
+        private System.Windows.Forms.Button 追加Button;
         private System.Windows.Forms.Button 決定Button;
         private System.Windows.Forms.Button キャンセルButton;
     }

@@ -74,6 +74,13 @@ namespace LANDERA.Cms.UI
             e.NewObject = p;
         }
 
+        private void 追加Button_Click( object sender, EventArgs e )
+        {
+            purchasesuitetblBindingSource.AddNew();
+            // Mono の AddNew は追加行へ移動しない
+            purchasesuitetblBindingSource.MoveLast();
+        }
+
         private void 登録Button_Click( object sender, EventArgs e )
         {
             purchasesuitetblBindingSource.EndEdit();

@@ -51,6 +51,7 @@ namespace LANDERA.Cms.UI
             // 
             // 開始DateTimePicker
             // 
+            this.開始DateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.開始DateTimePicker.Location = new System.Drawing.Point(60, 12);
             this.開始DateTimePicker.Name = "開始DateTimePicker";
             this.開始DateTimePicker.Size = new System.Drawing.Size(160, 22);
@@ -65,6 +66,7 @@ namespace LANDERA.Cms.UI
             // 
             // 終了DateTimePicker
             // 
+            this.終了DateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.終了DateTimePicker.Location = new System.Drawing.Point(254, 12);
             this.終了DateTimePicker.Name = "終了DateTimePicker";
             this.終了DateTimePicker.Size = new System.Drawing.Size(160, 22);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using JalvoRia.VBReport7;
+using LANDERA.Base.Control;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
@@ -42,7 +43,9 @@ namespace LANDERA.Tests.UI
         {
             answer.Stop();
             costEntities ce = Reread();
-            foreach (limit_tbl l in ce.limit_tbl.Where(l => l.操作項目 == "menuBtnMangeSet" || l.操作項目 == "btnEstimate").ToList()) ce.DeleteObject(l);
+            List<int> users = ce.user_tbl.Where(u => u.ユーザID == token).Select(u => u.ユーザNo).ToList();
+            List<int> groups = ce.group_tbl.Where(g => g.所属名 == token).Select(g => g.所属No).ToList();
+            foreach (limit_tbl l in ce.limit_tbl.ToList().Where(l => l.部署ユーザ区分 == 3 && users.Contains(l.部署ユーザNo) || l.部署ユーザ区分 == 1 && groups.Contains(l.部署ユーザNo))) ce.DeleteObject(l);
             foreach (user_tbl u in ce.user_tbl.Where(u => u.ユーザID == token).ToList()) ce.DeleteObject(u);
             foreach (group_tbl g in ce.group_tbl.Where(g => g.所属名 == token).ToList()) ce.DeleteObject(g);
             foreach (purchase_mst p in ce.purchase_mst.Where(p => p.購入先名称 == token).ToList()) ce.DeleteObject(p);
@@ -128,7 +131,7 @@ namespace LANDERA.Tests.UI
             dgv.EditingControl.Text = "区分" + token;
             Assert.True(dgv.EndEdit());
             Assert.True(f.FunctionF6());
-            Assert.Equal("区分" + token, Reread().purchase_mst.Single(x => x.購入先名称 == token).区分);
+            Assert.Equal("区分" + token, Db().purchase_mst.Single(x => x.購入先名称 == token).区分);
 
             // 個別購買先の評価票
             PrintItem pi = new PrintItem購買先評価票(sm) { FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintData", "購買先評価票.xls") };
@@ -141,20 +144,19 @@ namespace LANDERA.Tests.UI
             f.FunctionF5();
             Assert.True(f.FunctionF6());
             Close(f);
-            Assert.Empty(Reread().purchase_mst.Where(x => x.購入先名称 == token));
+            Assert.Empty(Db().purchase_mst.Where(x => x.購入先名称 == token));
         }
 
         [Fact]
         public void システム設定_保存した値が次の起動で読まれる()
         {
-            setting_tbl st = sm.CostData.GetCostDB().setting_tbl.Single(s => s.設定項目名 == "BACKUP_PATH");
-            string org = st.設定値;
+            string org = Db().setting_tbl.Single(s => s.設定項目名 == "BACKUP_PATH").設定値;
             try
             {
                 MasterSettingForm f = Open(new MasterSettingForm(sm));
                 DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
                 BindingSource bs = (BindingSource)dgv.DataSource;
-                bs.Position = bs.IndexOf(st);
+                bs.Position = bs.IndexOf(bs.Cast<setting_tbl>().Single(s => s.設定項目名 == "BACKUP_PATH"));
                 Assert.True(f.FunctionF2());
                 dgv.CurrentCell = dgv["設定値DataGridViewTextBoxColumn", bs.Position];
                 Assert.True(dgv.BeginEdit(true));
@@ -221,18 +223,19 @@ namespace LANDERA.Tests.UI
             MainForm mf = ShowMain();
             try
             {
-                // 閉じるボタン（X11 のウィンドウマネージャから SC_CLOSE が届く）
+                // 閉じるボタン（ウィンドウマネージャの閉じる要求は Mono では SC_CLOSE と WM_CLOSE になる）
                 reply = DialogResult.No;
-                Message m = Message.Create(mf.Handle, 0x0112, new IntPtr(0xF060), IntPtr.Zero);
-                typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mf, new object[] { m });
+                MethodInfo wndProc = typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                wndProc.Invoke(mf, new object[] { Message.Create(mf.Handle, 0x0112, new IntPtr(0xF060), IntPtr.Zero) });
+                wndProc.Invoke(mf, new object[] { Message.Create(mf.Handle, 0x0010, IntPtr.Zero, IntPtr.Zero) });
                 Application.DoEvents();
-                Assert.Equal(new[] { "確認" }, shown);
+                Assert.Equal(new[] { "確認|Yes|No" }, shown);
                 Assert.True(mf.Visible);
 
                 reply = DialogResult.Yes;
                 Menu(mf, "終了_Click");
                 Application.DoEvents();
-                Assert.Equal(new[] { "確認", "確認" }, shown);
+                Assert.Equal(new[] { "確認|Yes|No", "確認|Yes|No" }, shown);
                 Assert.True(mf.IsDisposed || !mf.Visible);
             }
             finally
@@ -259,7 +262,7 @@ namespace LANDERA.Tests.UI
 
         private static ToolStripItem Item(Form f, string name)
         {
-            return Find<ToolStrip>(f, "toolStrip1").Items.Find(name, true).Single();
+            return (ToolStripItem)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         /// <summary>一覧の現在行の列を、編集用コンボボックスで表示の文字を選んで決める</summary>
@@ -330,6 +333,14 @@ namespace LANDERA.Tests.UI
                 else if (x is Label || x is Button) yield return x.Text;
                 foreach (string s in Texts(x)) yield return s;
             }
+        }
+
+        /// <summary>画面のとは別のコンテキストで保存済みのデータを読む</summary>
+        private static costEntities Db()
+        {
+            SystemManage s = new SystemManage();
+            s.OpenCostDataManage(new Form());
+            return s.CostData.GetCostDB();
         }
 
         private costEntities Reread()

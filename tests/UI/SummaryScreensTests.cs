@@ -32,6 +32,8 @@ namespace LANDERA.Tests.UI
             Sm.ReadSettings();
             EditCostTableDataForm.InitFilter(Sm, owner);
             Sm.OpenCostDataManage(owner);
+            // 中断した前の試験の残りを消す
+            Clean();
             costEntities ce = Sm.CostData.GetCostDB();
             DateTime now = DateTime.Now;
             producttype_mst pt = new producttype_mst { 製品種別名称 = NAME + "種別", 並び順 = 9999, 表示フラグ = true };
@@ -71,6 +73,13 @@ namespace LANDERA.Tests.UI
 
         public void Dispose()
         {
+            Clean();
+            Sm.CloseCostDataManage(owner);
+            owner.Dispose();
+        }
+
+        private void Clean()
+        {
             costEntities ce = Sm.CostData.GetCostDB();
             foreach (cost_tbl c in ce.cost_tbl.Where(c => c.工番 == WNO).ToList()) Sm.CostData.RemoveCostTbl(c);
             foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == WNO || w.工番 == WNO_OUT).ToList()) Sm.CostData.RemoveWorkTbl(w);
@@ -81,8 +90,6 @@ namespace LANDERA.Tests.UI
             foreach (ordertype_mst m in ce.ordertype_mst.Where(m => m.種別名称 == NAME + "業務種別").ToList()) ce.DeleteObject(m);
             foreach (costtype_mst m in ce.costtype_mst.Where(m => m.原価区分名称 == NAME + "区分").ToList()) ce.DeleteObject(m);
             Save();
-            Sm.CloseCostDataManage(owner);
-            owner.Dispose();
         }
     }
 

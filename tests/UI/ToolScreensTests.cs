@@ -60,7 +60,13 @@ namespace LANDERA.Tests.UI
                 tb.Text = "メッセージ " + token;
                 tb.DataBindings["Text"].WriteValue();
                 Find<Button>(f, "通知先追加Button").PerformClick();
-                ((messagepost_tbl)((BindingSource)Find<DataGridView>(f, "dataGridView2").DataSource).Current).通知ユーザNo = other.ユーザNo;
+                // 宛先は一覧から選ぶ
+                DataGridView posts = Find<DataGridView>(f, "dataGridView2");
+                posts.CurrentCell = posts[0, 0];
+                Assert.True(posts.BeginEdit(true));
+                ComboBox cb = (ComboBox)posts.EditingControl;
+                cb.SelectedIndex = cb.FindStringExact(other.氏名);
+                Assert.True(posts.EndEdit());
                 Assert.True(Answered(f.FunctionF6));
                 f.Close();
                 f.Dispose();
