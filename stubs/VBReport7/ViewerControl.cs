@@ -181,7 +181,8 @@ namespace JalvoRia.VBReport7
             // 結合していない文字は、右の空いたセルへはみ出して書ける
             float tw = cw;
             for (int i = c + 1; m == null && i <= p.c1 && IsEmpty(s, r, i, merges); i++) tw += Width(s, i);
-            if (cell != null) DrawCell(g, cell, new RectangleF(x, y, cw, ch), tw);
+            // 隠した列 (幅 0) のセルは書かない
+            if (cell != null && cw > 0) DrawCell(g, cell, new RectangleF(x, y, cw, ch), tw);
           }
           x += Width(s, c);
         }

@@ -6,7 +6,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using NPOI.HSSF.Model;
 using NPOI.HSSF.UserModel;
+using NPOI.SS.Formula;
+using NPOI.SS.Formula.PTG;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 
@@ -415,6 +418,24 @@ namespace JalvoRia.VBReport7.Xls.IO
         if (m.FirstRow == sy && m.LastRow == sy) to.AddMergedRegion(new CellRangeAddress(dy, dy, m.FirstColumn, m.LastColumn));
     }
 
+    /// <summary>式の相対参照の行を rows 行ずらした式 (Excel で行を写した時と同じ。列全体の参照はそのまま)</summary>
+    private static string Moved(ICell c, int rows)
+    {
+      if (rows == 0) return c.CellFormula;
+      HSSFWorkbook wb = (HSSFWorkbook)c.Sheet.Workbook;
+      Ptg[] ptgs = HSSFFormulaParser.Parse(c.CellFormula, wb, FormulaType.Cell, wb.GetSheetIndex(c.Sheet));
+      foreach (Ptg p in ptgs)
+      {
+        if (p is RefPtgBase r && r.IsRowRelative) r.Row += rows;
+        else if (p is AreaPtgBase a && !(a.FirstRow == 0 && a.LastRow == 0xFFFF))
+        {
+          if (a.IsFirstRowRelative) a.FirstRow += rows;
+          if (a.IsLastRowRelative) a.LastRow += rows;
+        }
+      }
+      return HSSFFormulaParser.ToFormulaString(wb, ptgs);
+    }
+
     private static void CopyCell(ICell c, ICell d)
     {
       d.CellStyle = c.CellStyle;
@@ -422,7 +443,7 @@ namespace JalvoRia.VBReport7.Xls.IO
       {
         case CellType.Numeric: d.SetCellValue(c.NumericCellValue); break;
         case CellType.String: d.SetCellValue(c.RichStringCellValue); break;
-        case CellType.Formula: d.SetCellFormula(c.CellFormula); break;
+        case CellType.Formula: d.SetCellFormula(Moved(c, d.RowIndex - c.RowIndex)); break;
         case CellType.Boolean: d.SetCellValue(c.BooleanCellValue); break;
         case CellType.Error: d.SetCellErrorValue(c.ErrorCellValue); break;
       }
