@@ -52,7 +52,8 @@ namespace LANDERA.Base
             ERROR = 2,
             OPERATE = 3,
             APP_SUB = 4,
-            APP_GYOMU = 5,
+            // 利用状況（利用者ごとの最新の操作）は、ログイン・ログアウトを記録する DATA のログから読む
+            APP_GYOMU = DATA,
             IMPORTANT = 6,
             AUTHENTICATION = 7,
             PRINT = 8,

@@ -74,9 +74,9 @@ namespace LANDERA.Tests.UI
             }
             finally
             {
-                answer.Stop();
                 f.Close();
                 f.Dispose();
+                answer.Stop();
                 using (CostDataManage cd = new CostDataManage())
                 {
                     foreach (work_tbl w in cd.GetCostDB().work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
