@@ -35,13 +35,24 @@ namespace LANDERA.Cms.UI
 		public TinyWorkDataControl()
 		{
 			InitializeComponent();
-			// Mono の BindingSource は項目の PropertyChanged を伝えないので、表示中の項目が変わったら結び付けを読み直す
-			work_tblBindingSource.CurrentChanged += delegate
+			// Mono の BindingSource は項目の PropertyChanged を伝えないので、表示中の項目の変更は自分で結び付けに読み直させる
+			work_tblBindingSource.CurrentChanged += delegate { WatchShownItem(); };
+			// Mono は空の一覧への追加で CurrentChanged を出さない
+			work_tblBindingSource.ListChanged += (s, e) =>
 			{
-				if (shownItem != null) shownItem.PropertyChanged -= ShownItem_PropertyChanged;
-				shownItem = work_tblBindingSource.Current as INotifyPropertyChanged;
-				if (shownItem != null) shownItem.PropertyChanged += ShownItem_PropertyChanged;
+				if (e.ListChangedType == ListChangedType.ItemAdded && work_tblBindingSource.Count == 1)
+				{
+					work_tblBindingSource_CurrentChanged(s, EventArgs.Empty);
+					WatchShownItem();
+				}
 			};
+		}
+
+		private void WatchShownItem()
+		{
+			if (shownItem != null) shownItem.PropertyChanged -= ShownItem_PropertyChanged;
+			shownItem = work_tblBindingSource.Current as INotifyPropertyChanged;
+			if (shownItem != null) shownItem.PropertyChanged += ShownItem_PropertyChanged;
 		}
 
 		private void ShownItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
