@@ -150,7 +150,7 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void システム設定_保存した値が次の起動で読まれる()
         {
-            string org = Db().setting_tbl.Single(s => s.設定項目名 == "BACKUP_PATH").設定値;
+            Dictionary<int, string> org = Db().setting_tbl.ToList().ToDictionary(s => s.ID, s => s.設定値);
             try
             {
                 MasterSettingForm f = Open(new MasterSettingForm(sm));
@@ -158,7 +158,7 @@ namespace LANDERA.Tests.UI
                 BindingSource bs = (BindingSource)dgv.DataSource;
                 bs.Position = bs.IndexOf(bs.Cast<setting_tbl>().Single(s => s.設定項目名 == "BACKUP_PATH"));
                 Assert.True(f.FunctionF2());
-                dgv.CurrentCell = dgv["設定値DataGridViewTextBoxColumn", bs.Position];
+                dgv.CurrentCell = dgv["設定値DataGridViewTextBoxColumn", dgv.Rows.Cast<DataGridViewRow>().Single(r => ((setting_tbl)r.DataBoundItem).設定項目名 == "BACKUP_PATH").Index];
                 Assert.True(dgv.BeginEdit(true));
                 dgv.EditingControl.Text = "/tmp/" + token;
                 Assert.True(dgv.EndEdit());
@@ -172,7 +172,7 @@ namespace LANDERA.Tests.UI
             finally
             {
                 costEntities ce = Reread();
-                ce.setting_tbl.Single(s => s.設定項目名 == "BACKUP_PATH").設定値 = org;
+                foreach (setting_tbl st in ce.setting_tbl.ToList()) st.設定値 = org[st.ID];
                 Save();
             }
         }

@@ -94,7 +94,7 @@ namespace LANDERA.Tests.UI
         // 一覧を画面に結び付ける (業務画面と同じく、一覧の部品に結び SetDataGridView に渡す)
         private class Host : EditCostTableDataForm
         {
-            public Host(WorkDataGridView wdgv, BindingSource bs, BindingSource types)
+            public Host(WorkDataGridView wdgv, BindingSource bs, BindingSource types) : base(BidFormTests.Login())
             {
                 splitBody.Panel1.Controls.Add(wdgv);
                 wdgv.SetBindingSource(bs, new List<BindingSource> { types });
