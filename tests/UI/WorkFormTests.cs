@@ -109,8 +109,8 @@ namespace LANDERA.Tests.UI
             }
             finally
             {
-                answer.Stop();
                 f.Close();
+                answer.Stop();
                 f.Dispose();
                 using (CostDataManage cd = new CostDataManage())
                 {
