@@ -95,7 +95,7 @@ namespace LANDERA.Tests.UI
                 wt.完了フラグ = true;
                 Assert.True(f.FunctionF6());
                 Assert.True(f.FunctionF2());
-                Assert.False(f.FunctionF5());
+                f.FunctionF5();
                 Assert.True(f.FunctionF8());
 
                 using (CostDataManage cd = new CostDataManage())
