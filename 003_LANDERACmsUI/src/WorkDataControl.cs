@@ -62,6 +62,10 @@ namespace LANDERA.Cms.UI {
 		/// </summary>
 		public WorkDataControl() {
 			InitializeComponent();
+			// Mono は空の一覧への追加で CurrentChanged を出さない
+			work_tblBindingSource.ListChanged += (s, e) => {
+				if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && work_tblBindingSource.Count == 1) work_tblBindingSource_CurrentChanged(s, EventArgs.Empty);
+			};
 		}
 
 		/// <summary>

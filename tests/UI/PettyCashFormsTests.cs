@@ -111,14 +111,14 @@ namespace LANDERA.Tests.UI
             cf.Dispose();
         }
 
-        [Fact(Skip = "初期データだけのデータベースでは前提の行がなく失敗する。テストが自分で用意するよう直すまで外す")]
+        [Fact]
         public void 残高登録_入金を保存すると残高に加わり金種チェックの現金残高にも出る()
         {
             int before = sm.CostData.GetSmallSumTotal(DateTime.Now, GROUP);
             MasterSmallSumForm f = Open(new MasterSmallSumForm(sm));
             Assert.Equal(GROUP, ((group_tbl)Find<ComboBox>(f, "所属表示名ComboBox").SelectedItem).所属No);
             Assert.True(f.FunctionF3());
-            smallsum_in_tbl si = (smallsum_in_tbl)Find<DataGridView>(f, "dataGridView1").CurrentRow.DataBoundItem;
+            smallsum_in_tbl si = (smallsum_in_tbl)((BindingSource)Find<DataGridView>(f, "dataGridView1").DataSource).Current;
             si.入金額 = 10000;
             si.内容 = NAME;
             Assert.True(f.FunctionF6());
@@ -161,12 +161,12 @@ namespace LANDERA.Tests.UI
             Assert.Equal(new[] { 1100, 100, COSTCLASS }, new[] { saved.金額税込, saved.消費税, saved.原価科目分類No });
         }
 
-        [Fact(Skip = "初期データだけのデータベースでは前提の行がなく失敗する。テストが自分で用意するよう直すまで外す")]
+        [Fact]
         public void 労務費等_入力した費用が保存され開き直すと一覧に出る()
         {
             MasterWorkCostForm f = Open(new MasterWorkCostForm(sm));
             Assert.True(f.FunctionF3());
-            work_cost_tbl wc = (work_cost_tbl)Find<DataGridView>(f, "dataGridView1").CurrentRow.DataBoundItem;
+            work_cost_tbl wc = (work_cost_tbl)((BindingSource)Find<DataGridView>(f, "dataGridView1").DataSource).Current;
             wc.費用区分 = (int)SystemManage.WORKCOST_CODE.WORK;
             wc.費用内容 = NAME;
             wc.人件費合計 = 300000;

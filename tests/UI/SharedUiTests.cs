@@ -19,23 +19,21 @@ namespace LANDERA.Tests.UI
     [Collection("画面")]
     public class SharedUiTests
     {
-        [Fact(Skip = "初期データだけのデータベースでは前提の行がなく失敗する。テストが自分で用意するよう直すまで外す")]
+        [Fact]
         public void 絞り込みコントロールで設定した条件がそのまま実行時に渡る()
         {
             Form owner = new Form();
-            SystemManage sm = new SystemManage();
             WorkFilterCtl ctl = new WorkFilterCtl();
             owner.Controls.Add(ctl);
             try
             {
                 owner.Show();
-                // 選択肢は EditCostTableDataForm.InitFilter と同じく読み込む (条件の設定が先)
-                sm.OpenCostDataManage(owner);
-                List<group_tbl> gl = sm.CostData.GetGroupList(true, true, false);
-                List<producttype_mst> ptl = sm.CostData.GetProductTypeList();
-                List<purchase_mst> pul = sm.CostData.GetPurchaseList();
-                List<customer_mst> csl = sm.CostData.GetCustomerList();
-                List<costtype_mst> cstl = sm.CostData.GetCostTypeList(true);
+                // 選択肢は EditCostTableDataForm.InitFilter と同じくマスタの一覧で渡す (条件の設定が先)
+                List<group_tbl> gl = new List<group_tbl> { new group_tbl { 所属No = 1, 所属表示名 = "部署1" }, new group_tbl { 所属No = 2, 所属表示名 = "部署2" } };
+                List<producttype_mst> ptl = new List<producttype_mst> { new producttype_mst { 製品種別No = 1, 製品種別名称 = "種別1" }, new producttype_mst { 製品種別No = 2, 製品種別名称 = "種別2" } };
+                List<purchase_mst> pul = new List<purchase_mst> { new purchase_mst { 購入先No = 1, 購入先名称 = "購入先1" }, new purchase_mst { 購入先No = 2, 購入先名称 = "購入先2" } };
+                List<customer_mst> csl = new List<customer_mst> { new customer_mst { 顧客No = 1, 顧客名称 = "顧客1" }, new customer_mst { 顧客No = 2, 顧客名称 = "顧客2" } };
+                List<costtype_mst> cstl = new List<costtype_mst> { new costtype_mst { 原価区分No = 1, 原価区分名称 = "区分1" }, new costtype_mst { 原価区分No = 2, 原価区分名称 = "区分2" } };
                 Func<WorkFilterCondition> cond = () => new WorkFilterCondition
                 {
                     CheckWorkDate = false, CheckSaleDate = true, CheckCostDate = true, CheckCommon = false,
@@ -49,7 +47,6 @@ namespace LANDERA.Tests.UI
                 };
                 ctl.SetCondition(cond());
                 ctl.SetCondItems(gl, ptl, pul, csl, cstl, false);
-                sm.CloseCostDataManage(owner);
 
                 WorkFilterCondition got = null;
                 ctl.SetExecFilter(w => got = w);

@@ -47,7 +47,7 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 画面で保存したメッセージは宛先のユーザのお知らせにだけ出る()
         {
-            user_tbl other = new user_tbl { 氏名 = "宛先試験", ユーザID = token, パスワード = "pw", 所属No = 1, 有効期間開始日 = new DateTime(2000, 4, 1), 有効期間終了日 = new DateTime(2099, 3, 31) };
+            user_tbl other = new user_tbl { 氏名 = "宛先" + token, ユーザID = token, パスワード = "pw", 所属No = 1, 有効期間開始日 = new DateTime(2000, 4, 1), 有効期間終了日 = new DateTime(2099, 3, 31) };
             ce.user_tbl.AddObject(other);
             Save();
             try

@@ -20,7 +20,7 @@ namespace LANDERA.Tests.UI
         // 次の採番方法選択で枝番を選ぶか
         private bool brn;
 
-        [Fact(Skip = "初期データだけのデータベースでは保存後の工番が得られず失敗する。原因を直すまで外す")]
+        [Fact]
         public void 工番を採番して保存し枝番と複写と削除ができ完了済は削除できない()
         {
             SystemManage sm = Login();
