@@ -61,6 +61,34 @@ namespace LANDERA.Cms.UI
         }
 
         /// <summary>
+        /// 明細の単価・数量の入力が確定した時、金額（予定金額）を計算して金額表示欄を更新する
+        /// </summary>
+        private void costdetail_tblDataGridView_CellEndEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        {
+            System.Windows.Forms.DataGridViewRow row = costdetail_tblDataGridView.Rows[e.RowIndex];
+            string name = costdetail_tblDataGridView.Columns[e.ColumnIndex].DataPropertyName;
+            if (name == 単価DataGridViewTextBoxColumn.DataPropertyName || name == 数量DataGridViewTextBoxColumn.DataPropertyName)
+            {
+                SetDetailMoney(row, 単価DataGridViewTextBoxColumn, 数量DataGridViewTextBoxColumn, 金額DataGridViewTextBoxColumn);
+            }
+            else if (name == 予定単価DataGridViewTextBoxColumn.DataPropertyName || name == 予定数量DataGridViewTextBoxColumn.DataPropertyName)
+            {
+                SetDetailMoney(row, 予定単価DataGridViewTextBoxColumn, 予定数量DataGridViewTextBoxColumn, 予定金額DataGridViewTextBoxColumn);
+            }
+            SetTaxViewText();
+        }
+
+        /// <summary>
+        /// 単価×数量（数量が正で上限以内の時）を金額にする。それ以外は金額を空にする
+        /// </summary>
+        private void SetDetailMoney(System.Windows.Forms.DataGridViewRow row, System.Windows.Forms.DataGridViewColumn price, System.Windows.Forms.DataGridViewColumn count, System.Windows.Forms.DataGridViewColumn money)
+        {
+            object p = row.Cells[price.Index].Value, c = row.Cells[count.Index].Value;
+            long m = (p != null && c != null && System.Convert.ToInt32(c) > 0) ? (long)System.Convert.ToInt32(p) * System.Convert.ToInt32(c) : systemManage.GetMoneyMax() + 1;
+            row.Cells[money.Index].Value = (m <= systemManage.GetMoneyMax()) ? (object)(int)m : null;
+        }
+
+        /// <summary>
         /// 金額表示欄更新
         /// </summary>
         private void SetTaxViewText()

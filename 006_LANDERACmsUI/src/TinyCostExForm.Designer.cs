@@ -1792,6 +1792,7 @@ namespace LANDERA.Cms.UI {
             dataGridViewCellStyle2.Font = new System.Drawing.Font("ＭＳ Ｐゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.costdetail_tblDataGridView.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.costdetail_tblDataGridView.RowTemplate.Height = 21;
+            this.costdetail_tblDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.costdetail_tblDataGridView_CellEndEdit);
             this.costdetail_tblDataGridView.Size = new System.Drawing.Size(902, 189);
             this.costdetail_tblDataGridView.TabIndex = 0;
             // 

@@ -123,6 +123,63 @@ namespace LANDERA.Tests.UI
             }
         }
 
+        [Fact]
+        public void 機能限定版_明細の数量と単価から金額を出して原価を保存する()
+        {
+            SystemManage sm = Login();
+            string wno = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            costtype_mst ct = new costtype_mst { 原価区分名称 = wno, 並び順 = 9999, 表示フラグ = true };
+            using (CostDataManage cd = new CostDataManage())
+            {
+                cd.GetCostDB().costtype_mst.AddObject(ct);
+                cd.AddWorkTbl(new work_tbl { 工番 = wno, 工番枝番 = 1, 業務名称 = wno, 業務開始日時 = DateTime.Now, 業務終了日時 = DateTime.Now });
+                Assert.True(cd.SaveChanges(out string m), m);
+            }
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList()) fm.DialogResult = DialogResult.Yes;
+            };
+            answer.Start();
+            TinyCostExForm f = new TinyCostExForm(sm);
+            try
+            {
+                f.Show();
+                Application.DoEvents();
+                FilteredListCtl fl = Find<FilteredListCtl>(f, "filteredOrderListCtl1");
+                Find<ComboBox>(fl, "comboBox1").SelectedItem = fl.GetListItem().Single(i => i.Key == wno);
+                fl.SelectItem();
+                Assert.True(f.FunctionF3());
+                cost_tbl c = Current(f);
+                c.原価区分No = ct.原価区分No;
+                c.品名 = "機能限定版試験品";
+                c.購入年月 = DateTime.Now;
+                DataGridView dg = Find<DataGridView>(f, "costdetail_tblDataGridView");
+                SetCell(dg, "数量", "3");
+                SetCell(dg, "単価", "2000");
+                Assert.Equal(string.Format("{0:C}", 6600), Find<TextBox>(f, "税込みTextBox").Text);
+                Assert.True(f.FunctionF6());
+                f.Close();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    Assert.Equal(6000, cd.GetCostDB().cost_tbl.Single(x => x.工番 == wno).costdetail_tbl.Single().金額);
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                f.Dispose();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    costEntities ce = cd.GetCostDB();
+                    foreach (cost_tbl x in ce.cost_tbl.Where(x => x.工番 == wno).ToList()) cd.RemoveCostTbl(x);
+                    foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == wno).ToList()) cd.RemoveWorkTbl(w);
+                    ce.DeleteObject(ce.costtype_mst.Single(x => x.原価区分No == ct.原価区分No));
+                    Assert.True(cd.SaveChanges(out string m), m);
+                }
+            }
+        }
+
         private static SystemManage Login()
         {
             Form owner = new Form();
