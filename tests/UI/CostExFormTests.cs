@@ -14,15 +14,18 @@ namespace LANDERA.Tests.UI
     /// 購買画面をファンクションキーの操作で動かす（確認は「はい」で答える）
     /// </summary>
     [Collection("画面")]
-    public class CostExFormTests
+    public class CostExFormTests : IDisposable
     {
-        [Fact]
-        public void 工番の原価を明細と注文番号付きで保存し複写と削除ができ中止しても工番は変わらない()
+        private readonly SystemManage sm = Login();
+        private readonly string wno = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        private readonly costtype_mst ct;
+        private readonly purchase_mst pm;
+        private readonly Timer answer = new Timer { Interval = 100 };
+
+        // 試験の工番・原価区分・購入先を作り、確認に「はい」で答える
+        public CostExFormTests()
         {
-            SystemManage sm = Login();
-            string wno = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            costtype_mst ct = new costtype_mst { 原価区分名称 = wno, 並び順 = 9999, 表示フラグ = true };
-            purchase_mst pm;
+            ct = new costtype_mst { 原価区分名称 = wno, 並び順 = 9999, 表示フラグ = true };
             using (CostDataManage cd = new CostDataManage())
             {
                 cd.GetCostDB().costtype_mst.AddObject(ct);
@@ -31,20 +34,37 @@ namespace LANDERA.Tests.UI
                 cd.AddWorkTbl(new work_tbl { 工番 = wno, 工番枝番 = 1, 業務名称 = wno, 業務開始日時 = DateTime.Now, 業務終了日時 = DateTime.Now });
                 Assert.True(cd.SaveChanges(out string m), m);
             }
-            Timer answer = new Timer { Interval = 100 };
             answer.Tick += (s, e) =>
             {
                 foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList()) fm.DialogResult = DialogResult.Yes;
             };
             answer.Start();
+        }
+
+        public void Dispose()
+        {
+            answer.Stop();
+            using (CostDataManage cd = new CostDataManage())
+            {
+                costEntities ce = cd.GetCostDB();
+                foreach (purchase_suite_tbl p in ce.purchase_suite_tbl.Where(x => x.種類 == wno).ToList()) ce.DeleteObject(p);
+                foreach (cost_tbl x in ce.cost_tbl.Where(x => x.工番 == wno).ToList()) cd.RemoveCostTbl(x);
+                foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == wno).ToList()) cd.RemoveWorkTbl(w);
+                ce.DeleteObject(ce.purchase_mst.Single(x => x.購入先No == pm.購入先No));
+                ce.DeleteObject(ce.costtype_mst.Single(x => x.原価区分No == ct.原価区分No));
+                Assert.True(cd.SaveChanges(out string m), m);
+            }
+        }
+
+        [Fact]
+        public void 工番の原価を明細と注文番号付きで保存し複写と削除ができ中止しても工番は変わらない()
+        {
             CostExForm f = new CostExForm(sm);
             try
             {
                 f.Show();
                 Application.DoEvents();
-                FilteredListCtl fl = Find<FilteredListCtl>(f, "filteredOrderListCtl1");
-                Find<ComboBox>(fl, "comboBox1").SelectedItem = fl.GetListItem().Single(i => i.Key == wno);
-                fl.SelectItem();
+                SelectWork(f);
 
                 // 新規：原価区分・品名・明細の数量と単価を入れ、注文番号の採番を予約し、承認して保存する
                 Assert.True(f.FunctionF3());
@@ -108,47 +128,19 @@ namespace LANDERA.Tests.UI
             }
             finally
             {
-                answer.Stop();
                 f.Dispose();
-                using (CostDataManage cd = new CostDataManage())
-                {
-                    costEntities ce = cd.GetCostDB();
-                    foreach (purchase_suite_tbl p in ce.purchase_suite_tbl.Where(x => x.種類 == wno).ToList()) ce.DeleteObject(p);
-                    foreach (cost_tbl x in ce.cost_tbl.Where(x => x.工番 == wno).ToList()) cd.RemoveCostTbl(x);
-                    foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == wno).ToList()) cd.RemoveWorkTbl(w);
-                    ce.DeleteObject(ce.purchase_mst.Single(x => x.購入先No == pm.購入先No));
-                    ce.DeleteObject(ce.costtype_mst.Single(x => x.原価区分No == ct.原価区分No));
-                    Assert.True(cd.SaveChanges(out string m), m);
-                }
             }
         }
 
         [Fact]
         public void 機能限定版_明細の数量と単価から金額を出して原価を保存する()
         {
-            SystemManage sm = Login();
-            string wno = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            costtype_mst ct = new costtype_mst { 原価区分名称 = wno, 並び順 = 9999, 表示フラグ = true };
-            using (CostDataManage cd = new CostDataManage())
-            {
-                cd.GetCostDB().costtype_mst.AddObject(ct);
-                cd.AddWorkTbl(new work_tbl { 工番 = wno, 工番枝番 = 1, 業務名称 = wno, 業務開始日時 = DateTime.Now, 業務終了日時 = DateTime.Now });
-                Assert.True(cd.SaveChanges(out string m), m);
-            }
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList()) fm.DialogResult = DialogResult.Yes;
-            };
-            answer.Start();
             TinyCostExForm f = new TinyCostExForm(sm);
             try
             {
                 f.Show();
                 Application.DoEvents();
-                FilteredListCtl fl = Find<FilteredListCtl>(f, "filteredOrderListCtl1");
-                Find<ComboBox>(fl, "comboBox1").SelectedItem = fl.GetListItem().Single(i => i.Key == wno);
-                fl.SelectItem();
+                SelectWork(f);
                 Assert.True(f.FunctionF3());
                 cost_tbl c = Current(f);
                 c.原価区分No = ct.原価区分No;
@@ -167,17 +159,16 @@ namespace LANDERA.Tests.UI
             }
             finally
             {
-                answer.Stop();
                 f.Dispose();
-                using (CostDataManage cd = new CostDataManage())
-                {
-                    costEntities ce = cd.GetCostDB();
-                    foreach (cost_tbl x in ce.cost_tbl.Where(x => x.工番 == wno).ToList()) cd.RemoveCostTbl(x);
-                    foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == wno).ToList()) cd.RemoveWorkTbl(w);
-                    ce.DeleteObject(ce.costtype_mst.Single(x => x.原価区分No == ct.原価区分No));
-                    Assert.True(cd.SaveChanges(out string m), m);
-                }
             }
+        }
+
+        // 一覧から試験の工番を選ぶ
+        private void SelectWork(Form f)
+        {
+            FilteredListCtl fl = Find<FilteredListCtl>(f, "filteredOrderListCtl1");
+            Find<ComboBox>(fl, "comboBox1").SelectedItem = fl.GetListItem().Single(i => i.Key == wno);
+            fl.SelectItem();
         }
 
         private static SystemManage Login()
