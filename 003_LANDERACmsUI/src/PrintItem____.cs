@@ -126,9 +126,8 @@ namespace LANDERA.Cms.UI
                                 systemManage.CalcCheckTaxTypeValue(3, work_priec - work_zei, w.税区分.Value, out priecB1, out priecB2);
                             }
 
-                            // priecB1 is added to the amount already in work_zei and the sum
-                            // printed as 消費税.
-                            work_zei += priecB1;
+                            // 消費税は課税分の税額
+                            work_zei = priecB2;
 
                             //「No.」、「発注先会社名」、「工番」、「業務名称」、「業務補足」、「金額」、「消費税」、「納入先月」
                             string[] item = new string[ITEMSDETAIL_FIX_COUNT];

@@ -202,7 +202,7 @@ namespace LANDERA.Tests.UI
         }
 
         /// <summary>印刷し、開いたプレビュー画面から帳票を保存して閉じる。全シートの文字のセルを返す</summary>
-        private static List<string> Print(PrintItem pi, Form fm, object obj, string template)
+        internal static List<string> Print(PrintItem pi, Form fm, object obj, string template)
         {
             string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
             pi.FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintData", template);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -119,6 +120,16 @@ namespace LANDERA.Tests.UI
                     cd.SaveChanges(out string m);
                 }
             }
+        }
+
+        [Fact]
+        public void 業務集計は工番ごとに税抜金額と課税分の消費税を出す()
+        {
+            customer_mst cm = new customer_mst { 顧客名称 = "集計先" };
+            Func<int, int, work_tbl> work = (brn, rate) => new work_tbl { 工番 = "70W001", 工番枝番 = brn, 業務名称 = "業務", 税区分 = rate, 売上年月 = new DateTime(2070, 4, 1), 売上金額 = 10000, 売上金額税込 = 10000 + 100 * rate, customer_mst = cm };
+            List<string> cells = PettyCashFormsTests.Print(new PrintItem業務集計(Login()), new Form(), new List<work_tbl> { work(1, 0), work(2, 10) }, "業務集計.xls");
+            // 非課税の枝番 1 は税の計算から外す
+            Assert.Equal(new[] { "20,000", "1,000" }, cells.Where(c => c.EndsWith(",000")));
         }
 
         // この試験のスレッドで開いたモーダル画面に答える
