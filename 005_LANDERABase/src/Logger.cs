@@ -52,10 +52,10 @@ namespace LANDERA.Base
             ERROR = 2,
             OPERATE = 3,
             APP_SUB = 4,
-            // 利用状況（利用者ごとの最新の操作）は、ログイン・ログアウトを記録する DATA のログから読む
+            // 利用状況（利用者ごとの最新の操作）は、ログイン・ログアウトを記録する DATA のログから読む（機能限定版は AUTHENTICATION の名で）
             APP_GYOMU = DATA,
             IMPORTANT = 6,
-            AUTHENTICATION = 7,
+            AUTHENTICATION = DATA,
             PRINT = 8,
         }
 

@@ -8,7 +8,7 @@ using Xunit;
 namespace LANDERA.Tests.UI
 {
     /// <summary>
-    /// 起動：設定の読込、ログイン画面 (誤ったパスワードは断られる)、ログイン後の利用状況
+    /// 起動（両プログラム）：設定の読込、ログイン画面 (誤ったパスワードは断られる)、ログイン後の利用状況
     /// </summary>
     [Collection("画面")]
     public class StartTests
@@ -16,13 +16,15 @@ namespace LANDERA.Tests.UI
         private readonly List<string> shown = new List<string>();
         private int tries;
 
-        [Fact]
-        public void 誤ったパスワードは断られ正しいパスワードでメニューと利用状況が出る()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void 誤ったパスワードは断られ正しいパスワードでメニューと利用状況が出る(bool tiny)
         {
             Timer answer = new Timer { Interval = 100 };
             answer.Tick += Answer;
             answer.Start();
-            MainForm mf = new MainForm();
+            Form mf = tiny ? (Form)new TinyMainForm() : new MainForm();
             try
             {
                 mf.Show();

@@ -142,6 +142,16 @@ namespace LANDERA.Base.Forms
 
 
         /// <summary>
+        /// 閉じた時に所有の関係を外す（Mono は破棄されないまま閉じた画面のファイナライザで、所有の関係を外す時に破棄済みのフォントで配置をやり直して落ちる）
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (Form f in OwnedForms) f.Owner = null;
+            Owner = null;
+        }
+
+        /// <summary>
         /// DataGridViewのエラー処理とカラム幅自動調整処理を追加する。
         /// </summary>
         /// <param name="aDgv"></param>
