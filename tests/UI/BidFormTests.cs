@@ -25,9 +25,9 @@ namespace LANDERA.Tests.UI
             Timer answer = new Timer { Interval = 100 };
             answer.Tick += Answer;
             answer.Start();
+            string name = "入札テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                string name = "入札テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
                 string no;
                 int firstBrn;
 
@@ -100,6 +100,17 @@ namespace LANDERA.Tests.UI
             finally
             {
                 answer.Stop();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    costEntities ce = cd.GetCostDB();
+                    foreach (work_tbl w in ce.work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
+                    foreach (bid_tbl b in ce.bid_tbl.Where(b => b.業務件名 == name).ToList())
+                    {
+                        foreach (biddetail_tbl d in b.biddetail_tbl.ToList()) ce.DeleteObject(d);
+                        ce.DeleteObject(b);
+                    }
+                    cd.SaveChanges(out string m);
+                }
             }
         }
 

@@ -28,9 +28,9 @@ namespace LANDERA.Tests.UI
                 }
             };
             answer.Start();
+            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
                 EstimateForm f = new EstimateForm(sm);
                 f.Show();
                 Application.DoEvents();
@@ -81,6 +81,11 @@ namespace LANDERA.Tests.UI
             finally
             {
                 answer.Stop();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    foreach (estimate_tbl e in cd.GetCostDB().estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
+                    cd.SaveChanges(out string m);
+                }
             }
         }
     }
