@@ -90,6 +90,8 @@ namespace LANDERA.Base
             log.DefaultFileLogWriter.Location = LogFileLocation.Custom;
             // CustomLocation is only honoured because Location is set to Custom on the line above.
             log.DefaultFileLogWriter.CustomLocation = path;
+            // ログファイルは置き場所のフォルダがなければ書けない
+            Directory.CreateDirectory(path);
             log.DefaultFileLogWriter.BaseFileName = name;
             log.DefaultFileLogWriter.Delimiter = ",";
             log.DefaultFileLogWriter.AutoFlush = true;
