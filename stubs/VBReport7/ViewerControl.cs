@@ -57,7 +57,7 @@ namespace JalvoRia.VBReport7
       ISheet s = book.GetSheetAt(v.index);
       DataGridView g = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersWidth = 50 };
       int cols = Enumerable.Range(0, s.LastRowNum + 1).Select(r => s.GetRow(r)).Max(r => r == null ? 0 : (int)r.LastCellNum);
-      for (int c = 0; c < cols; c++) g.Columns.Add("c" + c, CellReference.ConvertNumToColString(c));
+      for (int c = 0; c < cols; c++) g.Columns[g.Columns.Add("c" + c, CellReference.ConvertNumToColString(c))].Visible = !s.IsColumnHidden(c);
       for (int r = 0; r <= s.LastRowNum && cols > 0; r++)
       {
         int i = g.Rows.Add();

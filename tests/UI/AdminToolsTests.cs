@@ -48,7 +48,7 @@ namespace LANDERA.Tests.UI
             foreach (limit_tbl l in ce.limit_tbl.ToList().Where(l => l.部署ユーザ区分 == 3 && users.Contains(l.部署ユーザNo) || l.部署ユーザ区分 == 1 && groups.Contains(l.部署ユーザNo))) ce.DeleteObject(l);
             foreach (user_tbl u in ce.user_tbl.Where(u => u.ユーザID == token).ToList()) ce.DeleteObject(u);
             foreach (group_tbl g in ce.group_tbl.Where(g => g.所属名 == token).ToList()) ce.DeleteObject(g);
-            foreach (purchase_mst p in ce.purchase_mst.Where(p => p.購入先名称 == token || p.購入先名称 == "既存" + token).ToList()) ce.DeleteObject(p);
+            foreach (purchase_mst p in ce.purchase_mst.Where(p => p.購入先名称 == token).ToList()) ce.DeleteObject(p);
             foreach (cost_tbl c in ce.cost_tbl.Where(c => c.工番 == token).ToList()) sm.CostData.RemoveCostTbl(c);
             foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == token).ToList()) sm.CostData.RemoveWorkTbl(w);
             Save();
@@ -118,11 +118,6 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 購買マスタ_足した行に区分を入力して保存し購買先評価票を印刷して削除できる()
         {
-            // 最初に登録された購買先 (No 0) は編集できないので、先に 1 件置く
-            purchase_mst first = sm.CreatePurchaseMst();
-            first.購入先名称 = "既存" + token;
-            sm.CostData.GetCostDB().purchase_mst.AddObject(first);
-            Save();
             MasterPurchaseForm f = Open(new MasterPurchaseForm(sm, true));
             DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
             BindingSource bs = (BindingSource)dgv.DataSource;
