@@ -51,6 +51,10 @@ ON CONFLICT DO NOTHING;
 INSERT INTO "purchase_mst" ("購入先No", "購入先名称", "有効期間開始日", "有効期間終了日", "並び順", "登録ユーザNo", "登録日時", "更新ユーザNo", "更新日時", "表示フラグ", "購買分類") VALUES
   (0, 'その他', '2000-04-01', '2099-03-31', 0, 1, '2000-04-01', 1, '2000-04-01', true, 0)
 ON CONFLICT DO NOTHING;
+-- 業務種別 No 0 は「その他」(業務種別その他に記入) の予約行。機能限定版には業務種別の入力がなく、業務は常に 0 を持つ。
+INSERT INTO "ordertype_mst" ("業務種別No", "種別名称", "並び順", "表示フラグ") VALUES
+  (0, 'その他', 0, true)
+ON CONFLICT DO NOTHING;
 
 -- 工番種別 (業務の登録で必須) には登録画面がない。
 INSERT INTO "worktype_mst" ("工番種別No", "工番種別名称", "並び順", "表示フラグ") VALUES
