@@ -4,13 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using JalvoRia.VBReport7;
 using LANDERA.Base.Control;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 using Xunit;
 
 namespace LANDERA.Tests.UI
@@ -278,29 +275,7 @@ namespace LANDERA.Tests.UI
         /// <summary>印刷し、開いたプレビュー画面から帳票を保存して閉じる。全シートの文字のセルを返す</summary>
         private static List<string> Print(Action print)
         {
-            string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
-            EventHandler idle = (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    ViewerControl v = f.Controls.Find("viewerControl1", true).OfType<ViewerControl>().FirstOrDefault();
-                    if (v == null) continue;
-                    v.SaveAs(saved, xlsVersion.xlVersion97to2003);
-                    f.Close();
-                }
-            };
-            Application.Idle += idle;
-            try
-            {
-                print();
-            }
-            finally { Application.Idle -= idle; }
-            using (FileStream s = File.OpenRead(saved))
-            {
-                HSSFWorkbook wb = new HSSFWorkbook(s);
-                return Enumerable.Range(0, wb.NumberOfSheets).Select(wb.GetSheetAt).SelectMany(sh => Enumerable.Range(0, sh.LastRowNum + 1).Select(sh.GetRow).Where(r => r != null))
-                    .SelectMany(r => r.Cells).Where(c => c.CellType == CellType.String).Select(c => c.StringCellValue).ToList();
-            }
+            return PreviewCapture.Texts(PreviewCapture.Book(print));
         }
 
         // この試験のスレッドで開いた画面に答える：ログインは admin、印刷条件は個別で OK、一覧は OK、確認は reply（プレビュー画面は印刷の処理が閉じる）

@@ -7,6 +7,7 @@ using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
 using LANDERA.Cms.UI.BaseForm;
 using Xunit;
+using static LANDERA.Tests.UI.BidFormTests;
 
 namespace LANDERA.Tests.UI
 {
@@ -169,19 +170,6 @@ namespace LANDERA.Tests.UI
             FilteredListCtl fl = Find<FilteredListCtl>(f, "filteredOrderListCtl1");
             Find<ComboBox>(fl, "comboBox1").SelectedItem = fl.GetListItem().Single(i => i.Key == wno);
             fl.SelectItem();
-        }
-
-        private static SystemManage Login()
-        {
-            Form owner = new Form();
-            SystemManage sm = new SystemManage();
-            sm.OpenCostDataManage(owner);
-            Assert.True(sm.ReadSettings());
-            Assert.Equal(SystemManage.RESULT_LOGIN.OK, sm.CheckLogin("admin", "admin"));
-            sm.CloseCostDataManage(owner);
-            EditCostTableDataForm.InitFilter(sm, owner);
-            EditCostTableDataForm.InitFilterUser();
-            return sm;
         }
 
         private static T Find<T>(System.Windows.Forms.Control f, string name) where T : System.Windows.Forms.Control

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using JalvoRia.VBReport7;
 using LANDERA.Base.Control;
 using LANDERA.Base.Forms;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
 using LANDERA.Cms.UI.BaseForm;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 using Xunit;
 
 namespace LANDERA.Tests.UI
@@ -25,19 +22,12 @@ namespace LANDERA.Tests.UI
     {
         private const string WNO = "70P901", NAME = "小口試験";
         private const int GROUP = 1, COSTCLASS = 9901;
-        private readonly SystemManage sm = new SystemManage();
+        private readonly SystemManage sm = BidFormTests.Login();
         private readonly Form owner = new Form();
         private readonly Timer answer = new Timer { Interval = 100 };
 
         public PettyCashFormsTests()
         {
-            sm.OpenCostDataManage(owner);
-            Assert.True(sm.ReadSettings());
-            Assert.Equal(SystemManage.RESULT_LOGIN.OK, sm.CheckLogin("admin", "admin"));
-            // フィルタ画面は同じ種類の画面のデータ管理を開いて閉じるので、その後で開き直す
-            sm.CloseCostDataManage(owner);
-            EditCostTableDataForm.InitFilter(sm, owner);
-            EditCostTableDataForm.InitFilterUser();
             sm.OpenCostDataManage(owner);
             costEntities ce = sm.CostData.GetCostDB();
             // 販管費の原価科目・分類（並び順を先頭に）と、今日を業務期間・売上予定に含む工番
@@ -204,30 +194,8 @@ namespace LANDERA.Tests.UI
         /// <summary>印刷し、開いたプレビュー画面から帳票を保存して閉じる。全シートの文字のセルを返す</summary>
         internal static List<string> Print(PrintItem pi, Form fm, object obj, string template)
         {
-            string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
             pi.FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintData", template);
-            EventHandler idle = (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    ViewerControl v = f.Controls.Find("viewerControl1", true).OfType<ViewerControl>().FirstOrDefault();
-                    if (v == null) continue;
-                    v.SaveAs(saved, xlsVersion.xlVersion97to2003);
-                    f.Close();
-                }
-            };
-            Application.Idle += idle;
-            try
-            {
-                Assert.Equal(PrintItem.RESULT.OK, pi.Print(fm, obj, obj.GetType()));
-            }
-            finally { Application.Idle -= idle; }
-            using (FileStream s = File.OpenRead(saved))
-            {
-                HSSFWorkbook wb = new HSSFWorkbook(s);
-                return Enumerable.Range(0, wb.NumberOfSheets).Select(wb.GetSheetAt).SelectMany(sh => Enumerable.Range(0, sh.LastRowNum + 1).Select(sh.GetRow).Where(r => r != null))
-                    .SelectMany(r => r.Cells).Where(c => c.CellType == CellType.String).Select(c => c.StringCellValue).ToList();
-            }
+            return PreviewCapture.Texts(PreviewCapture.Book(() => Assert.Equal(PrintItem.RESULT.OK, pi.Print(fm, obj, obj.GetType()))));
         }
 
         // この試験のスレッドで開いた確認・結果の画面に「はい」で答える（プレビュー画面は印刷の処理が閉じる）

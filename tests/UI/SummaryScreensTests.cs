@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using JalvoRia.VBReport7;
 using LANDERA.Base.Control;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
 using LANDERA.Cms.UI.BaseForm;
-using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
 
@@ -100,36 +98,20 @@ namespace LANDERA.Tests.UI
     public class SummaryScreensTests : IClassFixture<SummaryData>
     {
         private readonly SystemManage sm;
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "summary" + Guid.NewGuid().ToString("N"));
 
         public SummaryScreensTests(SummaryData data)
         {
             sm = data.Sm;
-            Directory.CreateDirectory(dir);
         }
 
         /// <summary>印刷し、開いたプレビュー画面から帳票を保存して閉じる。保存したブックの先頭シートを返す</summary>
         private ISheet Print(PrintItem pi, Func<Form, PrintItem.RESULT> print)
         {
-            string saved = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".xls");
             pi.FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintData", "売上原価集計.xls");
-            EventHandler idle = (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    ViewerControl v = f.Controls.Find("viewerControl1", true).OfType<ViewerControl>().FirstOrDefault();
-                    if (v == null) continue;
-                    v.SaveAs(saved, xlsVersion.xlVersion97to2003);
-                    f.Close();
-                }
-            };
-            Application.Idle += idle;
-            try
+            return PreviewCapture.Book(() =>
             {
                 using (Form fm = new Form()) Assert.Equal(PrintItem.RESULT.OK, print(fm));
-            }
-            finally { Application.Idle -= idle; }
-            using (FileStream f = File.OpenRead(saved)) return new HSSFWorkbook(f).GetSheetAt(0);
+            }).GetSheetAt(0);
         }
 
         private static string Text(ICell c)

@@ -19,14 +19,7 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 新規で作った業務が工番を採番して保存される()
         {
-            Form owner = new Form();
-            SystemManage sm = new SystemManage();
-            sm.OpenCostDataManage(owner);
-            Assert.True(sm.ReadSettings());
-            Assert.Equal(SystemManage.RESULT_LOGIN.OK, sm.CheckLogin("admin", "admin"));
-            sm.CloseCostDataManage(owner);
-            EditCostTableDataForm.InitFilter(sm, owner);
-            EditCostTableDataForm.InitFilterUser();
+            SystemManage sm = BidFormTests.Login();
 
             string name = "機能限定版業務" + Guid.NewGuid().ToString("N").Substring(0, 8);
             producttype_mst pt = new producttype_mst { 製品種別名称 = name, 並び順 = 9999, 表示フラグ = true };

@@ -9,6 +9,7 @@ using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
 using LANDERA.Cms.UI.BaseForm;
 using Xunit;
+using static LANDERA.Tests.UI.BidFormTests;
 
 namespace LANDERA.Tests.UI
 {
@@ -141,24 +142,6 @@ namespace LANDERA.Tests.UI
                 if (sw != null && brn) sw.radioBrnState.Checked = true;
                 fm.DialogResult = (sw != null) ? DialogResult.OK : DialogResult.Yes;
             }
-        }
-
-        private static SystemManage Login()
-        {
-            Form owner = new Form();
-            SystemManage sm = new SystemManage();
-            sm.OpenCostDataManage(owner);
-            Assert.True(sm.ReadSettings());
-            Assert.Equal(SystemManage.RESULT_LOGIN.OK, sm.CheckLogin("admin", "admin"));
-            sm.CloseCostDataManage(owner);
-            EditCostTableDataForm.InitFilter(sm, owner);
-            EditCostTableDataForm.InitFilterUser();
-            return sm;
-        }
-
-        private static T Find<T>(Form f, string name) where T : System.Windows.Forms.Control
-        {
-            return (T)f.Controls.Find(name, true).Single();
         }
 
         // 画面の業務（編集欄が結び付いている一覧）
