@@ -915,6 +915,8 @@ namespace LANDERA.Cms.UI
 
             int cyear = Convert.ToInt32(表示年NumericUpDown.Value);
             int cmonth = Convert.ToInt32(表示月NumericUpDown.Value);
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            autopull_tblBindingSource.Position = 0;
             // With the month filter on, only rows whose debit date falls in the chosen year and
             // month are shown, sorted by date.
             autopull_tblBindingSource.DataSource = list

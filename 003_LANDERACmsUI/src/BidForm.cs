@@ -200,6 +200,8 @@ namespace LANDERA.Cms.UI {
          */
         public bool GetBidData() {
             WorkFilterCondition wfc = workFilterForm.GetCondition();
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            bid_tblBindingSource.Position = 0;
             bid_tblBindingSource.DataSource = systemManage.CostData.GetBidDataList(true, wfc.StartDate, wfc.EndDate, 0, "", 0);
 
             SetEditCheckStart(bid_tblBindingSource);
@@ -296,6 +298,8 @@ namespace LANDERA.Cms.UI {
 
         private void ResetBidDetail() {
             bid_tbl bt = (bid_tbl)bid_tblBindingSource.Current;
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            biddetail_tblBindingSource.Position = 0;
             biddetail_tblBindingSource.DataSource = (bt != null) ? bt.biddetail_tbl : null;
             biddetail_tblDataGridView.DataSource = biddetail_tblBindingSource;
         }

@@ -500,6 +500,8 @@ namespace LANDERA.Cms.UI
                 costtbl = systemManage.CostData.GetCostDataList(con, key, brn);
             }
              
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            this.cost_tblBindingSource.Position = 0;
             this.cost_tblBindingSource.DataSource = costtbl;
             Base.Logger.WriteDebugInfo(string.Format("Cost読み込み時間:{0}ミリ秒", (DateTime.Now.Ticks - ticks) / 10000));
 
@@ -826,6 +828,8 @@ namespace LANDERA.Cms.UI
                 }
             }
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            costdetailtblBindingSource.Position = 0;
             costdetailtblBindingSource.DataSource = tbl != null ? tbl.costdetail_tbl : null;
             costdetail_tblDataGridView.DataSource = this.costdetailtblBindingSource;
         }

@@ -398,6 +398,8 @@ namespace LANDERA.Cms.UI
                     datas.Add(org[i]);
                 }
             }
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            unitpricetblBindingSource.Position = 0;
             unitpricetblBindingSource.DataSource = new BindingSource(datas, "");
             単価表DataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             単価表DataGridView.AutoResizeRows(DataGridViewAutoSizeRowsMode.AllCells);

@@ -66,6 +66,8 @@ namespace LANDERA.Cms.UI
             // 一覧を差し替えた直後は Current が例外になることがあるため位置で取る
             int pos = message_tblBindingSource.Position;
             message_tbl mes = (pos >= 0 && pos < message_tblBindingSource.Count) ? (message_tbl)message_tblBindingSource[pos] : null;
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            messagepost_tblBindingSource.Position = 0;
             messagepost_tblBindingSource.DataSource = (mes != null) ? (object)mes.messagepost_tbl : typeof(messagepost_tbl);
         }
 
@@ -99,6 +101,8 @@ namespace LANDERA.Cms.UI
             userList.Insert(0, new user_tbl { ユーザNo = (int)SystemManage.MESSAGETG_CODE.ALL, 氏名 = "全員" });
             this.user_tblBindingSource.DataSource = userList;
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            message_tblBindingSource.Position = 0;
             message_tblBindingSource.DataSource = systemManage.CostData.GetCostDB().message_tbl
                 .Where(tb => tb.通知方法 != (int)SystemManage.MESSAGEPOST_CODE.AUTOMAIL).OrderByDescending(tb => tb.通知日時).ToList();
             message_tblBindingSource_CurrentChanged(null, null);

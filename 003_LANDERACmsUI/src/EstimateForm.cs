@@ -291,6 +291,8 @@ namespace LANDERA.Cms.UI {
             WorkFilterCondition workKeys = workFilterForm.GetCondition();
             List<estimate_tbl> estimateList = systemManage.CostData.GetEstimateDataList(workKeys, true);
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            estimate_tblBindingSource.Position = 0;
             estimate_tblBindingSource.DataSource = estimateList;
 
             SetEditCheckStart(estimate_tblBindingSource);
@@ -452,6 +454,8 @@ namespace LANDERA.Cms.UI {
                 }
             }
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            estimatedetail_tblBindingSource.Position = 0;
             // Detail binding is cleared when there is no current quote.
             estimatedetail_tblBindingSource.DataSource = (estimate != null) ? estimate.estimatedetail_tbl : null;
             // The grid is rebound so it follows the newly assigned detail list.

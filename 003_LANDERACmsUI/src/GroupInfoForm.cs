@@ -91,6 +91,8 @@ namespace LANDERA.Cms.UI
             oyagroupList.Add(new group_tbl { 所属No = 0, 所属表示名 = "なし" });
             this.group_tblBindingSource1.DataSource = oyagroupList;
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            group_tblBindingSource.Position = 0;
             // Both lookup lists are filled before this list, so the grid's combo columns can
             // resolve their values when the rows bind.
             group_tblBindingSource.DataSource = systemManage.CostData.GetGroupList(false, false, false);

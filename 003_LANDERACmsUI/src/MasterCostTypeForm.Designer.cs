@@ -51,6 +51,8 @@ namespace LANDERA.Cms.UI
         /// </summary>
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            this.costtypemstBindingSource.Position = 0;
             this.costtypemstBindingSource.DataSource = this.systemManage.CostData.GetCostTypeList(false);
             SetEditCheckStart(this.costtypemstBindingSource);
         }

@@ -66,6 +66,8 @@ namespace LANDERA.Cms.UI
         /// </summary>
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            customermstBindingSource.Position = 0;
             //バインディング情報
             customermstBindingSource.DataSource = systemManage.CostData.GetCustomerList();
 

@@ -145,6 +145,8 @@ namespace LANDERA.Cms.UI
             // Holds the full, unfiltered list. ExecFilter always filters from this list, and the
             // "全て" mode rebinds to it, so it must be replaced only on a reread.
             this.limitOrgList = orgList;
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            limittblBindingSource.Position = 0;
             limittblBindingSource.DataSource = this.limitOrgList;
 
             // Run this after binding, because the text column is unbound and is filled row by row

@@ -34,6 +34,8 @@ namespace LANDERA.Cms.UI
 
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            ordertypemstBindingSource.Position = 0;
             ordertypemstBindingSource.DataSource = systemManage.CostData.GetOrderTypeList();
 
             SetEditCheckStart(ordertypemstBindingSource);

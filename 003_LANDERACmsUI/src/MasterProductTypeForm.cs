@@ -52,6 +52,8 @@ namespace LANDERA.Cms.UI
         /// </summary>
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            producttypemstBindingSource.Position = 0;
             producttypemstBindingSource.DataSource = systemManage.CostData.GetProductTypeList();
             // Edit tracking starts only after the data source is replaced, so loading the list is
             // not counted as a user edit.

@@ -81,6 +81,8 @@ namespace LANDERA.Cms.UI
         /// </summary>
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            this.purchasemstBindingSource.Position = 0;
             // This first assignment is replaced a few lines below by a second fetch of the same
             // list, so only the later one stays bound.
             this.purchasemstBindingSource.DataSource = systemManage.CostData.GetPurchaseList();

@@ -46,6 +46,8 @@ namespace LANDERA.Cms.UI {
         /// データ全取得
         /// </summary>
         protected override void ReadAllList() {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            settingtblBindingSource.Position = 0;
             // Replacing DataSource discards the old list; edit tracking must be restarted on the
             // new data or later edits would not be detected.
             settingtblBindingSource.DataSource =

@@ -98,6 +98,8 @@ namespace LANDERA.Cms.UI
                 totalYen = systemManage.CostData.GetSmallSumTotal(DateTime.Now, group.所属No);
                 現金残高TextBox1.Text = string.Format("{0:C}", totalYen);
 
+                // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+                smallsumintblBindingSource.Position = 0;
                 smallsumintblBindingSource.DataSource = smallsumintblList;
 
                 // Edit tracking starts only after the new list is bound, so loading the data is

@@ -45,6 +45,8 @@ namespace LANDERA.Cms.UI
         // 一覧読み込み
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            workcosttblBindingSource.Position = 0;
             // 全読み
             workcosttblBindingSource.DataSource = systemManage.CostData.GetWorkCostTblList( SystemManage.DATETIME_MIN, SystemManage.DATETIME_MAX, -1 );
             SetEditCheckStart(workcosttblBindingSource);

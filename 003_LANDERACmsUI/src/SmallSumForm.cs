@@ -350,6 +350,8 @@ namespace LANDERA.Cms.UI {
                           orderby tb.支払年月日
                           select tb;
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            smallsum_tblBindingSource.Position = 0;
             smallsum_tblBindingSource.DataSource = ssList2.ToList();
 
 

@@ -532,6 +532,8 @@ namespace LANDERA.Cms.UI {
         }
 
         protected override void ReadAllList() {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            this.user_tblBindingSource.Position = 0;
             // Replaces the whole list with a fresh query. Edit tracking then restarts on the new
             // data, so the reload itself is not counted as an edit.
             this.user_tblBindingSource.DataSource = base.systemManage.CostData.GetUserList(false);

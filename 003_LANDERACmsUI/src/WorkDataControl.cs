@@ -294,6 +294,8 @@ namespace LANDERA.Cms.UI {
 					}
 					num++;
 				}
+                // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+                workclasstblBindingSource.Position = 0;
                 // A null 工番 is passed as "", and a branch number of 0 is passed as -1.
                 workclasstblBindingSource.DataSource = systemManage.CostData.GetWorkClassList(SystemManage.DATETIME_MIN, SystemManage.DATETIME_MAX, (wt.工番 ?? ""), (wt.工番枝番 == 0) ? -1 : wt.工番枝番);
 

@@ -106,6 +106,8 @@ namespace LANDERA.Cms.UI
         ///--------------------------------------------------------------------
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            costitemmstBindingSource.Position = 0;
             costitemmstBindingSource.DataSource = systemManage.CostData.GetCostItemList();
             // Must follow the data source assignment so edit tracking starts from the freshly
             // loaded list.
@@ -176,6 +178,8 @@ namespace LANDERA.Cms.UI
         ///--------------------------------------------------------------------
         protected override void ReadAllList()
         {
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            costclassmstBindingSource.Position = 0;
             // The list includes rows that are not meant for display, so the grid's binding has to
             // leave them out.
             costclassmstBindingSource.DataSource = systemManage.CostData.GetCostClassList(true, false);

@@ -470,6 +470,8 @@ namespace LANDERA.Cms.UI
                 clist = systemManage.CostData.GetCostDataList(wfc, key, brn);
             }
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            cost_tblBindingSource.Position = 0;
             cost_tblBindingSource.DataSource = clist;
 
             Logger.WriteDebugInfo(string.Format("Cost読み込み時間:{0}ミリ秒", ((DateTime.Now.Ticks - stt) / 10000L)));
@@ -728,6 +730,8 @@ namespace LANDERA.Cms.UI
                 }
             }
 
+            // Mono は一覧の差し替えで位置を詰めず、短い一覧で DataGridView が範囲外になる
+            costdetailtblBindingSource.Position = 0;
             costdetailtblBindingSource.DataSource = (ct != null) ? ct.costdetail_tbl : null;
             costdetail_tblDataGridView.DataSource = costdetailtblBindingSource;
         }

@@ -88,5 +88,65 @@ namespace LANDERA.Tests.UI
                 }
             }
         }
+
+        [Fact]
+        public void 明細の後ろの行から明細の少ない見積に移るとその見積の明細と合計を出す()
+        {
+            SystemManage sm = Login();
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
+                {
+                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
+                }
+            };
+            answer.Start();
+            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                EstimateForm f = new EstimateForm(sm);
+                f.Show();
+                Application.DoEvents();
+                BindingSource estimates = (BindingSource)Find<TextBox>(f, "見積名称TextBox").DataBindings["Text"].DataSource;
+                BindingSource details = Find<BindingNavigator>(f, "bindingNavigator2").BindingSource;
+                DataGridView dgv = Find<DataGridView>(f, "estimatedetail_tblDataGridView");
+
+                // 明細 3 行（各 3,000）と 1 行（1,000）の見積を作る
+                estimate_tbl[] ets = new estimate_tbl[2];
+                for (int n = 0; n < 2; n++)
+                {
+                    Assert.True(f.FunctionF3());
+                    ets[n] = (estimate_tbl)estimates.Current;
+                    SetText(f, "見積名称TextBox", name);
+                    for (int i = 0; i < 3 - 2 * n; i++)
+                    {
+                        details.AddNew();
+                        details.EndEdit();
+                        dgv["数量DataGridViewTextBoxColumn", i].Value = 1;
+                        dgv["単価DataGridViewTextBoxColumn", i].Value = 3000 - 2000 * n;
+                    }
+                    Assert.True(f.FunctionF6());
+                }
+
+                // 3 行の見積の 3 行目から 1 行の見積に移る
+                estimates.Position = estimates.IndexOf(ets[0]);
+                details.Position = 2;
+                estimates.Position = estimates.IndexOf(ets[1]);
+                Assert.Equal(1, dgv.RowCount);
+                Assert.Equal(string.Format("{0:C}", 1000), Find<TextBox>(f, "見積小計TextBox").Text);
+                f.Close();
+                f.Dispose();
+            }
+            finally
+            {
+                answer.Stop();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    foreach (estimate_tbl e in cd.GetCostDB().estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
+                    cd.SaveChanges(out string m);
+                }
+            }
+        }
     }
 }
