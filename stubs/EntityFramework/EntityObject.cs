@@ -2,6 +2,7 @@
 // EntityObject / StructuralObject / IEntityWithRelationships と Edm* 属性。
 using System.ComponentModel;
 using System.Data.Objects;
+using System.Linq;
 
 namespace System.Data.Objects.DataClasses
 {
@@ -84,6 +85,14 @@ namespace System.Data.Objects.DataClasses
 
         /// <summary>エンティティセット名（モデルから、無ければ型名）</summary>
         internal string SetName() => (_context?.Model ?? EdmModel.Last)?.SetOf(GetType()) ?? EntityTypeInfo.Of(GetType()).EdmName;
+
+        /// <summary>EF と同じく、追跡中の追加以外（Unchanged・Modified・Deleted）のキーの変更は例外にする</summary>
+        protected override void ReportPropertyChanging(string property)
+        {
+            if (_state != EntityState.Detached && _state != EntityState.Added && EntityTypeInfo.Of(GetType()).Keys.Any(p => p.Name == property))
+                throw new InvalidOperationException("プロパティ '" + property + "' はオブジェクトのキー情報の一部なので変更できません");
+            base.ReportPropertyChanging(property);
+        }
 
         protected override void ReportPropertyChanged(string property)
         {

@@ -278,7 +278,8 @@ namespace System.Data.Objects
                         {
                             var row = new object[r.FieldCount];
                             r.GetValues(row);
-                            Fill(Columns(e.GetType(), r), e, row);
+                            // キーは同じ値で、追跡中は変更できないので書かない
+                            Fill(Columns(e.GetType(), r).Select(p => EntityTypeInfo.Of(e.GetType()).Keys.Contains(p) ? null : p).ToArray(), e, row);
                         }
                     }
                 }

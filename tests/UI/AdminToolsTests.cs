@@ -13,7 +13,7 @@ using Xunit;
 namespace LANDERA.Tests.UI
 {
     /// <summary>
-    /// 管理ツール：ユーザ・部署・利用権限、マスタ（購買）、システム設定、データ検証、ヘルプ、終了。
+    /// 管理ツール：ユーザ・部署・利用権限、マスタ（購買・原価分類）、システム設定、データ検証、ヘルプ、終了。
     /// 確認には reply で、一覧・印刷条件には OK で答え、出た画面の文字を shown に残す。試験のデータは終わりに消す
     /// </summary>
     [Collection("画面")]
@@ -46,6 +46,7 @@ namespace LANDERA.Tests.UI
             foreach (user_tbl u in ce.user_tbl.Where(u => u.ユーザID == token).ToList()) ce.DeleteObject(u);
             foreach (group_tbl g in ce.group_tbl.Where(g => g.所属名 == token).ToList()) ce.DeleteObject(g);
             foreach (purchase_mst p in ce.purchase_mst.Where(p => p.購入先名称 == token).ToList()) ce.DeleteObject(p);
+            foreach (costclass_mst c in ce.costclass_mst.Where(c => c.原価分類名称 == token).ToList()) ce.DeleteObject(c);
             foreach (cost_tbl c in ce.cost_tbl.Where(c => c.工番 == token).ToList()) sm.CostData.RemoveCostTbl(c);
             foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == token).ToList()) sm.CostData.RemoveWorkTbl(w);
             Save();
@@ -142,6 +143,30 @@ namespace LANDERA.Tests.UI
             Assert.True(f.FunctionF6());
             Close(f);
             Assert.Empty(Db().purchase_mst.Where(x => x.購入先名称 == token));
+        }
+
+        [Fact]
+        public void 原価分類マスタ_保存した行の原価科目分類Noの打ち替えは断られ画面とデータベースが食い違わない()
+        {
+            MasterCostClassForm f = Open(new MasterCostClassForm(sm));
+            DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            Assert.True(f.FunctionF3());
+            costclass_mst c = (costclass_mst)bs.Current;
+            c.原価科目分類No = 900000 + new Random().Next(90000);
+            c.原価名称 = token;
+            c.原価分類名称 = token;
+            Assert.True(f.FunctionF6());
+
+            Assert.True(f.FunctionF2());
+            dgv.CurrentCell = dgv["原価科目分類No", bs.IndexOf(c)];
+            Assert.True(dgv.BeginEdit(true));
+            dgv.EditingControl.Text = (c.原価科目分類No + 1).ToString();
+            Assert.False(dgv.EndEdit());
+            dgv.CancelEdit();
+            Assert.True(f.FunctionF6());
+            Close(f);
+            Assert.Equal(c.原価科目分類No, Db().costclass_mst.Single(x => x.原価分類名称 == token).原価科目分類No);
         }
 
         [Fact]
