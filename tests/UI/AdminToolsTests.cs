@@ -145,6 +145,52 @@ namespace LANDERA.Tests.UI
         }
 
         [Fact]
+        public void 購買マスタ_評価日を日付の編集で入力して保存できる()
+        {
+            MasterPurchaseForm f = Open(new MasterPurchaseForm(sm, true));
+            DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            Assert.True(f.FunctionF3());
+            ((purchase_mst)bs.Current).購入先名称 = token;
+            dgv.CurrentCell = dgv["評価日DataGridViewCalendarColumn", bs.Position];
+            Assert.True(dgv.BeginEdit(true));
+            ((CalendarEditingControl)dgv.EditingControl).Value = new DateTime(2026, 5, 1);
+            Assert.True(dgv.EndEdit());
+            Assert.True(f.FunctionF6());
+            Close(f);
+            Assert.Equal(new DateTime(2026, 5, 1), Db().purchase_mst.Single(x => x.購入先名称 == token).評価日);
+        }
+
+        [Fact]
+        public void 購買マスタ_保存の後に編集した行のほかの行は入力も貼り付けも出来ない()
+        {
+            MasterPurchaseForm f = Open(new MasterPurchaseForm(sm, true));
+            DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            purchase_mst[] rows = new purchase_mst[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.True(f.FunctionF3());
+                rows[i] = (purchase_mst)bs.Current;
+                rows[i].購入先名称 = token;
+                Assert.True(f.FunctionF6());
+            }
+
+            // 1 行目だけを編集にして、2 行目の担当者に入力・貼り付けする
+            bs.Position = bs.IndexOf(rows[0]);
+            Assert.True(f.FunctionF2());
+            dgv.CurrentCell = dgv["購入先担当者DataGridViewTextBoxColumn", bs.IndexOf(rows[1])];
+            Assert.False(dgv.BeginEdit(true));
+            dgv.Focus();
+            Assert.True(dgv.Focused);
+            Clipboard.SetText("P" + token);
+            typeof(MasterPurchaseForm).GetMethod("EditTableDataForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { dgv, new KeyEventArgs(Keys.Control | Keys.V) });
+            Assert.True(f.FunctionF6());
+            Close(f);
+            Assert.Null(Db().purchase_mst.Single(x => x.購入先No == rows[1].購入先No).購入先担当者);
+        }
+
+        [Fact]
         public void システム設定_保存した値が次の起動で読まれる()
         {
             Dictionary<int, string> org = Db().setting_tbl.ToList().ToDictionary(s => s.ID, s => s.設定値);

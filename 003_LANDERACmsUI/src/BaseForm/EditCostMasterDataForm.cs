@@ -178,8 +178,8 @@ namespace LANDERA.Cms.UI.BaseForm {
             // elsewhere on the same context.
             isSave = systemManage.CostData.SaveChanges(out errMessage);
             if (isSave) {
-                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番されたキーを画面に出し直す
-                bindingSource.ResetBindings(false);
+                // Mono の BindingSource は項目の PropertyChanged を伝えないので、採番されたキーを結び付けた項目に読み直させる（ResetBindings は Reset を出して行ごとの編集の切り替えを外す）
+                foreach (Binding b in bindingSource.CurrencyManager.Bindings) b.ReadValue();
                 MessageBoxResult(GetSaveOKMessage());
                 ret = true;
             } else {

@@ -222,7 +222,8 @@ namespace LANDERA.Cms.UI.BaseForm
             }
             else if (mainDataGridView != null && mainDataGridView.Focused && e.Control && e.KeyCode == Keys.V)
             {
-                if (mainDataGridView.CurrentCell != null && Clipboard.ContainsText(TextDataFormat.Text))
+                // 読み取り専用のセル（編集にしていない行）には貼り付けない
+                if (mainDataGridView.CurrentCell != null && !mainDataGridView.CurrentCell.ReadOnly && Clipboard.ContainsText(TextDataFormat.Text))
                 {
                     String newText = Clipboard.GetText(TextDataFormat.Text);
                     // The whole clipboard text goes into the single current cell. It is not split

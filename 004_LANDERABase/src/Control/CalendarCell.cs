@@ -16,7 +16,8 @@ namespace LANDERA.Base.Control
 
     public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
     {
-      base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+      // Mono の DataGridViewTextBoxCell はここで編集コントロールを自分のテキストボックスに替えて前のものを破棄するので、Mono では呼ばない
+      if (Type.GetType("Mono.Runtime") == null) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
       CalendarEditingControl ctl = (CalendarEditingControl)DataGridView.EditingControl;
       DataGridViewCalendarColumn col = OwningColumn as DataGridViewCalendarColumn;
       if (col != null && col.CustomFormat != null)
