@@ -163,6 +163,9 @@ namespace LANDERA.Tests.UI
             Assert.True(dgv.BeginEdit(true));
             dgv.EditingControl.Text = (c.原価科目分類No + 1).ToString();
             Assert.False(dgv.EndEdit());
+            // 断られた値のままでは F6 を受け付けず、Esc（CancelEdit）で戻せる
+            Find<FunctionCtl>(f, "functionCtl1").FunctionCtl_KeyDown(f, new KeyEventArgs(Keys.F6));
+            Assert.True(dgv.IsCurrentCellInEditMode);
             dgv.CancelEdit();
             Assert.True(f.FunctionF6());
             Close(f);

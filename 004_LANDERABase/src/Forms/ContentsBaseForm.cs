@@ -158,6 +158,8 @@ namespace LANDERA.Base.Forms
         protected void SetDataGridViewDefault(DataGridView aDgv )
         {
             aDgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(dataGridView1_DataError);
+            // Mono の表は確定できなかった値を編集中のまま残して離れるので、Windows と同じく離れさせない（ボタンも押されず、Esc で元に戻せる）
+            aDgv.Validating += (s, e) => e.Cancel = ((DataGridView)s).IsCurrentCellInEditMode;
             // Mono のコンボボックス列は ValueMember・DisplayMember で変換しないので、変換するセルにする
             LANDERA.Base.Control.ComboBoxMemberCell.SetColumns(aDgv);
 
