@@ -67,8 +67,8 @@ namespace LANDERA.Cms.UI
                 // are empty, so zero counts still leave their separators in the cell.
                 string tmp2 = string.Format("{0}　　{1}　　{2}　　{3}　　{4}",
                     (bt.委任状部数 == 0 ? "" : "委任状 " + bt.委任状部数 + " 部"),
-                    (bt.入札封筒部数 == 0 ? "" : "入札(見積書) " + bt.入札封筒部数 + " 部"),
-                    (bt.質問封筒部数 == 0 ? "" : "質問書 " + bt.質問封筒部数 + " 部"),
+                    (bt.入札部数 == 0 ? "" : "入札(見積書) " + bt.入札部数 + " 部"),
+                    (bt.質問書部数 == 0 ? "" : "質問書 " + bt.質問書部数 + " 部"),
                     (bt.入札封筒部数 == 0 ? "" : "入札封筒"),
                     (bt.質問封筒部数 == 0 ? "" : "質問封筒"));
                 dt.Add(new string[] { "作成必要書類", tmp2 });

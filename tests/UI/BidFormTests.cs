@@ -114,6 +114,48 @@ namespace LANDERA.Tests.UI
             }
         }
 
+        [Fact]
+        public void 入札連絡報告書の作成必要書類に入札部数と質問書部数が出る()
+        {
+            SystemManage sm = Login();
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += Answer;
+            answer.Start();
+            string name = "入札テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                BidForm f = Open(sm);
+                Assert.True(f.FunctionF3());
+                SetText(f, "業務件名TextBox", name);
+                foreach (var c in new[] { Tuple.Create("委任状部数", 1), Tuple.Create("入札部数", 2), Tuple.Create("質問書部数", 1) })
+                {
+                    NumericUpDown n = Find<NumericUpDown>(f, c.Item1 + "NumericUpDown");
+                    n.Value = c.Item2;
+                    n.DataBindings["Value"].WriteValue();
+                }
+                Assert.True(f.FunctionF6());
+                answer.Stop();
+                bid_tbl bt = Current(f);
+                Assert.Equal(2, bt.入札部数);
+                Assert.Equal(0, bt.入札封筒部数);
+
+                // 入札封筒・質問封筒は無いので出ない
+                string text = PettyCashFormsTests.Print(new PrintItem入札連絡報告書(sm), f, bt, "入札連絡報告書.xls").Single(c => c.StartsWith("委任状 "));
+                Assert.Equal("委任状 1 部　　入札(見積書) 2 部　　質問書 1 部　　　　", text);
+                Close(f);
+            }
+            finally
+            {
+                answer.Stop();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    costEntities ce = cd.GetCostDB();
+                    foreach (bid_tbl b in ce.bid_tbl.Where(b => b.業務件名 == name).ToList()) ce.DeleteObject(b);
+                    cd.SaveChanges(out string m);
+                }
+            }
+        }
+
         // この試験のスレッドで開いたモーダル画面に答える
         private void Answer(object sender, EventArgs e)
         {
