@@ -1099,6 +1099,7 @@ namespace LANDERA.Cms.UI {
             this.button2.TabIndex = 1;
             this.button2.Text = "工番新規取得";
             this.button2.UseVisualStyleBackColor = false;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // button1
             // 

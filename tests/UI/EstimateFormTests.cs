@@ -148,5 +148,55 @@ namespace LANDERA.Tests.UI
                 }
             }
         }
+
+        [Fact]
+        public void 工番新規取得で見積の内容の工番ができ保存で見積に記録される()
+        {
+            SystemManage sm = Login();
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
+                {
+                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
+                }
+            };
+            answer.Start();
+            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                EstimateForm f = new EstimateForm(sm);
+                f.Show();
+                Application.DoEvents();
+                Assert.True(f.FunctionF3());
+                SetText(f, "見積名称TextBox", name);
+                Assert.True(f.FunctionF6());
+                estimate_tbl et = (estimate_tbl)((BindingSource)Find<TextBox>(f, "見積名称TextBox").DataBindings["Text"].DataSource).Current;
+                Assert.True(f.FunctionF2());
+                Find<Button>(f, "button2").PerformClick();
+                string wno = et.工番;
+                Assert.False(string.IsNullOrEmpty(wno));
+                Assert.True(f.FunctionF6());
+                f.Close();
+                f.Dispose();
+
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    Assert.Equal(wno, cd.GetCostDB().estimate_tbl.Single(x => x.見積名称 == name).工番);
+                    Assert.Equal(name, cd.GetWorkList(DateTime.MinValue, DateTime.MaxValue, wno, 0).Single().業務名称);
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    costEntities ce = cd.GetCostDB();
+                    foreach (work_tbl w in ce.work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
+                    foreach (estimate_tbl e in ce.estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
+                    cd.SaveChanges(out string m);
+                }
+            }
+        }
     }
 }
