@@ -139,6 +139,9 @@ namespace JalvoRia.VBReport7
       float h = (ps.Bounds.Height - ps.Margins.Top - ps.Margins.Bottom) * 0.72f;
       float total = Enumerable.Range(area.FirstColumn, area.LastColumn - area.FirstColumn + 1).Sum(c => Width(s, c));
       float scale = total > w ? w / total : 1f;
+      // 「次のページ数に合わせて印刷」のシートは、縦も指定のページ数に収まるまで縮める (誤差で最後の行がはみ出さないよう僅かに小さく)
+      float rows = Enumerable.Range(area.FirstRow, area.LastRow - area.FirstRow + 1).Sum(r => Height(s, r));
+      if (s.FitToPage && s.PrintSetup.FitHeight > 0 && rows * scale > h * s.PrintSetup.FitHeight) scale = h * s.PrintSetup.FitHeight / rows * 0.999f;
       FromTo range = new FromTo(v.area);
       int no = 0, first = area.FirstRow;
       float used = 0;
