@@ -19,15 +19,7 @@ namespace LANDERA.Tests.UI
         public void 見積を採番して明細の金額と再計算で保存し複写と削除ができる()
         {
             SystemManage sm = Login();
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
-                {
-                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
-                }
-            };
-            answer.Start();
+            Timer answer = StartAnswer();
             string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
@@ -81,11 +73,7 @@ namespace LANDERA.Tests.UI
             finally
             {
                 answer.Stop();
-                using (CostDataManage cd = new CostDataManage())
-                {
-                    foreach (estimate_tbl e in cd.GetCostDB().estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
-                    cd.SaveChanges(out string m);
-                }
+                CleanUp(name);
             }
         }
 
@@ -93,15 +81,7 @@ namespace LANDERA.Tests.UI
         public void 明細の後ろの行から明細の少ない見積に移るとその見積の明細と合計を出す()
         {
             SystemManage sm = Login();
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
-                {
-                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
-                }
-            };
-            answer.Start();
+            Timer answer = StartAnswer();
             string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
@@ -141,11 +121,7 @@ namespace LANDERA.Tests.UI
             finally
             {
                 answer.Stop();
-                using (CostDataManage cd = new CostDataManage())
-                {
-                    foreach (estimate_tbl e in cd.GetCostDB().estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
-                    cd.SaveChanges(out string m);
-                }
+                CleanUp(name);
             }
         }
 
@@ -153,15 +129,7 @@ namespace LANDERA.Tests.UI
         public void 工番新規取得で見積の内容の工番ができ保存で見積に記録される()
         {
             SystemManage sm = Login();
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
-                {
-                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
-                }
-            };
-            answer.Start();
+            Timer answer = StartAnswer();
             string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
@@ -189,13 +157,34 @@ namespace LANDERA.Tests.UI
             finally
             {
                 answer.Stop();
-                using (CostDataManage cd = new CostDataManage())
+                CleanUp(name);
+            }
+        }
+
+        // 確認には「はい」、採番方法選択には OK で答える
+        private static Timer StartAnswer()
+        {
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
                 {
-                    costEntities ce = cd.GetCostDB();
-                    foreach (work_tbl w in ce.work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
-                    foreach (estimate_tbl e in ce.estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
-                    cd.SaveChanges(out string m);
+                    fm.DialogResult = (fm is SelectWorkStyleForm) ? DialogResult.OK : DialogResult.Yes;
                 }
+            };
+            answer.Start();
+            return answer;
+        }
+
+        // 試験で作った見積と、見積から作った工番を消す
+        private static void CleanUp(string name)
+        {
+            using (CostDataManage cd = new CostDataManage())
+            {
+                costEntities ce = cd.GetCostDB();
+                foreach (work_tbl w in ce.work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
+                foreach (estimate_tbl e in ce.estimate_tbl.Where(x => x.見積名称 == name).ToList()) cd.RemoveEstimateTbl(e);
+                cd.SaveChanges(out string m);
             }
         }
     }
