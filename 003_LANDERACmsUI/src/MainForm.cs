@@ -203,6 +203,8 @@ namespace LANDERA.Cms.UI {
         } else {
           // Cancelling login closes without the exit question.
           forcedClose = true;
+          // 無効のままでは Mono が閉じない
+          this.Enabled = true;
           this.Close();
         }
       } catch(Exception ex) {
@@ -214,6 +216,8 @@ namespace LANDERA.Cms.UI {
       this.Enabled = true;
     }
     private void MainForm_Shown(object sender, EventArgs e) {
+      // Mono はロードで閉じた後も Shown を呼ぶ
+      if(this.IsDisposed) return;
       this.Cursor = Cursors.WaitCursor;
       try {
         // 開いたら更新

@@ -332,6 +332,8 @@ namespace LANDERA.Cms.UI
                 {
                     // 異常終了
                     forcedClose = true;
+                    // 無効のままでは Mono が閉じない
+                    this.Enabled = true;
                     this.Close();
                 }
                 else
@@ -361,6 +363,8 @@ namespace LANDERA.Cms.UI
         /// <param name="e"></param>
         private void TinyMainForm_Shown(object sender, EventArgs e)
         {
+            // Mono はロードで閉じた後も Shown を呼ぶ
+            if (this.IsDisposed) return;
             this.Cursor = Cursors.WaitCursor;
 
             try

@@ -8,13 +8,14 @@ using Xunit;
 namespace LANDERA.Tests.UI
 {
     /// <summary>
-    /// 起動（両プログラム）：設定の読込、ログイン画面 (誤ったパスワードは断られる)、ログイン後の利用状況
+    /// 起動（両プログラム）：設定の読込、ログイン画面 (誤ったパスワードは断られる、キャンセルで閉じる)、ログイン後の利用状況
     /// </summary>
     [Collection("画面")]
     public class StartTests
     {
         private readonly List<string> shown = new List<string>();
         private int tries;
+        private bool cancel;
 
         [Theory]
         [InlineData(false)]
@@ -42,7 +43,31 @@ namespace LANDERA.Tests.UI
             }
         }
 
-        // ログイン画面には 1 回目に誤ったパスワード、2 回目に正しいパスワードを入れ、メッセージは閉じる
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ログインをキャンセルするとメッセージを出さずに閉じる(bool tiny)
+        {
+            cancel = true;
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += Answer;
+            answer.Start();
+            Form mf = tiny ? (Form)new TinyMainForm() : new MainForm();
+            try
+            {
+                mf.Show();
+                Application.DoEvents();
+                Assert.Empty(shown);
+                Assert.True(mf.IsDisposed);
+            }
+            finally
+            {
+                answer.Stop();
+                mf.Dispose();
+            }
+        }
+
+        // ログイン画面には 1 回目に誤ったパスワード、2 回目に正しいパスワードを入れ (cancel ならキャンセルを押し)、メッセージは閉じる
         private void Answer(object sender, EventArgs e)
         {
             foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
@@ -51,7 +76,7 @@ namespace LANDERA.Tests.UI
                 {
                     fm.Controls.Find("ユーザIDTextBox", true).Single().Text = "admin";
                     fm.Controls.Find("パスワードTextBox", true).Single().Text = tries++ == 0 ? "wrong" : "admin";
-                    Button b = (Button)fm.Controls.Find("ログインButton", true).Single();
+                    Button b = (Button)fm.Controls.Find(cancel ? "キャンセルButton" : "ログインButton", true).Single();
                     fm.BeginInvoke((Action)b.PerformClick);
                 }
                 else
