@@ -132,6 +132,8 @@ namespace LANDERA.Cms.Control
                             if (!IsExecute)
                             {
                                 execThread.Abort();
+                                // 次の Start で新しいスレッドを作る
+                                execThread = null;
                                 break;
                             }
                             Thread.Sleep(1 * 1000);

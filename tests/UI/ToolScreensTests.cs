@@ -102,6 +102,9 @@ namespace LANDERA.Tests.UI
             {
                 rm.OneShot = true;
                 Assert.True(rm.Start());
+                // 終了の後の開始でも動く
+                rm.End();
+                Assert.True(rm.Start());
                 rm.Resume();
                 for (int i = 0; i < 300 && !Received(mails).Any(m => m.Contains(token)); i++)
                 {
