@@ -88,8 +88,8 @@ namespace JalvoRia.VBReport7
     }
 
     #region 印刷
-    /// <summary>印刷する 1 枚: シートの行 first～last、列 c0～c1 を scale 倍で</summary>
-    private class PageArea { public ISheet s; public int first, last, c0, c1; public float scale; public bool landscape; }
+    /// <summary>印刷する 1 枚: シートの行 first～last、列 c0～c1 を scale 倍で、用紙の余白の内側 bounds (ポイント) に</summary>
+    private class PageArea { public ISheet s; public int first, last, c0, c1; public float scale; public bool landscape; public RectangleF bounds; }
 
     /// <summary>帳票をプリンタ (空ならいつものプリンタ) に印刷する</summary>
     public ErrorNo Print(string printerName)
@@ -109,7 +109,7 @@ namespace JalvoRia.VBReport7
           pd.QueryPageSettings += (o, e) => e.PageSettings.Landscape = pages[next].landscape;
           pd.PrintPage += (o, e) =>
           {
-            Draw(e.Graphics, e.MarginBounds, pages[next++]);
+            Draw(e.Graphics, pages[next++]);
             e.HasMorePages = next < pages.Count;
           };
           pd.Print();
@@ -126,19 +126,22 @@ namespace JalvoRia.VBReport7
       return row == null ? s.DefaultRowHeightInPoints : row.ZeroHeight ? 0 : row.HeightInPoints;
     }
 
-    /// <summary>印刷範囲 (無ければ使っているセル) を用紙の幅に合わせ、改ページと用紙の高さでページに分け、ページ指定の範囲を返す</summary>
+    /// <summary>印刷範囲 (無ければ使っているセル) をテンプレートの拡大縮小で (用紙の幅を超えれば幅に合わせて) 置き、改ページと用紙の高さでページに分け、ページ指定の範囲を返す</summary>
     private IEnumerable<PageArea> Paginate(ViewData v, PageSettings defaults)
     {
       ISheet s = book.GetSheetAt(v.index);
       string pa = book.GetPrintArea(v.index);
       CellRangeAddress area = pa != null ? CellRangeAddress.ValueOf(pa.Substring(pa.LastIndexOf('!') + 1).Replace("$", ""))
         : new CellRangeAddress(0, s.LastRowNum, 0, Math.Max(0, Enumerable.Range(0, s.LastRowNum + 1).Select(s.GetRow).Max(r => r == null ? 0 : r.LastCellNum - 1)));
-      PageSettings ps = (PageSettings)defaults.Clone();
-      ps.Landscape = s.PrintSetup.Landscape;
-      float w = (ps.Bounds.Width - ps.Margins.Left - ps.Margins.Right) * 0.72f;
-      float h = (ps.Bounds.Height - ps.Margins.Top - ps.Margins.Bottom) * 0.72f;
+      // 用紙 (テンプレートの向き) からテンプレートの余白を除いた範囲。Mono の PageSettings.Bounds は既定の余白を除いた大きさなので用紙の大きさから出す
+      System.Drawing.Printing.PaperSize paper = defaults.PaperSize;
+      float left = (float)s.GetMargin(MarginType.LeftMargin) * 72, top = (float)s.GetMargin(MarginType.TopMargin) * 72;
+      float w = (s.PrintSetup.Landscape ? paper.Height : paper.Width) * 0.72f - left - (float)s.GetMargin(MarginType.RightMargin) * 72;
+      float h = (s.PrintSetup.Landscape ? paper.Width : paper.Height) * 0.72f - top - (float)s.GetMargin(MarginType.BottomMargin) * 72;
+      RectangleF bounds = new RectangleF(left, top, w, h);
       float total = Enumerable.Range(area.FirstColumn, area.LastColumn - area.FirstColumn + 1).Sum(c => Width(s, c));
-      float scale = total > w ? w / total : 1f;
+      // 「次のページ数に合わせて印刷」は 100% から、ほかはテンプレートの拡大縮小の倍率で
+      float scale = Math.Min(s.FitToPage ? 1f : s.PrintSetup.Scale / 100f, w / total);
       // 「次のページ数に合わせて印刷」のシートは、縦も指定のページ数に収まるまで縮める (誤差で最後の行がはみ出さないよう僅かに小さく)
       float rows = Enumerable.Range(area.FirstRow, area.LastRow - area.FirstRow + 1).Sum(r => Height(s, r));
       if (s.FitToPage && s.PrintSetup.FitHeight > 0 && rows * scale > h * s.PrintSetup.FitHeight) scale = h * s.PrintSetup.FitHeight / rows * 0.999f;
@@ -147,26 +150,26 @@ namespace JalvoRia.VBReport7
       float used = 0;
       for (int r = area.FirstRow; r <= area.LastRow; r++)
       {
-        if (r > first && used + Height(s, r) * scale > h) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r - 1, area, scale); first = r; used = 0; }
+        if (r > first && used + Height(s, r) * scale > h) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r - 1, area, scale, bounds); first = r; used = 0; }
         used += Height(s, r) * scale;
-        if (s.IsRowBroken(r) || r == area.LastRow) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r, area, scale); first = r + 1; used = 0; }
+        if (s.IsRowBroken(r) || r == area.LastRow) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r, area, scale, bounds); first = r + 1; used = 0; }
       }
     }
 
-    private static PageArea Page(ISheet s, int first, int last, CellRangeAddress a, float scale)
+    private static PageArea Page(ISheet s, int first, int last, CellRangeAddress a, float scale, RectangleF bounds)
     {
-      return new PageArea { s = s, first = first, last = last, c0 = a.FirstColumn, c1 = a.LastColumn, scale = scale, landscape = s.PrintSetup.Landscape };
+      return new PageArea { s = s, first = first, last = last, c0 = a.FirstColumn, c1 = a.LastColumn, scale = scale, landscape = s.PrintSetup.Landscape, bounds = bounds };
     }
 
-    private void Draw(Graphics g, Rectangle margin, PageArea p)
+    private void Draw(Graphics g, PageArea p)
     {
       ISheet s = p.s;
       g.ResetTransform();
       g.PageUnit = GraphicsUnit.Point;
-      float left = margin.Left * 0.72f;
+      float left = p.bounds.Left;
       if (s.HorizontallyCenter)
-        left += (margin.Width * 0.72f - Enumerable.Range(p.c0, p.c1 - p.c0 + 1).Sum(c => Width(s, c)) * p.scale) / 2;
-      g.TranslateTransform(left, margin.Top * 0.72f);
+        left += (p.bounds.Width - Enumerable.Range(p.c0, p.c1 - p.c0 + 1).Sum(c => Width(s, c)) * p.scale) / 2;
+      g.TranslateTransform(left, p.bounds.Top);
       g.ScaleTransform(p.scale, p.scale);
       List<CellRangeAddress> merges = Enumerable.Range(0, s.NumMergedRegions).Select(s.GetMergedRegion).ToList();
       float y = 0;
@@ -211,7 +214,8 @@ namespace JalvoRia.VBReport7
       IFont f = book.GetFontAt(st.FontIndex);
       Font font;
       if (!fonts.TryGetValue(f.Index, out font))
-        fonts[f.Index] = font = new Font(f.FontName, (float)f.FontHeightInPoints, f.IsBold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point);
+        // Mono の印刷では Point の字が 96/72 倍に大きくなるので、ページの単位 (ポイント) の World で作る
+        fonts[f.Index] = font = new Font(f.FontName, (float)f.FontHeightInPoints, f.IsBold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.World);
       bool number = cell.CellType == CellType.Numeric || (cell.CellType == CellType.Formula && cell.CachedFormulaResultType == CellType.Numeric);
       StringFormat sf = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.None };
       if (!st.WrapText) sf.FormatFlags = StringFormatFlags.NoWrap;
