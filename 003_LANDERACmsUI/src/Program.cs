@@ -195,7 +195,8 @@ namespace LANDERA.Cms.UI
 
                     // The average is computed only when the register has no stored rating. A
                     // stored rating is printed as it is.
-                    if (mst.評価情報 == null)
+                    // Mono の表は消した評価情報を null でなく空文字で保存するので、空も評価なしとする
+                    if (string.IsNullOrEmpty(mst.評価情報))
                     {
                         //原価管理マスタリストを取得
                         List<cost_tbl> costdata = systemManage.CostData.GetCostDataList(mst.購入先No);

@@ -8,6 +8,7 @@ using LANDERA.Base.Control;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
 using LANDERA.Cms.UI;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace LANDERA.Tests.UI
@@ -143,6 +144,44 @@ namespace LANDERA.Tests.UI
             Assert.True(f.FunctionF6());
             Close(f);
             Assert.Empty(Db().purchase_mst.Where(x => x.購入先名称 == token));
+        }
+
+        [Fact]
+        public void 購買マスタ_評価情報を消した購買先の購買先管理表の評価は年度内の原価の評価点の平均になる()
+        {
+            MasterPurchaseForm f = Open(new MasterPurchaseForm(sm, true));
+            DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            Assert.True(f.FunctionF3());
+            purchase_mst p = (purchase_mst)bs.Current;
+            p.購入先名称 = token;
+            // 評価情報を打ってから消す
+            dgv.CurrentCell = dgv["評価情報DataGridViewTextBoxColumn", bs.Position];
+            foreach (string text in new[] { "80", "" })
+            {
+                Assert.True(dgv.BeginEdit(true));
+                dgv.EditingControl.Text = text;
+                Assert.True(dgv.EndEdit());
+            }
+            Assert.True(f.FunctionF6());
+            foreach (int point in new[] { 3, 5 })
+            {
+                cost_tbl c = sm.CreateCostTbl(token, "1");
+                c.品名 = token;
+                c.購入先No = p.購入先No;
+                c.購入年月 = DateTime.Now;
+                c.評価ポイント = point;
+                sm.CostData.AddCostTbl(c);
+            }
+            Save();
+
+            // 画面の印刷と同じく購入先の一覧と年度の期間で (テンプレートは試験の場所から読む)
+            PrintItem購買先管理表 pi = new PrintItem購買先管理表(sm) { FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintData", "購買先管理表.xls") };
+            List<purchase_mst> list = sm.CostData.GetPurchaseList(DateTime.Now);
+            ISheet sheet = PreviewCapture.Book(() => pi.PrintPurchase(f, list, list.GetType(), DateTime.Now.AddYears(-1), DateTime.Now.AddDays(1))).GetSheetAt(0);
+            Close(f);
+            IRow row = Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow).Single(r => r != null && r.GetCell(2) != null && r.GetCell(2).ToString() == token);
+            Assert.Equal("4", row.GetCell(9).ToString());
         }
 
         [Fact]
