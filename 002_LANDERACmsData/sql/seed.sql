@@ -55,6 +55,10 @@ ON CONFLICT DO NOTHING;
 INSERT INTO "ordertype_mst" ("業務種別No", "種別名称", "並び順", "表示フラグ") VALUES
   (0, 'その他', 0, true)
 ON CONFLICT DO NOTHING;
+-- 原価分類 (原価科目分類No) 0 は「未分類」の予約行。購買の明細は原価分類を選ぶまで 0 を持ち、原価状況などの集計が原価分類を読む。マスタ画面では編集できない。
+INSERT INTO "costclass_mst" ("原価科目分類No", "原価分類名称", "原価名称", "原価No", "販管費No", "原価分類コード", "並び順", "表示フラグ") VALUES
+  (0, '未分類', '未分類', 0, 0, 0, 0, true)
+ON CONFLICT DO NOTHING;
 
 -- 工番種別 (業務の登録で必須) には登録画面がない。
 INSERT INTO "worktype_mst" ("工番種別No", "工番種別名称", "並び順", "表示フラグ") VALUES
