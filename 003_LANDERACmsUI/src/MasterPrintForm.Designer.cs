@@ -68,6 +68,7 @@ namespace LANDERA.Cms.UI
             this.年度NumericUpDown.Name = "年度NumericUpDown";
             this.年度NumericUpDown.Size = new System.Drawing.Size(100, 22);
             this.年度NumericUpDown.TabIndex = 1;
+            this.年度NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.年度NumericUpDown.Value = new decimal(new int[] {
             2000,
             0,

@@ -152,6 +152,24 @@ namespace LANDERA.Base.Forms
         }
 
         /// <summary>
+        /// 数値の入力欄を左寄せにする（Mono の NumericUpDown は右寄せの字を上下ボタンの下に隠す）
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null) SetNumericUpDownLeft(Controls);
+            base.OnLoad(e);
+        }
+
+        private static void SetNumericUpDownLeft(System.Windows.Forms.Control.ControlCollection controls)
+        {
+            foreach (System.Windows.Forms.Control c in controls)
+            {
+                if (c is NumericUpDown) ((NumericUpDown)c).TextAlign = HorizontalAlignment.Left;
+                SetNumericUpDownLeft(c.Controls);
+            }
+        }
+
+        /// <summary>
         /// DataGridViewのエラー処理とカラム幅自動調整処理を追加する。
         /// </summary>
         /// <param name="aDgv"></param>
