@@ -554,6 +554,7 @@ namespace LANDERA.Cms.UI {
             // 
             // 工種コードComboBox
             // 
+            this.工種コードComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.smallsum_tblBindingSource, "工種コード", true));
             this.工種コードComboBox.DataBindings.Add(new System.Windows.Forms.Binding(BINDING_TEXT, this.workclasstblBindingSource, "工種コード", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.工種コードComboBox.DataSource = this.workclasstblBindingSource;
             this.工種コードComboBox.DisplayMember = "工種内容";

@@ -33,6 +33,7 @@ namespace LANDERA.Tests.UI
             // 販管費の原価科目・分類（並び順を先頭に）と、今日を業務期間・売上予定に含む工番
             ce.costclass_mst.AddObject(new costclass_mst { 原価科目分類No = COSTCLASS, 販管費No = COSTCLASS, 原価名称 = NAME + "費", 原価分類コード = 1, 原価分類名称 = NAME + "分類", 並び順 = -1, 表示フラグ = true });
             sm.CostData.AddWorkTbl(new work_tbl { 工番 = WNO, 工番枝番 = 1, 業務名称 = NAME, 所属No = GROUP, 業務開始日時 = DateTime.Now.AddDays(-1), 業務終了日時 = DateTime.Now.AddDays(30), 売上予定年月 = DateTime.Now });
+            ce.workclass_tbl.AddObject(new workclass_tbl { 工種コード = "T1", 工番 = WNO, 工番枝番 = 1, 工種内容 = NAME + "工種", 有効期間開始日 = DateTime.Now.AddDays(-1), 有効期間終了日 = DateTime.Now.AddDays(30) });
             Save();
             answer.Tick += Answer;
             answer.Start();
@@ -47,6 +48,7 @@ namespace LANDERA.Tests.UI
             foreach (smallsum_in_tbl s in ce.smallsum_in_tbl.Where(s => s.内容 == NAME).ToList()) ce.DeleteObject(s);
             foreach (smallsum_total_tbl s in ce.smallsum_total_tbl.Where(s => s.調査年月日.Year == 2070).ToList()) ce.DeleteObject(s);
             foreach (work_cost_tbl w in ce.work_cost_tbl.Where(w => w.費用内容 == NAME).ToList()) ce.DeleteObject(w);
+            foreach (workclass_tbl w in ce.workclass_tbl.Where(w => w.工番 == WNO).ToList()) ce.DeleteObject(w);
             foreach (work_tbl w in ce.work_tbl.Where(w => w.工番 == WNO).ToList()) ce.DeleteObject(w);
             foreach (costclass_mst c in ce.costclass_mst.Where(c => c.原価科目分類No == COSTCLASS).ToList()) ce.DeleteObject(c);
             Save();
@@ -99,6 +101,19 @@ namespace LANDERA.Tests.UI
             cf.SetTotal(gt);
             Assert.Equal(3, Find<NumericUpDown>(cf, "千券枚数NumericUpDown").Value);
             cf.Dispose();
+        }
+
+        [Fact]
+        public void 小口現金_工種コードで選んだ工種が保存される()
+        {
+            SmallSumForm f = Open(new SmallSumForm(sm));
+            Find<ComboBox>(f, "所属表示名ComboBox").SelectedValue = GROUP;
+            Entry(f, "購入内容TextBox");
+            Find<ComboBox>(f, "工種コードComboBox").SelectedIndex = 0;
+            f.ValidateChildren();
+            Assert.True(f.FunctionF6());
+            Close(f);
+            Assert.Equal("T1", Reread().smallsum_tbl.Single(s => s.工番 == WNO).工種コード);
         }
 
         [Fact]
