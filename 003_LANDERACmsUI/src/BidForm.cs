@@ -327,23 +327,7 @@ namespace LANDERA.Cms.UI {
          */
         private void btnCreateWork_Click(object sender, EventArgs e) {
             bid_tbl bt = (bid_tbl)bid_tblBindingSource.Current;
-            if (bt == null) {
-                return;
-            }
-            if (bt.工番 != null && !bt.工番.Equals("")) {
-                MessageBoxInformation("工番設定済みです");
-                return;
-            }
-            if (MessageBoxQuestionYesNo("入札の内容で工番を新規作成しますか？") == DialogResult.Yes) {
-                // 工番は作成時に登録済みとなり、入札への工番の記録は保存で確定する
-                work_tbl wt = systemManage.CreateWorkTblFromObj(bt);
-                if (wt != null) {
-                    MessageBoxInformation(string.Format("工番 {0} を作成しました", systemManage.ConvWorkForm(wt.工番, wt.工番枝番)) + Environment.NewLine +
-                                          "保存すると入札に工番が記録されます");
-                } else {
-                    MessageBoxWarning("工番の作成に失敗しました");
-                }
-            }
+            CreateWorkFromObj(bt, bt?.工番, "入札");
         }
 
         #endregion イベント

@@ -696,23 +696,7 @@ namespace LANDERA.Cms.UI {
          */
         private void button2_Click(object sender, EventArgs e) {
             estimate_tbl etm = (estimate_tbl)estimate_tblBindingSource.Current;
-            if (etm == null) {
-                return;
-            }
-            if (etm.工番 != null && !etm.工番.Equals("")) {
-                MessageBoxInformation("工番設定済みです");
-                return;
-            }
-            if (MessageBoxQuestionYesNo("見積の内容で工番を新規作成しますか？") == DialogResult.Yes) {
-                // 工番は作成時に登録済みとなり、見積への工番の記録は保存で確定する
-                work_tbl wt = systemManage.CreateWorkTblFromObj(etm);
-                if (wt != null) {
-                    MessageBoxInformation(string.Format("工番 {0} を作成しました", systemManage.ConvWorkForm(wt.工番, wt.工番枝番)) + Environment.NewLine +
-                                          "保存すると見積に工番が記録されます");
-                } else {
-                    MessageBoxWarning("工番の作成に失敗しました");
-                }
-            }
+            CreateWorkFromObj(etm, etm?.工番, "見積");
         }
 
         /**

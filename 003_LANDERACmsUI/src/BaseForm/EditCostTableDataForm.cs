@@ -692,6 +692,38 @@ namespace LANDERA.Cms.UI.BaseForm
             filteredOrderListCtl1.SetListItem(fltLst);
         }
 
+        /// <summary>
+        /// 入札・見積の内容で工番を新規作成する（工番は作成時に登録済みとなり、元への工番の記録は保存で確定する）
+        /// </summary>
+        /// <param name="tbl">入札または見積</param>
+        /// <param name="workNo">設定済みの工番</param>
+        /// <param name="name">入札・見積の名前</param>
+        protected void CreateWorkFromObj(object tbl, string workNo, string name)
+        {
+            if (tbl == null)
+            {
+                return;
+            }
+            if (workNo != null && !workNo.Equals(""))
+            {
+                MessageBoxInformation("工番設定済みです");
+                return;
+            }
+            if (MessageBoxQuestionYesNo(name + "の内容で工番を新規作成しますか？") == DialogResult.Yes)
+            {
+                work_tbl wt = systemManage.CreateWorkTblFromObj(tbl);
+                if (wt != null)
+                {
+                    MessageBoxInformation(string.Format("工番 {0} を作成しました", systemManage.ConvWorkForm(wt.工番, wt.工番枝番)) + Environment.NewLine +
+                                          "保存すると" + name + "に工番が記録されます");
+                }
+                else
+                {
+                    MessageBoxWarning("工番の作成に失敗しました");
+                }
+            }
+        }
+
         protected void SetOrderList(WorkFilterCondition wfc, Boolean isRootOnly)
         {
             DateTime stDate = wfc.StartDate;
