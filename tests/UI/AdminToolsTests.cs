@@ -212,7 +212,7 @@ namespace LANDERA.Tests.UI
         }
 
         [Fact]
-        public void 購買マスタ_評価日を日付の編集で入力して保存できる()
+        public void 購買マスタ_評価日を日付の編集で入力し消して保存できる()
         {
             MasterPurchaseForm f = Open(new MasterPurchaseForm(sm, true));
             DataGridView dgv = Find<DataGridView>(f, "dataGridView1");
@@ -224,8 +224,16 @@ namespace LANDERA.Tests.UI
             ((CalendarEditingControl)dgv.EditingControl).Value = new DateTime(2026, 5, 1);
             Assert.True(dgv.EndEdit());
             Assert.True(f.FunctionF6());
-            Close(f);
             Assert.Equal(new DateTime(2026, 5, 1), Db().purchase_mst.Single(x => x.購入先名称 == token).評価日);
+
+            // 日付の印を外すと未入力として保存される
+            Assert.True(f.FunctionF2());
+            Assert.True(dgv.BeginEdit(true));
+            ((CalendarEditingControl)dgv.EditingControl).Value = DBNull.Value;
+            Assert.True(dgv.EndEdit());
+            Assert.True(f.FunctionF6());
+            Close(f);
+            Assert.Null(Db().purchase_mst.Single(x => x.購入先名称 == token).評価日);
         }
 
         [Fact]

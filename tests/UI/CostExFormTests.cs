@@ -152,6 +152,10 @@ namespace LANDERA.Tests.UI
                 SetCell(dg, "単価", "2000");
                 Assert.Equal(string.Format("{0:C}", 6600), Find<TextBox>(f, "税込みTextBox").Text);
                 Assert.True(f.FunctionF6());
+                // 編集を中止しても原価は一覧に残り、工番は変わらない
+                Assert.True(f.FunctionF2());
+                Assert.True(f.FunctionF8());
+                Assert.Equal(wno, Current(f).工番);
                 f.Close();
                 using (CostDataManage cd = new CostDataManage())
                 {

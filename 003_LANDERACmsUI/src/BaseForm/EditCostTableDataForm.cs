@@ -1568,8 +1568,10 @@ namespace LANDERA.Cms.UI.BaseForm
             if (IsEdit())
             {
                 // Pending entity changes are dropped, then the list is reloaded, through the list
-                // control when it is usable or through the filter otherwise.
+                // control when it is usable or through the filter otherwise. The mode leaves edit
+                // first, so that the reload's reset of the work combo writes nothing back.
                 systemManage.CostData.CancelChanges();
+                EditMode = EDIT_MODE.VIEW;
 
                 if (filteredOrderListCtl1.Enabled)
                     filteredOrderListCtl1.SelectItem();

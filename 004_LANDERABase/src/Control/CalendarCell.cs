@@ -27,6 +27,13 @@ namespace LANDERA.Base.Control
       }
       ctl.Value = GetValue(rowIndex);
     }
+
+    public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+    {
+      // 未入力の表示文字列は Mono では日付に読めず DBNull も日付の項目に入らないので、ここで null に戻す
+      if (DataGridViewCalendarColumn.NullMessage.Equals(formattedValue)) return null;
+      return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+    }
   }
 
   /// <summary>
