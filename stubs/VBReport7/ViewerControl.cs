@@ -88,8 +88,11 @@ namespace JalvoRia.VBReport7
     }
 
     #region 印刷
-    /// <summary>印刷する 1 枚: シートの行 first～last、列 c0～c1 を scale 倍で、用紙の余白の内側 bounds (ポイント) に</summary>
-    private class PageArea { public ISheet s; public int first, last, c0, c1; public float scale; public bool landscape; public RectangleF bounds; }
+    /// <summary>印刷する 1 枚: シートの行 first～last、列 c0～c1 を scale 倍で、用紙 paper の余白の内側 bounds (ポイント) に</summary>
+    private class PageArea { public ISheet s; public int first, last, c0, c1; public float scale; public bool landscape; public RectangleF bounds; public System.Drawing.Printing.PaperSize paper; }
+
+    /// <summary>テンプレートの用紙 (Excel の用紙番号 8 A3・9 A4・12 B4・13 B5) の大きさ (1/100 インチ)</summary>
+    private static readonly Dictionary<short, Size> papers = new Dictionary<short, Size> { { 8, new Size(1169, 1654) }, { 9, new Size(827, 1169) }, { 12, new Size(1012, 1433) }, { 13, new Size(717, 1012) } };
 
     /// <summary>帳票をプリンタ (空ならいつものプリンタ) に印刷する</summary>
     public ErrorNo Print(string printerName)
@@ -104,9 +107,10 @@ namespace JalvoRia.VBReport7
           List<PageArea> pages = Views().SelectMany(v => Paginate(v, pd.DefaultPageSettings)).ToList();
           if (pages.Count == 0) return ErrorNo.NoError;
           int next = 0;
-          // Mono はページごとの向き (QueryPageSettings) を用紙に反映しないので、最初のページの向きを文書の既定にする
+          // Mono はページごとの向きと用紙 (QueryPageSettings) を反映しないので、最初のページの向きと用紙を文書の既定にする
           pd.DefaultPageSettings.Landscape = pages[0].landscape;
-          pd.QueryPageSettings += (o, e) => e.PageSettings.Landscape = pages[next].landscape;
+          pd.DefaultPageSettings.PaperSize = pages[0].paper;
+          pd.QueryPageSettings += (o, e) => { e.PageSettings.Landscape = pages[next].landscape; e.PageSettings.PaperSize = pages[next].paper; };
           pd.PrintPage += (o, e) =>
           {
             Draw(e.Graphics, pages[next++]);
@@ -133,8 +137,12 @@ namespace JalvoRia.VBReport7
       string pa = book.GetPrintArea(v.index);
       CellRangeAddress area = pa != null ? CellRangeAddress.ValueOf(pa.Substring(pa.LastIndexOf('!') + 1).Replace("$", ""))
         : new CellRangeAddress(0, s.LastRowNum, 0, Math.Max(0, Enumerable.Range(0, s.LastRowNum + 1).Select(s.GetRow).Max(r => r == null ? 0 : r.LastCellNum - 1)));
-      // 用紙 (テンプレートの向き) からテンプレートの余白を除いた範囲。Mono の PageSettings.Bounds は既定の余白を除いた大きさなので用紙の大きさから出す
-      System.Drawing.Printing.PaperSize paper = defaults.PaperSize;
+      // 用紙 (テンプレートの用紙がいつもの用紙かプリンタにあればそれ、無ければいつもの用紙。Mono は種類を Custom にすることがあるので大きさでも探す) を
+      // テンプレートの向きに置き、テンプレートの余白を除いた範囲。Mono の PageSettings.Bounds は既定の余白を除いた大きさなので用紙の大きさから出す
+      Size z;
+      bool known = papers.TryGetValue(s.PrintSetup.PaperSize, out z);
+      System.Drawing.Printing.PaperSize paper = new[] { defaults.PaperSize }.Concat(defaults.PrinterSettings.PaperSizes.Cast<System.Drawing.Printing.PaperSize>())
+        .FirstOrDefault(p => p.Kind != PaperKind.Custom && (int)p.Kind == s.PrintSetup.PaperSize || known && Math.Abs(p.Width - z.Width) <= 5 && Math.Abs(p.Height - z.Height) <= 5) ?? defaults.PaperSize;
       float left = (float)s.GetMargin(MarginType.LeftMargin) * 72, top = (float)s.GetMargin(MarginType.TopMargin) * 72;
       float w = (s.PrintSetup.Landscape ? paper.Height : paper.Width) * 0.72f - left - (float)s.GetMargin(MarginType.RightMargin) * 72;
       float h = (s.PrintSetup.Landscape ? paper.Width : paper.Height) * 0.72f - top - (float)s.GetMargin(MarginType.BottomMargin) * 72;
@@ -150,15 +158,15 @@ namespace JalvoRia.VBReport7
       float used = 0;
       for (int r = area.FirstRow; r <= area.LastRow; r++)
       {
-        if (r > first && used + Height(s, r) * scale > h) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r - 1, area, scale, bounds); first = r; used = 0; }
+        if (r > first && used + Height(s, r) * scale > h) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r - 1, area, scale, bounds, paper); first = r; used = 0; }
         used += Height(s, r) * scale;
-        if (s.IsRowBroken(r) || r == area.LastRow) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r, area, scale, bounds); first = r + 1; used = 0; }
+        if (s.IsRowBroken(r) || r == area.LastRow) { if (++no >= range.From && no <= range.To) yield return Page(s, first, r, area, scale, bounds, paper); first = r + 1; used = 0; }
       }
     }
 
-    private static PageArea Page(ISheet s, int first, int last, CellRangeAddress a, float scale, RectangleF bounds)
+    private static PageArea Page(ISheet s, int first, int last, CellRangeAddress a, float scale, RectangleF bounds, System.Drawing.Printing.PaperSize paper)
     {
-      return new PageArea { s = s, first = first, last = last, c0 = a.FirstColumn, c1 = a.LastColumn, scale = scale, landscape = s.PrintSetup.Landscape, bounds = bounds };
+      return new PageArea { s = s, first = first, last = last, c0 = a.FirstColumn, c1 = a.LastColumn, scale = scale, landscape = s.PrintSetup.Landscape, bounds = bounds, paper = paper };
     }
 
     private void Draw(Graphics g, PageArea p)
