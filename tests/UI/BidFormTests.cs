@@ -21,12 +21,7 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 入札を採番して保存し開き直して枝番と複写と工番作成と削除ができる()
         {
-            SystemManage sm = Login();
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += Answer;
-            answer.Start();
-            string name = "入札テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            try
+            Run((sm, answer, name) =>
             {
                 string no;
                 int firstBrn;
@@ -96,33 +91,13 @@ namespace LANDERA.Tests.UI
                     Assert.Equal(name, wt.業務名称);
                     Assert.Equal(1000000, wt.落札金額税抜);
                 }
-            }
-            finally
-            {
-                answer.Stop();
-                using (CostDataManage cd = new CostDataManage())
-                {
-                    costEntities ce = cd.GetCostDB();
-                    foreach (work_tbl w in ce.work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
-                    foreach (bid_tbl b in ce.bid_tbl.Where(b => b.業務件名 == name).ToList())
-                    {
-                        foreach (biddetail_tbl d in b.biddetail_tbl.ToList()) ce.DeleteObject(d);
-                        ce.DeleteObject(b);
-                    }
-                    cd.SaveChanges(out string m);
-                }
-            }
+            });
         }
 
         [Fact]
         public void 入札連絡報告書の作成必要書類に入札部数と質問書部数が出る()
         {
-            SystemManage sm = Login();
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += Answer;
-            answer.Start();
-            string name = "入札テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            try
+            Run((sm, answer, name) =>
             {
                 BidForm f = Open(sm);
                 Assert.True(f.FunctionF3());
@@ -143,6 +118,20 @@ namespace LANDERA.Tests.UI
                 string text = PettyCashFormsTests.Print(new PrintItem入札連絡報告書(sm), f, bt, "入札連絡報告書.xls").Single(c => c.StartsWith("委任状 "));
                 Assert.Equal("委任状 1 部　　入札(見積書) 2 部　　質問書 1 部　　　　", text);
                 Close(f);
+            });
+        }
+
+        // 試験を動かし、モーダル画面には Answer で答え、終わりに試験の業務件名の入札と工番を消す
+        private void Run(Action<SystemManage, Timer, string> test)
+        {
+            SystemManage sm = Login();
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += Answer;
+            answer.Start();
+            string name = "入札テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                test(sm, answer, name);
             }
             finally
             {
@@ -150,7 +139,12 @@ namespace LANDERA.Tests.UI
                 using (CostDataManage cd = new CostDataManage())
                 {
                     costEntities ce = cd.GetCostDB();
-                    foreach (bid_tbl b in ce.bid_tbl.Where(b => b.業務件名 == name).ToList()) ce.DeleteObject(b);
+                    foreach (work_tbl w in ce.work_tbl.Where(w => w.業務名称 == name).ToList()) cd.RemoveWorkTbl(w);
+                    foreach (bid_tbl b in ce.bid_tbl.Where(b => b.業務件名 == name).ToList())
+                    {
+                        foreach (biddetail_tbl d in b.biddetail_tbl.ToList()) ce.DeleteObject(d);
+                        ce.DeleteObject(b);
+                    }
                     cd.SaveChanges(out string m);
                 }
             }

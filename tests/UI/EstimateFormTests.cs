@@ -18,14 +18,8 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 見積を採番して明細の金額と再計算で保存し複写と削除ができる()
         {
-            SystemManage sm = Login();
-            Timer answer = StartAnswer();
-            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            try
+            Run((sm, f, name) =>
             {
-                EstimateForm f = new EstimateForm(sm);
-                f.Show();
-                Application.DoEvents();
                 BindingSource estimates = (BindingSource)Find<TextBox>(f, "見積名称TextBox").DataBindings["Text"].DataSource;
 
                 // 新規：明細の数量・単価から金額と見積金額が出て、再計算は入力した一般管理費を残す
@@ -69,25 +63,14 @@ namespace LANDERA.Tests.UI
                     Assert.False(ce.estimatedetail_tbl.Any(x => x.見積No == no));
                     Assert.Equal(new int?[] { 100000, 450000 }, ce.estimatedetail_tbl.Where(x => x.見積No == copy.見積No).Select(x => x.金額).OrderBy(x => x).ToArray());
                 }
-            }
-            finally
-            {
-                answer.Stop();
-                CleanUp(name);
-            }
+            });
         }
 
         [Fact]
         public void 明細の後ろの行から明細の少ない見積に移るとその見積の明細と合計を出す()
         {
-            SystemManage sm = Login();
-            Timer answer = StartAnswer();
-            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            try
+            Run((sm, f, name) =>
             {
-                EstimateForm f = new EstimateForm(sm);
-                f.Show();
-                Application.DoEvents();
                 BindingSource estimates = (BindingSource)Find<TextBox>(f, "見積名称TextBox").DataBindings["Text"].DataSource;
                 BindingSource details = Find<BindingNavigator>(f, "bindingNavigator2").BindingSource;
                 DataGridView dgv = Find<DataGridView>(f, "estimatedetail_tblDataGridView");
@@ -117,25 +100,14 @@ namespace LANDERA.Tests.UI
                 Assert.Equal(string.Format("{0:C}", 1000), Find<TextBox>(f, "見積小計TextBox").Text);
                 f.Close();
                 f.Dispose();
-            }
-            finally
-            {
-                answer.Stop();
-                CleanUp(name);
-            }
+            });
         }
 
         [Fact]
         public void 工番新規取得で見積の内容の工番ができ保存で見積に記録される()
         {
-            SystemManage sm = Login();
-            Timer answer = StartAnswer();
-            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            try
+            Run((sm, f, name) =>
             {
-                EstimateForm f = new EstimateForm(sm);
-                f.Show();
-                Application.DoEvents();
                 Assert.True(f.FunctionF3());
                 SetText(f, "見積名称TextBox", name);
                 Assert.True(f.FunctionF6());
@@ -153,17 +125,13 @@ namespace LANDERA.Tests.UI
                     Assert.Equal(wno, cd.GetCostDB().estimate_tbl.Single(x => x.見積名称 == name).工番);
                     Assert.Equal(name, cd.GetWorkList(DateTime.MinValue, DateTime.MaxValue, wno, 0).Single().業務名称);
                 }
-            }
-            finally
-            {
-                answer.Stop();
-                CleanUp(name);
-            }
+            });
         }
 
-        // 確認には「はい」、採番方法選択には OK で答える
-        private static Timer StartAnswer()
+        // 見積画面を開いて試験を動かす。確認には「はい」、採番方法選択には OK で答え、終わりに試験の見積名称のデータを消す
+        private static void Run(Action<SystemManage, EstimateForm, string> test)
         {
+            SystemManage sm = Login();
             Timer answer = new Timer { Interval = 100 };
             answer.Tick += (s, e) =>
             {
@@ -173,7 +141,19 @@ namespace LANDERA.Tests.UI
                 }
             };
             answer.Start();
-            return answer;
+            string name = "見積テスト" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                EstimateForm f = new EstimateForm(sm);
+                f.Show();
+                Application.DoEvents();
+                test(sm, f, name);
+            }
+            finally
+            {
+                answer.Stop();
+                CleanUp(name);
+            }
         }
 
         // 試験で作った見積と、見積から作った工番を消す

@@ -22,25 +22,14 @@ namespace LANDERA.Tests.UI
         [InlineData(true)]
         public void 誤ったパスワードは断られ正しいパスワードでメニューと利用状況が出る(bool tiny)
         {
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += Answer;
-            answer.Start();
-            Form mf = tiny ? (Form)new TinyMainForm() : new MainForm();
-            try
+            Run(tiny, mf =>
             {
-                mf.Show();
-                Application.DoEvents();
                 Assert.Equal(2, tries);
                 Assert.Single(shown);
                 Assert.True(mf.Visible);
                 ListView lv = (ListView)mf.Controls.Find("listViewOperate", true).Single();
                 Assert.Contains(lv.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "管理者" && i.SubItems[2].Text == "ログイン");
-            }
-            finally
-            {
-                answer.Stop();
-                mf.Dispose();
-            }
+            });
         }
 
         [Theory]
@@ -49,6 +38,16 @@ namespace LANDERA.Tests.UI
         public void ログインをキャンセルするとメッセージを出さずに閉じる(bool tiny)
         {
             cancel = true;
+            Run(tiny, mf =>
+            {
+                Assert.Empty(shown);
+                Assert.True(mf.IsDisposed);
+            });
+        }
+
+        // メニュー画面を開いてログイン画面に Answer で答え、開いた画面で試験を動かす
+        private void Run(bool tiny, Action<Form> test)
+        {
             Timer answer = new Timer { Interval = 100 };
             answer.Tick += Answer;
             answer.Start();
@@ -57,8 +56,7 @@ namespace LANDERA.Tests.UI
             {
                 mf.Show();
                 Application.DoEvents();
-                Assert.Empty(shown);
-                Assert.True(mf.IsDisposed);
+                test(mf);
             }
             finally
             {
