@@ -247,7 +247,7 @@ namespace LANDERA.Cms.Control
 
                         foreach (var msTo in meTo)
                         {
-                            meCc.Add(new MailAddress(msTo));
+                            AddMailAddress(meCc, msTo);
                         }
 
                         // The recipients collected in meCc are passed as the To list and the empty
@@ -284,15 +284,15 @@ namespace LANDERA.Cms.Control
                     var mailAddr = systemManage.GetSendAddr(item.通知アドレス);
                     foreach (var msAddr in mailAddr[0])
                     {
-                        meTo.Add(new MailAddress(msAddr));
+                        AddMailAddress(meTo, msAddr);
                     }
                     foreach (var msAddr in mailAddr[1])
                     {
-                        meCc.Add(new MailAddress(msAddr));
+                        AddMailAddress(meCc, msAddr);
                     }
                     foreach (var msAddr in mailAddr[2])
                     {
-                        meBcc.Add(new MailAddress(msAddr));
+                        AddMailAddress(meBcc, msAddr);
                     }
 
                     // As with posted notices, only successful sends are queued for deletion, so
@@ -305,6 +305,22 @@ namespace LANDERA.Cms.Control
                 systemManage.DeleteAllPostMessage(delMail);
             }
 
+        }
+
+        private void AddMailAddress(List<MailAddress> list, string addr)
+        {
+            try
+            {
+                list.Add(new MailAddress(addr));
+            }
+            catch (FormatException e)
+            {
+                Logger.WriteError("メールアドレスが不正です：" + addr, e);
+            }
+            catch (ArgumentException e)
+            {
+                Logger.WriteError("メールアドレスが不正です：" + addr, e);
+            }
         }
 
         /// <summary>

@@ -88,8 +88,13 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 通知処理は期日の来たメール通知を設定のSMTPサーバへ設定の差出人で宛先に送る()
         {
+            // 宛先のもう一人のメールアドレスが不正でも、ほかの宛先には送る
+            user_tbl bad = new user_tbl { 氏名 = "宛先" + token, ユーザID = token, パスワード = "pw", 所属No = 1, 有効期間開始日 = new DateTime(2000, 4, 1), 有効期間終了日 = new DateTime(2099, 3, 31), メールアドレス = "mail" + token };
+            ce.user_tbl.AddObject(bad);
+            Save();
             message_tbl mes = new message_tbl { 通知日時 = DateTime.Now.AddMinutes(-1), 通知表題 = "試験", 通知内容 = "mail " + token, 通知方法 = (int)SystemManage.MESSAGEPOST_CODE.MAIL };
             mes.messagepost_tbl.Add(new messagepost_tbl { 通知ユーザNo = sm.LoginUser.ユーザNo });
+            mes.messagepost_tbl.Add(new messagepost_tbl { 通知ユーザNo = bad.ユーザNo });
             Assert.True(sm.CostIndivData.SaveMessageList(new List<message_tbl> { mes }));
 
             List<string> mails = new List<string>();
@@ -115,6 +120,8 @@ namespace LANDERA.Tests.UI
             {
                 rm.End();
                 listener.Stop();
+                ce.user_tbl.DeleteObject(bad);
+                Save();
             }
             string mail = Received(mails).Single(m => m.Contains(token));
             Assert.Contains("MAIL FROM:<" + sm.GetReportMailAddress() + ">", mail);
