@@ -203,9 +203,10 @@ namespace LANDERA.Cms.Data
 		/// <param name="val">金額</param>
 		public void SetTotal(int val)
 		{
-			// SetTotal never fills the two-thousand count; it stays at whatever it held before.
+			// SetTotal never fills the two-thousand count; it is cleared to zero.
 			// Example: 18,765 gives 1×10000, 1×5000, 3×1000, 1×500, 2×100, 1×50, 1×10, 1×5 and
 			// 0×1.
+			二千 = 0;
 			万 = val / 10000;
 			val %= 10000;
 			五千 = val / 5000;
