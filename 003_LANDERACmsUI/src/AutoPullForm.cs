@@ -870,9 +870,10 @@ namespace LANDERA.Cms.UI
             autopull_tbl data = (autopull_tbl)autopull_tblBindingSource.Current;
             systemManage.CostData.RemoveAutoPullTbl(data);
             // The row is removed from the context first and then from the list; the deletion is
-            // stored only at the next save, and false is returned.
+            // stored only at the next save.
             autopull_tblBindingSource.Remove(data);
             MessageBoxResult(MESSAGE_RESULT_DELETE);
+            result = true;
             return result;
         }
 
@@ -1110,11 +1111,11 @@ namespace LANDERA.Cms.UI
                     itemKeys.Add(item.ItemKey);
                 }
                 // This runs for every row, even one whose key was skipped as a duplicate, so the
-                // selected index points at the last subject added, which is the first row with
-                // that key.
+                // selected index is looked up from the row's key, which points at the first row
+                // with that key, or is -1 when that key is not listed in the current mode.
                 if (costclass.原価科目分類No == costClassNo)
                 {
-                    selectIndex = items.Count - 1;
+                    selectIndex = item != null ? itemKeys.IndexOf(item.ItemKey) : -1;
                     原価分類ComboBox.Tag = costclass.原価分類コード;
                 }
             }
@@ -1138,9 +1139,8 @@ namespace LANDERA.Cms.UI
                 List<ComboItem> items = new List<ComboItem>();
                 foreach (costclass_mst costclass in allCostclass)
                 {
-                    // A key matches whether it came from the cost or the overhead numbering, so a
-                    // number used in both sets lists the categories of both.
-                    if (costItem.ItemKey == costclass.原価No || costItem.ItemKey == costclass.販管費No)
+                    // The key is matched against the numbering of the current mode only.
+                    if (costItem.ItemKey == (原価区分CheckBox.Checked ? costclass.原価No : costclass.販管費No))
                     {
                         items.Add(new ComboItem(costclass.原価分類コード, costclass.原価分類名称));
                         if ((int)原価分類ComboBox.Tag == costclass.原価分類コード)
@@ -1172,7 +1172,7 @@ namespace LANDERA.Cms.UI
                     {
                         // The first master row matching both subject and category wins; its
                         // 原価科目分類No is what is written back to the row.
-                        if ((costItem.ItemKey == costclass.原価No || costItem.ItemKey == costclass.販管費No)
+                        if (costItem.ItemKey == (原価区分CheckBox.Checked ? costclass.原価No : costclass.販管費No)
                             && classItem.ItemKey == costclass.原価分類コード)
                         {
                             // Assign only on a real change so an unchanged row is not flagged as
