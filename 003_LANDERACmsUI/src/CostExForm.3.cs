@@ -547,7 +547,7 @@ namespace LANDERA.Cms.UI
                     // The raw tax-inclusive price is put in the box before the import button's
                     // click runs. The click then recomputes from the current unit price row, and
                     // the raw price is only used when no row is current.
-                    button2.PerformClick();
+                    BeginInvoke(new MethodInvoker(button2.PerformClick));
                 }
             }
         }
