@@ -169,7 +169,7 @@ namespace LANDERA.Cms.UI
                                     // Unit price is derived back from the net amount and truncates
                                     // under integer division, e.g. 1000 / 3 gives 333. It is shown
                                     // only when both quantity and unit price are present.
-                                    b = a / cdt.数量.Value;
+                                    b = (cdt.数量.Value != 0) ? a / cdt.数量.Value : int.MinValue;
                                     c = cdt.数量.Value;
                                 }
                             }
@@ -194,7 +194,7 @@ namespace LANDERA.Cms.UI
                             {
                                 if ((cdt.単価 != null))
                                 {
-                                    b = a / cdt.数量.Value;
+                                    b = (cdt.数量.Value != 0) ? a / cdt.数量.Value : int.MinValue;
                                     c = cdt.数量.Value;
                                 }
                             }
