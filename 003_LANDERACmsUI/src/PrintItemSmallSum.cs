@@ -180,7 +180,7 @@ namespace LANDERA.Cms.UI
             foreach (smallsum_tbl stbl in smallSumList)
             {
                 //入金伝票のチェック
-                if (maxDay < stbl.支払年月日.Day)
+                if (maxDay <= stbl.支払年月日.Day)
                 {
                     foreach (smallsum_in_tbl stbl_in in smallSumInList)
                     {
