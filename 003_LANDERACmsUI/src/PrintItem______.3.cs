@@ -282,13 +282,14 @@ namespace LANDERA.Cms.UI
             //請求書番号
             //対象年月
             string seqNo = "";
+            List<string> seqNoList = new List<string>();
             string costNo = "";
 
             foreach (cost_tbl ct in cSetList)
             {
                 // Invoice numbers are joined with commas. A null one adds "-", and a number
-                // already contained as a substring of seqNo is not added again.
-                if (ct.請求書No == null || (ct.請求書No != null && seqNo.IndexOf(ct.請求書No) < 0))
+                // already joined into seqNo is not added again.
+                if (ct.請求書No == null || (ct.請求書No != null && !seqNoList.Contains(ct.請求書No)))
                 {
                     if (seqNo.Length > 0)
                     {
@@ -296,6 +297,10 @@ namespace LANDERA.Cms.UI
                     }
 
                     seqNo += ct.請求書No == null ? "-" : ct.請求書No;
+                    if (ct.請求書No != null)
+                    {
+                        seqNoList.Add(ct.請求書No);
+                    }
                 }
 
                 if (costNo.Length > 0)
