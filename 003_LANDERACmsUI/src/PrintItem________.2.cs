@@ -104,9 +104,9 @@ namespace LANDERA.Cms.UI
                         {
                             // The unit price is derived from the amount, not read from 単価, and
                             // integer division drops the remainder: 10,000 / 3 prints as 3,333. A
-                            // 数量 of 0 throws DivideByZeroException.
-                            tk = (gk / (int)detail.数量);
+                            // 数量 of 0 leaves the unit price unset.
                             su = (int)detail.数量;
+                            if (su != 0) tk = (gk / su);
                         }
                         // 数量
                         prtXlsList.Add(new string[] { "数量" + cnt, (su != int.MinValue) ? ConvToCommaString(su) : "－－－" });

@@ -23,7 +23,7 @@ namespace LANDERA.Tests.UI
         private readonly purchase_mst pm;
         private readonly Timer answer = new Timer { Interval = 100 };
 
-        // 試験の工番・原価区分・購入先を作り、確認に「はい」で答える
+        // 試験の工番・原価区分・購入先を作り、確認に「はい」で答える（プレビュー画面は印刷の処理が閉じる）
         public CostExFormTests()
         {
             ct = new costtype_mst { 原価区分名称 = wno, 並び順 = 9999, 表示フラグ = true };
@@ -37,7 +37,7 @@ namespace LANDERA.Tests.UI
             }
             answer.Tick += (s, e) =>
             {
-                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList()) fm.DialogResult = DialogResult.Yes;
+                foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired && x.Controls.Find("viewerControl1", true).Length == 0).ToList()) fm.DialogResult = DialogResult.Yes;
             };
             answer.Start();
         }
@@ -99,6 +99,13 @@ namespace LANDERA.Tests.UI
                 Assert.True(f.FunctionF2());
                 Assert.True(f.FunctionF5());
                 Assert.True(f.FunctionF6());
+
+                // 数量 0 の明細があっても注文書作成依頼書と注文請書を印刷できる
+                costdetail_tbl detail = c.costdetail_tbl.Single();
+                detail.数量 = 0;
+                PettyCashFormsTests.Print(new PrintItem注文書作成依頼書(sm), f, c, "注文書作成依頼書.xls");
+                PettyCashFormsTests.Print(new PrintItem注文請書(sm), f, c, "注文書セット.xls");
+                detail.数量 = 2;
                 f.Close();
 
                 using (CostDataManage cd = new CostDataManage())
