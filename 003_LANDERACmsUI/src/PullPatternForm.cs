@@ -73,9 +73,11 @@ namespace LANDERA.Cms.UI
         {
             // Skips recalculation when the amount box is disabled, so read-only rows keep their
             // stored tax.
-            if (金額TextBox.Enabled)
+            // In unchecked mode the amount is only taxed again after the user edits it.
+            if (金額TextBox.Enabled && (checkTaxInOut.Checked || 金額TextBox.Modified))
             {
                 SetTaxData(checkTaxInOut.Checked);
+                金額TextBox.Modified = false;
             }
         }
 
