@@ -282,6 +282,7 @@ namespace LANDERA.Cms.UI {
             systemManage.CostData.RemoveSmallSumTbl(ss);
             smallsum_tblBindingSource.Remove(ss);
             MessageBoxResult(MESSAGE_RESULT_DELETE);
+            res = true;
             return res;
         }
 
@@ -647,10 +648,10 @@ namespace LANDERA.Cms.UI {
                     cItem.Add(combItem);
                     costKeyList.Add(combItem.ItemKey);
                 }
-                // The selection index is the last entry added so far, not necessarily the entry
-                // holding this row's key.
+                // The selection index is the entry holding this row's subject key, or -1 when that
+                // key is not listed in the current mode.
                 if (cm.原価科目分類No == selectCategory) {
-                    selectCostItem = cItem.Count - 1;
+                    selectCostItem = costKeyList.IndexOf(原価区分CheckBox.Checked ? cm.原価No : cm.販管費No);
                     原価分類ComboBox.Tag = (int)cm.原価分類コード;
                 }
             }
@@ -676,9 +677,8 @@ namespace LANDERA.Cms.UI {
                 List<ComboItem> cItem = new List<ComboItem>();
                 foreach (costclass_mst cm in allCostclass) {
                     ComboItem combItem2 = null;
-                    // A subject key is compared against both the cost number and the SG&A number,
-                    // so one key value can pull in classifications from either side.
-                    if ((ci.ItemKey == cm.原価No) || (ci.ItemKey == cm.販管費No)) {
+                    // A subject key is compared against the number of the current mode only.
+                    if (ci.ItemKey == (原価区分CheckBox.Checked ? cm.原価No : cm.販管費No)) {
                         combItem2 = new ComboItem(cm.原価分類コード, cm.原価分類名称);
                         cItem.Add(combItem2);
                         // The Tag set in SetViewCostClass restores the row's classification when
@@ -716,7 +716,7 @@ namespace LANDERA.Cms.UI {
                         // The first cost-class row matching both the subject and the
                         // classification decides the stored category number. Later matches are
                         // ignored because of the break.
-                        if ((ciKamoku.ItemKey == cm.原価No) || (ciKamoku.ItemKey == cm.販管費No)) {
+                        if (ciKamoku.ItemKey == (原価区分CheckBox.Checked ? cm.原価No : cm.販管費No)) {
                             if (ciBunrui.ItemKey == cm.原価分類コード) {
                                 if (fs.原価科目分類No != cm.原価科目分類No) {
                                     fs.原価科目分類No = cm.原価科目分類No;
