@@ -516,7 +516,7 @@ namespace LANDERA.Cms.UI
 					{
 						// Each 工番 is listed once, and the current job is excluded from the list of
 						// candidate parents.
-						if (!kbList.Contains(l.工番) && !w.工番.Equals(l.工番))
+						if (!kbList.Contains(l.工番) && !string.Equals(w.工番, l.工番))
 						{
 							slst.Add(new string[] { l.工番, string.Format("{0} {1}", l.工番, l.業務名称) });
 							kbList.Add(l.工番);
@@ -590,6 +590,12 @@ namespace LANDERA.Cms.UI
 				{
 					checkedListBox1.SelectionMode = SelectionMode.None;
 				}
+			}
+			else
+			{
+				SetPanelStatus(panelEditCommon, false);
+				SetPanelStatus(panelSales, false);
+				checkedListBox1.SelectionMode = SelectionMode.None;
 			}
 		}
 
