@@ -301,7 +301,10 @@ namespace LANDERA.Cms.UI
                             }
                         }
 
-                        ret = systemManage.CostData.SaveChanges(out message);
+                        if (ret)
+                        {
+                            ret = systemManage.CostData.SaveChanges(out message);
+                        }
                         if(ret == false)
                         {
                             message = message + System.Environment.NewLine + "入金完了フラグの一括チェックに失敗しました。";
