@@ -583,7 +583,7 @@ namespace LANDERA.Base.Control
                             {
                                 if (pis.PrintMode == PRINT_MODE.LIST_EXPRESSION)       //EXCEL埋込
                                 {
-                                    if (i == 4 && d1[i] != "")
+                                    if (i == 4 && !string.IsNullOrEmpty(d1[i]))
                                     {
                                         if (d1[4] != null && d1[4].IndexOf("@") != -1)
                                         {
