@@ -815,8 +815,12 @@ namespace LANDERA.Base.Forms
                     // GetFileName drops any directory part of name.
                     string newPath = Path.Combine(Path.GetDirectoryName(tmpPath), Path.GetFileName(name));
                     File.WriteAllBytes(tmpPath, bin);
-                    // Move throws if a file with that name already exists. The catch then shows
-                    // the warning.
+                    // A file left with that name from an earlier view is removed first so Move
+                    // can succeed.
+                    if (File.Exists(newPath))
+                    {
+                        File.Delete(newPath);
+                    }
                     File.Move(tmpPath, newPath);
 
                     //ここから
@@ -824,8 +828,13 @@ namespace LANDERA.Base.Forms
 
                     // This blocks the UI thread until the viewer exits, and only then deletes the
                     // file.
-                    p.WaitForExit();
-                    File.Delete(newPath);
+                    // A viewer that is already running returns no process; the file is kept for it
+                    // and removed on the next view of the same name.
+                    if (p != null)
+                    {
+                        p.WaitForExit();
+                        File.Delete(newPath);
+                    }
                 }
             }
             catch
