@@ -32,8 +32,8 @@ namespace LANDERA.Base
                             if (s != null && s.Equals("") == false)
                             {
                                 // The filled-cell background is set from the row's default
-                                // ForeColor, not a back color.
-                                dgv[j, i].Style.BackColor = dgv.Rows[i].DefaultCellStyle.ForeColor;
+                                // back color.
+                                dgv[j, i].Style.BackColor = dgv.Rows[i].DefaultCellStyle.BackColor;
                             }
                             else
                             {
@@ -66,7 +66,7 @@ namespace LANDERA.Base
                             s = Convert.ToString(dgv[j, i].Value);
                             if (s != null && s.Equals("") == false)
                             {
-                                dgv[j, i].Style.BackColor = dgv.Rows[i].DefaultCellStyle.ForeColor;
+                                dgv[j, i].Style.BackColor = dgv.Rows[i].DefaultCellStyle.BackColor;
                             }
                             else
                             {
