@@ -57,9 +57,8 @@ namespace LANDERA.Base
                 {
                     // 末尾から逆順
                     string itemp = null;
-                    // The search starts at 0, then wraps from below 0 to nummax and counts down
-                    // until it returns to 1. Number 1 itself is never tried.
-                    for (int i = numi - 1; i != numi; )
+                    // The search starts at nummax and counts down to 1.
+                    for (int i = nummax; i >= numi; i--)
                     {
                         itemp = String.Format(@"{0}{1}{2:D" + cnt + @"}", aPrefix, syear, i);
                         if (aBaseList.Contains(itemp) == false)
@@ -67,11 +66,6 @@ namespace LANDERA.Base
                             aRetNo = itemp;
                             aRetBrnNo = 1;
                             return;
-                        }
-                        i--;
-                        if (i < 0)
-                        {
-                            i = nummax;
                         }
                     }
                 }
