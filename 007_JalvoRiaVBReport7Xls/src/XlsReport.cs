@@ -1143,15 +1143,16 @@ namespace JalvoRia.VBReport7.Xls
     internal void PageNext(bool pageBreak)
     {
       if (!inRepeatNext) { return; }
-      bool isFirst = (rowIndex == 0 ? true : false);
+      bool isFirst = (rnPage == 0 ? true : false);
       xlsCore.SheetNo = sheetNo + 1;
       // The block height is the count given to PageRepeat. When that count was -1, the block runs
-      // down to the last used row of the paste sheet, so a max Y of 9 gives a block of 10 rows.
+      // from `startRow` down to the last used row of the paste sheet, so a max Y of 9 with a start
+      // row of 0 gives a block of 10 rows.
       int miny = rowCount;
       if (miny == -1)
       {
         Point maxPt = xlsCore.MaxArea(xlMaxEndPoint.Work);
-        miny = maxPt.Y = maxPt.Y + 1;
+        miny = maxPt.Y = maxPt.Y + 1 - startRow;
       }
       // Copies `miny` rows of the paste sheet (sheetNo + 1), starting at `startRow`, onto the
       // print sheet (sheetNo + 2) at `rowIndex`. The print sheet therefore grows by one block per
@@ -1172,8 +1173,8 @@ namespace JalvoRia.VBReport7.Xls
         xlsCore.SheetNo = sheetNo + 2;
         // The page break goes below the block just written, on the print sheet.
         xlsCore.Pos(0, rowIndex).Break = true;
-        // The first block's pages were already counted by PageStart. Each later page break adds
-        // one more `pageCount` to the running total that GetTotalPage returns.
+        // The pages up to the first page break were already counted by PageStart. Each later page
+        // break adds one more `pageCount` to the running total that GetTotalPage returns.
         if (!isFirst) { maxPage += pageCount; }
         rnPage++;
         int index = reportCount - 1;
