@@ -731,6 +731,13 @@ namespace LANDERA.Cms.UI {
                 if (wt != null) {
                     SetBidStatus(wt.工番 ?? "");
                 }
+            } else {
+                SetPanelStatus(panelEditCommon, false);
+                SetPanelStatus(panelSales, false);
+                SetPanelStatus(tabDetail, false);
+                SetPanelStatus(tabResult, false);
+                SetPanelStatus(tabWCode, false);
+                checkedListBox1.SelectionMode = SelectionMode.None;
             }
         }
 
