@@ -210,7 +210,6 @@ namespace LANDERA.Cms.UI.BaseForm {
         /// 削除時のBindingSourceに対しての処理を行う処理 (実処理クラス)
         /// </summary>
         protected override bool FunctionDeleteImpl() {
-            // This always returns false, even after the row has been removed.
             bool ret = false;
 
             // 削除する
@@ -218,6 +217,7 @@ namespace LANDERA.Cms.UI.BaseForm {
                 bindingSource.Current);
             bindingSource.Remove(bindingSource.Current);
             MessageBoxResult(MESSAGE_RESULT_DELETE);
+            ret = true;
             return ret;
         }
 
