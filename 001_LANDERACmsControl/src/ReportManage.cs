@@ -373,16 +373,12 @@ namespace LANDERA.Cms.Control
             }
         }
 
-        /// <summary>
-        /// The variable names are reversed here: nowTime holds the start of the window and fmTime
-        /// the end. They are passed to the query in that order.
-        /// </summary>
         void ExecLimitCheckCostCome()
         {
-            DateTime nowTime = new DateTime(
+            DateTime fmTime = new DateTime(
                                 DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day
                                 , 0, 0, 0);
-            DateTime fmTime = new DateTime(
+            DateTime nowTime = new DateTime(
                                 DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day
                                 , 23, 59, 59);
 
@@ -391,10 +387,10 @@ namespace LANDERA.Cms.Control
             {
                 // The window is the same shape as the other checks. With tme = {2, 3} on day D it
                 // runs from D-4 00:00:00 to D-2 23:59:59.
-                nowTime = nowTime.AddDays( - tme[0] - tme[1] + 1);
-                fmTime = fmTime.AddDays(- tme[0]);
+                fmTime = fmTime.AddDays( - tme[0] - tme[1] + 1);
+                nowTime = nowTime.AddDays(- tme[0]);
 
-                var nlist = systemManage.CostIndivData.CheckNotComplCostList(nowTime, fmTime);
+                var nlist = systemManage.CostIndivData.CheckNotComplCostList(fmTime, nowTime);
                 if (nlist.Count > 0)
                 {
                     var secFlag = systemManage.SetReportMessage(SystemManage.REPORT_MODE.SERVICE, SystemManage.REPORT_ID.COST_DELIVER_COME, nlist);
