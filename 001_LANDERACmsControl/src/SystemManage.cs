@@ -2320,7 +2320,7 @@ namespace LANDERA.Cms.Control
         public int CalcManagementFee(int aValue)
         {
 
-            int calbase = aValue + ((int)(aValue / MANAGEMENT_FEE_RATE));       //原価に原価の10%を加える
+            int calbase = aValue + (aValue / MANAGEMENT_FEE_RATE);       //原価に原価の10%を加える
 
             //10,000単位に切り上げ（10,000未満の場合は管理費なし）
             if (calbase >= MANAGEMENT_FEE_ROUND)

@@ -566,7 +566,7 @@ namespace LANDERA.Cms.Data
 			{
 				// Otherwise aBase is scaled by 1 + rate/100 and the whole result is rounded, so it
 				// can differ by one yen from the branch above because of double precision.
-				ret = Convert.ToInt32((isCut ? Math.Floor((double)(aBase * (1.0 + (double)aTaxRate * 0.01))) : Math.Ceiling((double)(aBase * (1.0 + (double)aTaxRate * 0.01)))));
+				ret = Convert.ToInt32((isCut ? Math.Floor((aBase * (1.0 + (double)aTaxRate * 0.01))) : Math.Ceiling((aBase * (1.0 + (double)aTaxRate * 0.01)))));
 			}
 
 			return ret;

@@ -398,7 +398,7 @@ namespace LANDERA.Cms.UI
             {
                 // The row is removed from the data context before it leaves the binding source.
                 // The removal only reaches the database on the next successful save.
-                systemManage.CostData.RemoveCostTbl((Data.cost_tbl)tbl);
+                systemManage.CostData.RemoveCostTbl(tbl);
                 cost_tblBindingSource.Remove(tbl);
                 MessageBoxResult(MESSAGE_RESULT_DELETE);
                 isOK = true;

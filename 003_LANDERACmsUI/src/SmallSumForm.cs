@@ -652,7 +652,7 @@ namespace LANDERA.Cms.UI {
                 // key is not listed in the current mode.
                 if (cm.原価科目分類No == selectCategory) {
                     selectCostItem = costKeyList.IndexOf(原価区分CheckBox.Checked ? cm.原価No : cm.販管費No);
-                    原価分類ComboBox.Tag = (int)cm.原価分類コード;
+                    原価分類ComboBox.Tag = cm.原価分類コード;
                 }
             }
 

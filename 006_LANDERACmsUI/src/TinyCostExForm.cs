@@ -252,7 +252,7 @@ namespace LANDERA.Cms.UI
 
                 // New records become Detached rows in ADD_ROW mode; their details get the parent
                 // 原価No and are added before the parent itself is added to the context.
-                if (EditMode == EDIT_MODE.EDIT_NEW && ((cost_tbl)cost).EntityState == System.Data.EntityState.Detached)
+                if (EditMode == EDIT_MODE.EDIT_NEW && cost.EntityState == System.Data.EntityState.Detached)
                 {
                     foreach (var costd in cost.costdetail_tbl)
                     {
