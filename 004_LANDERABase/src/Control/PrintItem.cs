@@ -330,7 +330,7 @@ namespace LANDERA.Base.Control
                 {
                     xr = new XlsReport();
                     xr.FileName = FilePath;
-                    xr.ScaleMode = (ScaleMode)ScaleMode.xlMillimeter;
+                    xr.ScaleMode = ScaleMode.xlMillimeter;
                     xr.Report.Start();
                     xr.Report.File();
                     CreateSetPage(xr, name, items);
@@ -352,7 +352,7 @@ namespace LANDERA.Base.Control
                 {
                     xr = new XlsReport();
                     xr.FileName = FilePath;
-                    xr.ScaleMode = (ScaleMode)ScaleMode.xlMillimeter;
+                    xr.ScaleMode = ScaleMode.xlMillimeter;
                     xr.Report.Start();
                     xr.Report.File();
                     foreach (string key in items.Keys)
@@ -378,7 +378,7 @@ namespace LANDERA.Base.Control
                 {
                     xr = new XlsReport();
                     xr.FileName = FilePath;
-                    xr.ScaleMode = (ScaleMode)ScaleMode.xlMillimeter;
+                    xr.ScaleMode = ScaleMode.xlMillimeter;
                     xr.Report.Start();
                     xr.Report.File();
                     foreach (string key in items.Keys)
@@ -406,7 +406,7 @@ namespace LANDERA.Base.Control
                 {
                     xr = new XlsReport();
                     xr.FileName = FilePath;
-                    xr.ScaleMode = (ScaleMode)ScaleMode.xlMillimeter;
+                    xr.ScaleMode = ScaleMode.xlMillimeter;
                     xr.Report.Start();
                     xr.Report.File();
                     foreach (string key in items.Keys)
@@ -432,7 +432,7 @@ namespace LANDERA.Base.Control
                 {
                     xr = new XlsReport();
                     xr.FileName = FilePath;
-                    xr.ScaleMode = (ScaleMode)ScaleMode.xlMillimeter;
+                    xr.ScaleMode = ScaleMode.xlMillimeter;
                     xr.Report.Start();
                     xr.Report.File();
                     foreach (string key in items.Keys)
@@ -459,7 +459,7 @@ namespace LANDERA.Base.Control
             // Record templates print a single copy of sheet "1". List pages use "1-999", so rows
             // can run across pages.
             xlsReport.Page.Start(sname, "1");
-            xlsReport.Page.Attr.Center = (PageCenter)PageCenter.xlCenter;
+            xlsReport.Page.Attr.Center = PageCenter.xlCenter;
             SetXlsReportItem(xlsReport, items);
             xlsReport.Page.End();
         }
@@ -467,7 +467,7 @@ namespace LANDERA.Base.Control
         private void CreateSetPageAuto(XlsReport xlsReport, string sname, List<String[]> items)
         {
             xlsReport.Page.Start(sname, "1");
-            xlsReport.Page.Attr.Center = (PageCenter)PageCenter.xlCenter;
+            xlsReport.Page.Attr.Center = PageCenter.xlCenter;
             SetXlsReportItem(xlsReport, items);
             xlsReport.Page.End();
         }
@@ -504,7 +504,7 @@ namespace LANDERA.Base.Control
 
             {
                 xlsReport.Page.Start(pis.Name, "1-999");
-                xlsReport.Page.Attr.Center = (PageCenter)PageCenter.xlLeft;
+                xlsReport.Page.Attr.Center = PageCenter.xlLeft;
                 List<string[]> pinfo = (List<string[]>)pis.PrintItem;
 
                 int irow = 1;
@@ -530,19 +530,19 @@ namespace LANDERA.Base.Control
                 foreach (String[] d1 in pinfo)
                 {
                     isProfit = 0;
-                    if (d1.Length >= 5 && d1[4] != null)
+                    if (d1.Length >= 5 && d1[LIST_ROW_EXCELMARK] != null)
                     {
-                        if (d1[4].IndexOf(CELL_PROFIT_RATE) >= 0)
+                        if (d1[LIST_ROW_EXCELMARK].IndexOf(CELL_PROFIT_RATE) >= 0)
                         {
                             isProfit = 1;
                         }
                     }
 
                     isAcc = 0;
-                    if (d1.Count() >= 5 && d1[4] != null)
+                    if (d1.Count() >= 5 && d1[LIST_ROW_EXCELMARK] != null)
                     {
-                        if (d1[4].IndexOf(CELL_ACCUMULATION) >= 0
-                            || d1[4].IndexOf(CELL_PROFIT_ACC) >= 0)
+                        if (d1[LIST_ROW_EXCELMARK].IndexOf(CELL_ACCUMULATION) >= 0
+                            || d1[LIST_ROW_EXCELMARK].IndexOf(CELL_PROFIT_ACC) >= 0)
                         {
                             isAcc = 1;
                         }
@@ -583,14 +583,14 @@ namespace LANDERA.Base.Control
                             {
                                 if (pis.PrintMode == PRINT_MODE.LIST_EXPRESSION)       //EXCEL埋込
                                 {
-                                    if (i == 4 && !string.IsNullOrEmpty(d1[i]))
+                                    if (i == LIST_ROW_EXCELMARK && !string.IsNullOrEmpty(d1[i]))
                                     {
-                                        if (d1[4] != null && d1[4].IndexOf("@") != -1)
+                                        if (d1[LIST_ROW_EXCELMARK] != null && d1[LIST_ROW_EXCELMARK].IndexOf("@") != -1)
                                         {
                                             // fl is set when column 4 has text before any '@', or
                                             // has no '@' at all. Only then does the row get
                                             // formulas.
-                                            if (d1[4].Remove(d1[4].IndexOf("@")) != "")
+                                            if (d1[LIST_ROW_EXCELMARK].Remove(d1[LIST_ROW_EXCELMARK].IndexOf("@")) != "")
                                             {
                                                 fl = 1;
                                             }
@@ -774,7 +774,7 @@ namespace LANDERA.Base.Control
                 }
                 for (int i = 0; i < red_c.Count; i++)
                 {
-                    xlsReport.Pos(red_c[i][0], red_c[i][1], red_c[i][2], red_c[i][3]).Attr.FontColor = (xlColor)xlColor.xlRed;
+                    xlsReport.Pos(red_c[i][0], red_c[i][1], red_c[i][2], red_c[i][3]).Attr.FontColor = xlColor.xlRed;
                 }
 
 
