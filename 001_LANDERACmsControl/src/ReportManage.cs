@@ -313,11 +313,7 @@ namespace LANDERA.Cms.Control
             {
                 list.Add(new MailAddress(addr));
             }
-            catch (FormatException e)
-            {
-                Logger.WriteError("メールアドレスが不正です：" + addr, e);
-            }
-            catch (ArgumentException e)
+            catch (Exception e) when (e is FormatException || e is ArgumentException)
             {
                 Logger.WriteError("メールアドレスが不正です：" + addr, e);
             }
