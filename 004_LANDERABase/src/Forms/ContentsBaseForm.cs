@@ -816,11 +816,8 @@ namespace LANDERA.Base.Forms
                     string newPath = Path.Combine(Path.GetDirectoryName(tmpPath), Path.GetFileName(name));
                     File.WriteAllBytes(tmpPath, bin);
                     // A file left with that name from an earlier view is removed first so Move
-                    // can succeed.
-                    if (File.Exists(newPath))
-                    {
-                        File.Delete(newPath);
-                    }
+                    // can succeed (Delete does nothing when there is none).
+                    File.Delete(newPath);
                     File.Move(tmpPath, newPath);
 
                     //ここから
