@@ -28,9 +28,9 @@ namespace LANDERA.Tests.Base005
             // 逆順は最大値から探す
             ProcNumber.MakeNewNumber(new DateTime(2026, 5, 1), "yyyy:99", "04/01", "", new List<string> { "202600" }, null, true, ref no, ref brn);
             Assert.Equal("202699", no);
-            // 範囲外の 0 は使わない
-            ProcNumber.MakeNewNumber(new DateTime(2026, 5, 1), "yyyy:99", "04/01", "", new List<string>(), null, true, ref no, ref brn);
-            Assert.Equal("202699", no);
+            // 最大値が使われていれば一つ下。範囲外の 0 は使わない
+            ProcNumber.MakeNewNumber(new DateTime(2026, 5, 1), "yyyy:99", "04/01", "", new List<string> { "202699" }, null, true, ref no, ref brn);
+            Assert.Equal("202698", no);
         }
 
         [Fact]

@@ -47,9 +47,7 @@ namespace LANDERA.Tests.UI
         [Fact]
         public void 画面で保存したメッセージは宛先のユーザのお知らせにだけ出る()
         {
-            user_tbl other = new user_tbl { 氏名 = "宛先" + token, ユーザID = token, パスワード = "pw", 所属No = 1, 有効期間開始日 = new DateTime(2000, 4, 1), 有効期間終了日 = new DateTime(2099, 3, 31) };
-            ce.user_tbl.AddObject(other);
-            Save();
+            user_tbl other = AddUser(null);
             try
             {
                 EditMessageForm f = new EditMessageForm(sm);
@@ -89,9 +87,7 @@ namespace LANDERA.Tests.UI
         public void 通知処理は期日の来たメール通知を設定のSMTPサーバへ設定の差出人で宛先に送る()
         {
             // 宛先のもう一人のメールアドレスが不正でも、ほかの宛先には送る
-            user_tbl bad = new user_tbl { 氏名 = "宛先" + token, ユーザID = token, パスワード = "pw", 所属No = 1, 有効期間開始日 = new DateTime(2000, 4, 1), 有効期間終了日 = new DateTime(2099, 3, 31), メールアドレス = "mail" + token };
-            ce.user_tbl.AddObject(bad);
-            Save();
+            user_tbl bad = AddUser("mail" + token);
             message_tbl mes = new message_tbl { 通知日時 = DateTime.Now.AddMinutes(-1), 通知表題 = "試験", 通知内容 = "mail " + token, 通知方法 = (int)SystemManage.MESSAGEPOST_CODE.MAIL };
             mes.messagepost_tbl.Add(new messagepost_tbl { 通知ユーザNo = sm.LoginUser.ユーザNo });
             mes.messagepost_tbl.Add(new messagepost_tbl { 通知ユーザNo = bad.ユーザNo });
@@ -164,6 +160,15 @@ namespace LANDERA.Tests.UI
         private void Save()
         {
             ce.SaveChanges();
+        }
+
+        // この試験の宛先にするユーザを登録する
+        private user_tbl AddUser(string mail)
+        {
+            user_tbl u = new user_tbl { 氏名 = "宛先" + token, ユーザID = token, パスワード = "pw", 所属No = 1, 有効期間開始日 = new DateTime(2000, 4, 1), 有効期間終了日 = new DateTime(2099, 3, 31), メールアドレス = mail };
+            ce.user_tbl.AddObject(u);
+            Save();
+            return u;
         }
 
         private static T Find<T>(Form f, string name) where T : System.Windows.Forms.Control
