@@ -629,7 +629,7 @@ namespace LANDERA.Cms.Control
                         string a1 = aIpAddrs[ix].ToString();
                         string[] a2 = aUserAdList[ij].Split('.');
                         string[] a1part = a1.Split('.');
-                        if (aUserAdList[ij].Contains(a1))
+                        if (aUserAdList[ij].Equals(a1))
                         {
                             // ベリファイで使うマシンのアドレスリストに今見てるipアドレスと一致したら
                             aCheck = true;
@@ -706,8 +706,9 @@ namespace LANDERA.Cms.Control
             RESULT_LOGIN ret = RESULT_LOGIN.USER_ERROR;
 
             string val = GetSettingValue(REPORT_USERID);
+            string[] values = (val ?? "").Split(';');
 
-            if (val != null && val.Length > 0 && val.Equals(anUserID) && val.Equals(aPassword))
+            if (val != null && val.Length > 0 && values.Length > 1 && values[0].Equals(anUserID) && values[1].Equals(aPassword))
             {
                 LoginUser = new user_tbl();
                 LoginUser.ユーザID = "costadmin";
@@ -1430,6 +1431,7 @@ namespace LANDERA.Cms.Control
             {
                 bt.入札No = newWNo;
                 bt.入札No枝番 = newWBrn;
+                ret = true;
             }
             Logger.WriteInfo("入札No自動作成：" + (newWNo != null ? string.Format("入札No:{0} 枝番:{1}", bt.入札No, bt.入札No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
 
@@ -1691,6 +1693,7 @@ namespace LANDERA.Cms.Control
             {
                 et.見積No = newWNo;
                 et.見積No枝番 = newWBrn;
+                ret = true;
             }
 
             Logger.WriteInfo("見積No自動作成：" + (newWNo != null ? string.Format("見積No:{0} 枝番:{1}", et.見積No, et.見積No枝番) : "失敗"), Logger.LOG_TYPE.DATA, Logger.LOG_ID.DATA);
@@ -2325,7 +2328,7 @@ namespace LANDERA.Cms.Control
             //10,000単位に切り上げ（10,000未満の場合は管理費なし）
             if (calbase >= MANAGEMENT_FEE_ROUND)
             {
-                calbase = calbase + (MANAGEMENT_FEE_ROUND - calbase % MANAGEMENT_FEE_ROUND);
+                calbase = calbase + (MANAGEMENT_FEE_ROUND - calbase % MANAGEMENT_FEE_ROUND) % MANAGEMENT_FEE_ROUND;
             }
             else
             {

@@ -135,11 +135,17 @@ namespace LANDERA.Tests.CmsControl
 
             AddUser("a", "other-" + tag);
             AddUser("b", "other-" + tag + "," + Dns.GetHostName());
+            AddUser("c", Dns.GetHostAddresses(Dns.GetHostName())[0] + "9");   // このマシンのアドレスを頭に含む別のアドレス
             Save();
             Assert.Equal(LOGIN.ADDRESS_ERROR, sm.CheckLogin(tag + "a", "pw"));
             Assert.Null(sm.LoginUser);
             Assert.Equal(LOGIN.OK, sm.CheckLogin(tag + "b", "pw"));
             Assert.Equal(tag + "b", sm.LoginUser.ユーザID);
+            Assert.Equal(LOGIN.ADDRESS_ERROR, sm.CheckLogin(tag + "c", "pw"));
+
+            // 管理者は設定 REPORT_USERID の ID とパスワードで入る
+            Assert.Equal(LOGIN.OK, sm.CheckAdminLogin("report", "report"));
+            Assert.Equal("システム管理者", sm.LoginUserGroup.所属名);
         }
 
         [Fact]
@@ -174,7 +180,7 @@ namespace LANDERA.Tests.CmsControl
 
             // 見積No（頭文字＋年＋連番）
             estimate_tbl e1 = sm.CreateEstimateTbl(DT, null, false);
-            sm.CreateEstimateNo(tag, DT, e1, null);
+            Assert.True(sm.CreateEstimateNo(tag, DT, e1, null));
             Assert.StartsWith(tag, e1.見積No);
             Assert.EndsWith("001", e1.見積No);
             sm.CostData.AddEstimateTbl(e1);
@@ -185,6 +191,19 @@ namespace LANDERA.Tests.CmsControl
             estimate_tbl e3 = sm.CreateEstimateTbl(DT, null, false);
             sm.CreateEstimateNo(tag, DT, e3, new List<estimate_tbl> { e2 });
             Assert.Equal(Next(e2.見積No), e3.見積No);
+
+            // 入札No も採番できたら真を返す
+            bid_tbl b1 = sm.CreateBidTbl(DT);
+            Assert.True(sm.CreateBidNo(tag, DT, b1, null));
+            Assert.StartsWith(tag, b1.入札No);
+        }
+
+        [Fact]
+        public void 一般管理費は原価に10パーセントを加えて1万円単位に切り上げた差()
+        {
+            Assert.Equal(60000, sm.CalcManagementFee(550000));   // 605000 → 610000
+            Assert.Equal(50000, sm.CalcManagementFee(500000));   // 550000 はちょうど1万円単位
+            Assert.Equal(0, sm.CalcManagementFee(9000));         // 1万円未満は管理費なし
         }
 
         [Fact]
