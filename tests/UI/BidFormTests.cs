@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
@@ -113,10 +115,41 @@ namespace LANDERA.Tests.UI
                 bid_tbl bt = Current(f);
                 Assert.Equal(2, bt.入札部数);
                 Assert.Equal(0, bt.入札封筒部数);
+                bt.質問書提出時間 = DateTime.Today.AddHours(14.5);
 
-                // 入札封筒・質問封筒は無いので出ない
-                string text = PettyCashFormsTests.Print(new PrintItem入札連絡報告書(sm), f, bt, "入札連絡報告書.xls").Single(c => c.StartsWith("委任状 "));
+                // 入札封筒・質問封筒は無いので出ない。質問書提出時間は時刻で出る
+                var texts = PettyCashFormsTests.Print(new PrintItem入札連絡報告書(sm), f, bt, "入札連絡報告書.xls");
+                string text = texts.Single(c => c.StartsWith("委任状 "));
                 Assert.Equal("委任状 1 部　　入札(見積書) 2 部　　質問書 1 部　　　　", text);
+                Assert.Contains("14時30分", texts);
+                Close(f);
+            });
+        }
+
+        [Fact]
+        public void 他のユーザが編集中の入札は編集できず編集時間も数えない()
+        {
+            Run((sm, answer, name) =>
+            {
+                BidForm f = Open(sm);
+                Assert.True(f.FunctionF3());
+                SetText(f, "業務件名TextBox", name);
+                Assert.True(f.FunctionF6());
+                EntityKey key = Current(f).EntityKey;
+
+                // 通知用ユーザが同じ入札を編集している
+                SystemManage other = Login("report");
+                Assert.False(other.LockTable(key, out int no));
+                try
+                {
+                    Assert.False(f.FunctionF2());
+                    Timer edit = (Timer)typeof(EditCostTableDataForm).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    Assert.False(edit.Enabled);
+                }
+                finally
+                {
+                    other.UnLockTable(key, true);
+                }
                 Close(f);
             });
         }
@@ -161,13 +194,13 @@ namespace LANDERA.Tests.UI
             }
         }
 
-        internal static SystemManage Login()
+        internal static SystemManage Login(string user = "admin")
         {
             Form owner = new Form();
             SystemManage sm = new SystemManage();
             sm.OpenCostDataManage(owner);
             Assert.True(sm.ReadSettings());
-            Assert.Equal(SystemManage.RESULT_LOGIN.OK, sm.CheckLogin("admin", "admin"));
+            Assert.Equal(SystemManage.RESULT_LOGIN.OK, sm.CheckLogin(user, user));
             sm.CloseCostDataManage(owner);
             EditCostTableDataForm.InitFilter(sm, owner);
             EditCostTableDataForm.InitFilterUser();

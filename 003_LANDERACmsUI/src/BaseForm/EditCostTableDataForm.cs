@@ -1289,7 +1289,7 @@ namespace LANDERA.Cms.UI.BaseForm
             try
             {
                 // A row that already carries the edit mark is not locked a second time. The edit
-                // timer is restarted either way.
+                // timer is restarted for it as for a newly locked row.
                 if (!IsEditOnDataGridViewRow(mainBindingSource.Position))
                 {
                     EntityKey eKey = GetCurrentEntityKey(false);
@@ -1337,9 +1337,8 @@ namespace LANDERA.Cms.UI.BaseForm
 
                     }
                 }
-                // This runs even when the lock or refresh failed, so a timer is started in those
-                // cases too.
-                SetEditTimer();
+                // No timer is started when the lock or refresh failed.
+                if (rtn) SetEditTimer();
             }
             catch (Exception er)
             {
@@ -1708,10 +1707,9 @@ namespace LANDERA.Cms.UI.BaseForm
                 IsEditTimeOut = true;
 
                 CloseManageForm();
-                // Activating first makes Form.ActiveForm point to this form, so the handle that is
-                // destroyed is normally this form's own.
+                // The handle destroyed is this form's own, whichever window is active.
                 Activate();
-                Form form = Form.ActiveForm;
+                Form form = this;
                 if (form != null)
                 {
                     DestroyWindow(form.Handle);
