@@ -49,7 +49,7 @@ namespace LANDERA.Cms.UI
                 dt.Add(new string[] { "契約担当者", (bt.契約担当者 ?? "－－－") });
                 dt.Add(new string[] { "説明会当社出席者", (bt.説明会当社出席者 ?? "－－－") });
                 dt.Add(new string[] { "質問書提出期限", (bt.質問書提出期限 == null ? "－－－" : ConvDateTimeString(bt.質問書提出期限.Value, DATETIME_FORM.YYYY)) });
-                dt.Add(new string[] { "質問書提出時間", (bt.質問書提出時間 == null ? "－－－" : ConvDateTimeString(bt.質問書提出時間.Value, DATETIME_FORM.YYYY)) });
+                dt.Add(new string[] { "質問書提出時間", (bt.質問書提出時間 == null ? "－－－" : bt.質問書提出時間.Value.ToString("HH時mm分")) });
                 dt.Add(new string[] { "質問書提出先", (bt.質問書提出先 ?? "－－－") });
                 dt.Add(new string[] { "入札日時", (bt.入札日時 == null ? "－－－" : ConvDateTimeString(bt.入札日時.Value, DATETIME_FORM.Y_MD_WE_H_NM)) });
                 dt.Add(new string[] { "入札場所", (bt.入札場所 ?? "－－－") });
