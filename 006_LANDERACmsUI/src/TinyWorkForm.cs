@@ -310,7 +310,10 @@ namespace LANDERA.Cms.UI
 
                         // 更新対象情報を保存
                         // 他ユーザが入金完了操作を行った為にロック出来なかった場合は失敗しているのでその旨のメッセージを表示
-                        retValue = systemManage.CostData.SaveChanges(out message);
+                        if (retValue)
+                        {
+                            retValue = systemManage.CostData.SaveChanges(out message);
+                        }
                         if (retValue == false)
                         {
                             message += Environment.NewLine + "入金完了フラグの一括チェックに失敗しました。";

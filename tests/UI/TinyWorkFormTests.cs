@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LANDERA.Cms.Control;
 using LANDERA.Cms.Data;
@@ -11,7 +12,8 @@ using Xunit;
 namespace LANDERA.Tests.UI
 {
     /// <summary>
-    /// 機能限定版の業務画面：新規 (F3) で行ができ、保存で工番が付く（確認は「はい」、採番方法選択は OK で答える）
+    /// 機能限定版の業務画面：新規 (F3) で行ができ、保存で工番が付く（確認は「はい」、採番方法選択は OK で答える）。
+    /// まとめて入金完了する枝番を他のユーザが編集中なら、保存は失敗してその枝番は変わらない
     /// </summary>
     [Collection("画面")]
     public class TinyWorkFormTests
@@ -28,11 +30,13 @@ namespace LANDERA.Tests.UI
                 cd.GetCostDB().producttype_mst.AddObject(pt);
                 Assert.True(cd.SaveChanges(out string m), m);
             }
+            bool brn = false;
             Timer answer = new Timer { Interval = 100 };
             answer.Tick += (s, e) =>
             {
                 foreach (Form fm in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList())
                 {
+                    if (fm is SelectWorkStyleForm && brn) ((SelectWorkStyleForm)fm).radioBrnState.Checked = true;
                     fm.DialogResult = fm is SelectWorkStyleForm ? DialogResult.OK : DialogResult.Yes;
                 }
             };
@@ -45,17 +49,24 @@ namespace LANDERA.Tests.UI
                 BindingSource works = ((TinyWorkDataControl)f.Controls.Find("workDataControl1", true).Single()).GetBindingSource();
                 int count = works.Count;
 
-                Assert.True(f.FunctionF3());
+                Func<work_tbl> add = () =>
+                {
+                    Assert.True(f.FunctionF3());
+                    work_tbl w = (work_tbl)works.Current;
+                    w.業務名称 = name;
+                    w.所属No = sm.LoginUser.所属No;
+                    w.担当者ユーザNo = sm.LoginUser.ユーザNo;
+                    w.製品種別No = pt.製品種別No;
+                    w.管理責任者氏名 = "責任者";
+                    w.売上年月 = new DateTime(2077, 5, 1);
+                    w.売上金額 = 1000;
+                    CheckedListBox groups = (CheckedListBox)f.Controls.Find("checkedListBox1", true).Single();
+                    groups.SetItemChecked(((List<group_tbl>)groups.Tag).FindIndex(g => g.所属No == sm.LoginUser.所属No), true);
+                    Assert.True(f.FunctionF6());
+                    return w;
+                };
+                work_tbl wt = add();
                 Assert.Equal(count + 1, works.Count);
-                work_tbl wt = (work_tbl)works.Current;
-                wt.業務名称 = name;
-                wt.所属No = sm.LoginUser.所属No;
-                wt.担当者ユーザNo = sm.LoginUser.ユーザNo;
-                wt.製品種別No = pt.製品種別No;
-                wt.管理責任者氏名 = "責任者";
-                CheckedListBox groups = (CheckedListBox)f.Controls.Find("checkedListBox1", true).Single();
-                groups.SetItemChecked(((List<group_tbl>)groups.Tag).FindIndex(g => g.所属No == sm.LoginUser.所属No), true);
-                Assert.True(f.FunctionF6());
 
                 using (CostDataManage cd = new CostDataManage())
                 {
@@ -63,6 +74,31 @@ namespace LANDERA.Tests.UI
                     Assert.Equal(wt.工番, saved.工番);
                     Assert.False(string.IsNullOrEmpty(saved.工番));
                     Assert.Equal(1, saved.工番枝番);
+                }
+
+                brn = true;
+                work_tbl wb = add();
+                Assert.Equal((wt.工番, 2), (wb.工番, wb.工番枝番));
+                works.Position = works.IndexOf(wt);
+                Assert.True(f.FunctionF2());
+                CheckBox complete = f.Controls.Find("完了フラグCheckBox", true).OfType<CheckBox>().Single();
+                complete.Checked = true;
+                complete.DataBindings["Checked"].WriteValue();
+                var same = (Dictionary<string, List<string[]>>)typeof(TinyWorkForm).GetField("sameWorkComplList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                same[sm.ConvWorkForm(wt.工番, wt.工番枝番)] = new List<string[]> { new[] { wb.工番, "2" } };   // 選択画面で枝番 2 を選んだ
+                SystemManage other = BidFormTests.Login("report");
+                Assert.False(other.LockTable(wb.EntityKey, out int no));
+                try
+                {
+                    Assert.False(f.FunctionF6());
+                }
+                finally
+                {
+                    other.UnLockTable(wb.EntityKey, true);
+                }
+                using (CostDataManage cd = new CostDataManage())
+                {
+                    Assert.False(cd.GetWork(wb.工番, 2).完了フラグ);
                 }
             }
             finally
