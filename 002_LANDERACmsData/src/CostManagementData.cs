@@ -535,12 +535,12 @@ namespace LANDERA.Cms.Data
                 }
                 else
                 {
-                    Logger.WriteInfo("テーブルの行削除不可：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
+                    Logger.WriteInfo("テーブルの行削除不可：" + string.Format("名称:{0}", eo.EntityKey?.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
                 }
             }
             catch
             {
-                Logger.WriteInfo("テーブルの行削除失敗：" + string.Format("名称:{0}", eo.EntityKey.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
+                Logger.WriteInfo("テーブルの行削除失敗：" + string.Format("名称:{0}", eo.EntityKey?.EntitySetName), Logger.LOG_TYPE.INFO, Logger.LOG_ID.DATA);
                 rv = false;
             }
 
