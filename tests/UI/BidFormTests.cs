@@ -127,7 +127,7 @@ namespace LANDERA.Tests.UI
         }
 
         [Fact]
-        public void 他のユーザが編集中の入札は編集できず編集時間も数えない()
+        public void 他のユーザが編集中の入札は編集できず編集時間も数えないが編集を始めれば時間切れで画面が閉じる()
         {
             Run((sm, answer, name) =>
             {
@@ -135,7 +135,8 @@ namespace LANDERA.Tests.UI
                 Assert.True(f.FunctionF3());
                 SetText(f, "業務件名TextBox", name);
                 Assert.True(f.FunctionF6());
-                EntityKey key = Current(f).EntityKey;
+                bid_tbl bt = Current(f);
+                EntityKey key = bt.EntityKey;
 
                 // 通知用ユーザが同じ入札を編集している
                 SystemManage other = Login("report");
@@ -143,15 +144,49 @@ namespace LANDERA.Tests.UI
                 try
                 {
                     Assert.False(f.FunctionF2());
-                    Timer edit = (Timer)typeof(EditCostTableDataForm).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                    Assert.False(edit.Enabled);
+                    Assert.False(EditTimer(f).Enabled);
                 }
                 finally
                 {
                     other.UnLockTable(key, true);
                 }
                 Close(f);
+
+                // 編集時間切れ：メニューから開いた (ShowDialog の) 画面はロックを外して閉じる
+                answer.Stop();
+                f = new BidForm(sm);
+                bool closed = false, closedByTimeout = false;
+                Exception error = null;
+                f.FormClosed += (s, e) => closed = true;
+                f.Shown += (s, e) =>
+                {
+                    try
+                    {
+                        Select(f, bt.入札No, bt.入札No枝番);
+                        Assert.True(f.FunctionF2());
+                        Assert.True(EditTimer(f).Enabled);
+                        typeof(EditCostTableDataForm).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EditTimer(f), EventArgs.Empty });
+                        closedByTimeout = closed;
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                    }
+                    if (!closed) f.DialogResult = DialogResult.Cancel;   // 閉じなかった時も試験を止めない
+                };
+                f.ShowDialog();
+                f.Dispose();
+                Assert.Null(error);
+                Assert.True(closedByTimeout);
+                Assert.True(f.IsEditTimeOut);
+                Assert.False(other.LockTable(key, out no));
+                other.UnLockTable(key, true);
             });
+        }
+
+        private static Timer EditTimer(BidForm f)
+        {
+            return (Timer)typeof(EditCostTableDataForm).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         // 試験を動かし、モーダル画面には Answer で答え、終わりに試験の業務件名の入札と工番を消す

@@ -1707,7 +1707,9 @@ namespace LANDERA.Cms.UI.BaseForm
                 IsEditTimeOut = true;
 
                 CloseManageForm();
-                // The handle destroyed is this form's own, whichever window is active.
+                // The dialog result ends this form's dialog where DestroyWindow does nothing, and
+                // the handle destroyed is this form's own, whichever window is active.
+                DialogResult = DialogResult.OK;
                 Activate();
                 Form form = this;
                 if (form != null)
