@@ -1710,12 +1710,7 @@ namespace LANDERA.Cms.UI.BaseForm
                 // The dialog result ends this form's dialog where DestroyWindow does nothing, and
                 // the handle destroyed is this form's own, whichever window is active.
                 DialogResult = DialogResult.OK;
-                Activate();
-                Form form = this;
-                if (form != null)
-                {
-                    DestroyWindow(form.Handle);
-                }
+                DestroyWindow(Handle);
             }
         }
 
